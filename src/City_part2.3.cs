@@ -1,0 +1,259 @@
+using System.Xml.Serialization;
+using UnityEngine;
+ public partial class City_part2 : uScriptLogic
+{
+    
+    /// <summary>
+    /// Hooks the four master-object slots to uScript_Global start events. Each slot is refreshed
+    /// only when registration has not happened yet or the slot is null, so calling this again after
+    /// registration leaves existing subscriptions alone.
+    /// </summary>
+    void SyncEventListeners()
+    {
+                        //if the registration has changed (or has yet to initialize, instantiate the event listeners)
+                  if ((!m_RegisteredForEvents) || (null == event_UnityEngine_GameObject_Instance_43)) //319:GameObject.Start
+                  { //319:GameObject.Start:2
+                      {
+                                // LatestMaster is read at sync time; if it is null the slot stays
+                                // null, nothing is subscribed, and the next call tries again.
+                                event_UnityEngine_GameObject_Instance_43 = uScript_MasterComponent.LatestMaster;//target 
+                          }
+
+if (null != event_UnityEngine_GameObject_Instance_43)
+{
+// GetComponent then AddComponent makes sure the master carries a uScript_Global, so the start
+// events always have a source once a master exists.
+uScript_Global component393 = (uScript_Global)event_UnityEngine_GameObject_Instance_43.GetComponent(typeof(uScript_Global));
+if (null == component393)
+{
+component393 = (uScript_Global)event_UnityEngine_GameObject_Instance_43.AddComponent(typeof(uScript_Global));
+}
+if (null != component393)
+{
+// The += is not guarded against repeats. If this block runs twice for the same master, the handler
+// is attached twice and fires twice per event.
+component393.uScriptStart += Instance_uScriptStart_43;
+component393.uScriptLateStart += Instance_uScriptLateStart_43;
+}
+}
+}
+// All four slots read the same LatestMaster, so one master ends up carrying four separate start
+// and late-start handler pairs.
+if ((!m_RegisteredForEvents) || (null == event_UnityEngine_GameObject_Instance_52)) //319:GameObject.Start
+{ //319:GameObject.Start:2
+{
+event_UnityEngine_GameObject_Instance_52 = uScript_MasterComponent.LatestMaster;//target 
+}
+
+if (null != event_UnityEngine_GameObject_Instance_52)
+{
+uScript_Global component394 = (uScript_Global)event_UnityEngine_GameObject_Instance_52.GetComponent(typeof(uScript_Global));
+if (null == component394)
+{
+component394 = (uScript_Global)event_UnityEngine_GameObject_Instance_52.AddComponent(typeof(uScript_Global));
+}
+if (null != component394)
+{
+component394.uScriptStart += Instance_uScriptStart_52;
+component394.uScriptLateStart += Instance_uScriptLateStart_52;
+}
+}
+}
+if ((!m_RegisteredForEvents) || (null == event_UnityEngine_GameObject_Instance_426)) //319:GameObject.Start
+{ //319:GameObject.Start:2
+{
+event_UnityEngine_GameObject_Instance_426 = uScript_MasterComponent.LatestMaster;//target 
+}
+
+if (null != event_UnityEngine_GameObject_Instance_426)
+{
+uScript_Global component395 = (uScript_Global)event_UnityEngine_GameObject_Instance_426.GetComponent(typeof(uScript_Global));
+if (null == component395)
+{
+component395 = (uScript_Global)event_UnityEngine_GameObject_Instance_426.AddComponent(typeof(uScript_Global));
+}
+if (null != component395)
+{
+component395.uScriptStart += Instance_uScriptStart_426;
+component395.uScriptLateStart += Instance_uScriptLateStart_426;
+}
+}
+}
+if ((!m_RegisteredForEvents) || (null == event_UnityEngine_GameObject_Instance_442)) //319:GameObject.Start
+{ //319:GameObject.Start:2
+{
+event_UnityEngine_GameObject_Instance_442 = uScript_MasterComponent.LatestMaster;//target 
+}
+
+if (null != event_UnityEngine_GameObject_Instance_442)
+{
+uScript_Global component396 = (uScript_Global)event_UnityEngine_GameObject_Instance_442.GetComponent(typeof(uScript_Global));
+if (null == component396)
+{
+component396 = (uScript_Global)event_UnityEngine_GameObject_Instance_442.AddComponent(typeof(uScript_Global));
+}
+if (null != component396)
+{
+component396.uScriptStart += Instance_uScriptStart_442;
+component396.uScriptLateStart += Instance_uScriptLateStart_442;
+}
+}
+}
+}
+/// <summary>
+/// Detaches every handler this graph attached. Each object and component is null-checked, so
+/// objects already destroyed or never assigned are skipped without error.
+/// </summary>
+void UnregisterEventListeners()
+{
+// Only the signal handler is removed here. No touch component is looked up on this object.
+if (null != local_55_UnityEngine_GameObject)
+{
+uScript_ReceiveSignal component256 = (uScript_ReceiveSignal)local_55_UnityEngine_GameObject.GetComponent(typeof(uScript_ReceiveSignal));
+if (null != component256)
+{
+component256.OnReceiveSignal -= this.Instance_OnReceiveSignal_294;
+}
+}
+// Only the touch handlers are removed here. No signal component is looked up on this object.
+if (null != local_63_UnityEngine_GameObject)
+{
+uScriptEvt_Touched component333 = (uScriptEvt_Touched)local_63_UnityEngine_GameObject.GetComponent(typeof(uScriptEvt_Touched));
+if (null != component333)
+{
+// Pressed, Released and Dragged are removed together; leaving any of them attached keeps this
+// graph reachable from the touched object.
+component333.Pressed -= this.Instance_Pressed_77;
+component333.Released -= this.Instance_Released_77;
+component333.Dragged -= this.Instance_Dragged_77;
+}
+}
+// Characters and animals that both receive signals and take touches have both components unhooked.
+// Missing one leaves a live callback into this graph after teardown.
+if (null != local_10_Jasmin_UnityEngine_GameObject)
+{
+uScript_ReceiveSignal component340 = (uScript_ReceiveSignal)local_10_Jasmin_UnityEngine_GameObject.GetComponent(typeof(uScript_ReceiveSignal));
+if (null != component340)
+{
+component340.OnReceiveSignal -= this.Instance_OnReceiveSignal_223;
+}
+uScriptEvt_Touched component341 = (uScriptEvt_Touched)local_10_Jasmin_UnityEngine_GameObject.GetComponent(typeof(uScriptEvt_Touched));
+if (null != component341)
+{
+component341.Pressed -= this.Instance_Pressed_178;
+component341.Released -= this.Instance_Released_178;
+component341.Dragged -= this.Instance_Dragged_178;
+}
+}
+if (null != local_341_UnityEngine_GameObject)
+{
+uScript_ReceiveSignal component344 = (uScript_ReceiveSignal)local_341_UnityEngine_GameObject.GetComponent(typeof(uScript_ReceiveSignal));
+if (null != component344)
+{
+component344.OnReceiveSignal -= this.Instance_OnReceiveSignal_336;
+}
+}
+if (null != local_29b_Lamm1_UnityEngine_GameObject)
+{
+uScript_ReceiveSignal component345 = (uScript_ReceiveSignal)local_29b_Lamm1_UnityEngine_GameObject.GetComponent(typeof(uScript_ReceiveSignal));
+if (null != component345)
+{
+component345.OnReceiveSignal -= this.Instance_OnReceiveSignal_327;
+}
+uScriptEvt_Touched component346 = (uScriptEvt_Touched)local_29b_Lamm1_UnityEngine_GameObject.GetComponent(typeof(uScriptEvt_Touched));
+if (null != component346)
+{
+component346.Pressed -= this.Instance_Pressed_354;
+component346.Released -= this.Instance_Released_354;
+component346.Dragged -= this.Instance_Dragged_354;
+}
+}
+if (null != local_29b_Lamm3_UnityEngine_GameObject)
+{
+uScript_ReceiveSignal component351 = (uScript_ReceiveSignal)local_29b_Lamm3_UnityEngine_GameObject.GetComponent(typeof(uScript_ReceiveSignal));
+if (null != component351)
+{
+component351.OnReceiveSignal -= this.Instance_OnReceiveSignal_438;
+}
+uScriptEvt_Touched component352 = (uScriptEvt_Touched)local_29b_Lamm3_UnityEngine_GameObject.GetComponent(typeof(uScriptEvt_Touched));
+if (null != component352)
+{
+component352.Pressed -= this.Instance_Pressed_432;
+component352.Released -= this.Instance_Released_432;
+component352.Dragged -= this.Instance_Dragged_432;
+}
+}
+// Here the touch handlers are removed before the signal handler. The order does not matter,
+// because each removal stands on its own.
+if (null != local_29a_Schafe2_UnityEngine_GameObject)
+{
+uScriptEvt_Touched component359 = (uScriptEvt_Touched)local_29a_Schafe2_UnityEngine_GameObject.GetComponent(typeof(uScriptEvt_Touched));
+if (null != component359)
+{
+component359.Pressed -= this.Instance_Pressed_441;
+component359.Released -= this.Instance_Released_441;
+component359.Dragged -= this.Instance_Dragged_441;
+}
+uScript_ReceiveSignal component361 = (uScript_ReceiveSignal)local_29a_Schafe2_UnityEngine_GameObject.GetComponent(typeof(uScript_ReceiveSignal));
+if (null != component361)
+{
+component361.OnReceiveSignal -= this.Instance_OnReceiveSignal_383;
+}
+}
+if (null != local_29a_Schafe1_UnityEngine_GameObject)
+{
+uScript_ReceiveSignal component369 = (uScript_ReceiveSignal)local_29a_Schafe1_UnityEngine_GameObject.GetComponent(typeof(uScript_ReceiveSignal));
+if (null != component369)
+{
+component369.OnReceiveSignal -= this.Instance_OnReceiveSignal_335;
+}
+uScriptEvt_Touched component370 = (uScriptEvt_Touched)local_29a_Schafe1_UnityEngine_GameObject.GetComponent(typeof(uScriptEvt_Touched));
+if (null != component370)
+{
+component370.Pressed -= this.Instance_Pressed_348;
+component370.Released -= this.Instance_Released_348;
+component370.Dragged -= this.Instance_Dragged_348;
+}
+}
+// The master slots are unhooked last. GetComponent is not followed by AddComponent here, so
+// teardown never adds a component to the master.
+if (null != event_UnityEngine_GameObject_Instance_43)
+{
+uScript_Global component393 = (uScript_Global)event_UnityEngine_GameObject_Instance_43.GetComponent(typeof(uScript_Global));
+if (null != component393)
+{
+// Removal uses the same method groups that were added, so the delegates match. A handler added
+// more than once is removed only once per call.
+component393.uScriptStart -= Instance_uScriptStart_43;
+component393.uScriptLateStart -= Instance_uScriptLateStart_43;
+}
+}
+if (null != event_UnityEngine_GameObject_Instance_52)
+{
+uScript_Global component394 = (uScript_Global)event_UnityEngine_GameObject_Instance_52.GetComponent(typeof(uScript_Global));
+if (null != component394)
+{
+component394.uScriptStart -= Instance_uScriptStart_52;
+component394.uScriptLateStart -= Instance_uScriptLateStart_52;
+}
+}
+if (null != event_UnityEngine_GameObject_Instance_426)
+{
+uScript_Global component395 = (uScript_Global)event_UnityEngine_GameObject_Instance_426.GetComponent(typeof(uScript_Global));
+if (null != component395)
+{
+component395.uScriptStart -= Instance_uScriptStart_426;
+component395.uScriptLateStart -= Instance_uScriptLateStart_426;
+}
+}
+if (null != event_UnityEngine_GameObject_Instance_442)
+{
+uScript_Global component396 = (uScript_Global)event_UnityEngine_GameObject_Instance_442.GetComponent(typeof(uScript_Global));
+if (null != component396)
+{
+component396.uScriptStart -= Instance_uScriptStart_442;
+component396.uScriptLateStart -= Instance_uScriptLateStart_442;
+}
+}
+}
+}

@@ -1,0 +1,36 @@
+using UnityEngine;
+
+
+
+[NodePath("Teldarix/Actions")]
+[FriendlyName("Cinema Vars", "")]
+
+public class uScriptAct_Minigame_CinemaVars : uScriptLogic
+{
+    public uScriptAct_Minigame_CinemaVars()
+    {
+    }
+
+    public bool Out
+    {
+        get
+        {
+            return true;
+        }
+    }
+
+    /// <summary>
+    /// Reads zoom levels and the objects to hide from the CinemaSetup on the interactor's focus
+    /// anchor. Every step assumes the component exists.
+    /// </summary>
+    public void Set (GameObject interactor,
+        out float zoomInLevel,
+        out float zoomOutLevel,
+        out GameObject[] hideObjects)
+    {
+        CinemaSetup cm = interactor.GetComponent<Interactor>().ReleasedFocusAnchor.GetComponent<CinemaSetup>();
+        zoomInLevel = cm.ZoomInLevel;
+        zoomOutLevel = cm.ZoomOutLevel;
+        hideObjects = cm.HideObjects;
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Holder class with no members.
+/// </summary>
+public class uScriptUserTypes {
+        
+    public uScriptUserTypes() {
+    }
+}
