@@ -1,0 +1,24 @@
+// Stand-in for the engine's Application: scene loading through the builders that the player registers, and addresses that are only printed.
+using System;
+
+namespace UnityEngine
+{
+    public static class Application
+    {
+        public static string loadedLevelName { get; internal set; } = "";
+
+        /// <summary>
+        /// Drops the scene's objects, except those kept with DontDestroyOnLoad, and builds the
+        /// named scene; during a frame this happens at the frame's end.
+        /// </summary>
+        public static void LoadLevel(string name)
+        {
+            EngineLoop.RequestLoad(name);
+        }
+
+        public static void OpenURL(string url)
+        {
+            Console.WriteLine("url " + url);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the engine's AudioClip: a blank placeholder sound that has only a name.
+namespace UnityEngine
+{
+    public class AudioClip : Object
+    {
+        public AudioClip(string name)
+        {
+            this.name = name;
+        }
+    }
+}

@@ -1,0 +1,85 @@
+// Stand-in for the engine's Coroutine: a routine that the frame loop resumes after each yield.
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class YieldInstruction
+    {
+    }
+
+    public sealed class Coroutine : YieldInstruction
+    {
+        private readonly Stack<IEnumerator> m_stack = new Stack<IEnumerator>();
+        private float m_waitUntil;
+        private int m_yieldFrame;
+        private Coroutine m_waitFor;
+
+        internal readonly MonoBehaviour m_owner;
+        internal readonly IEnumerator m_routine;
+        internal bool m_done;
+
+        internal Coroutine(MonoBehaviour owner, IEnumerator routine)
+        {
+            m_owner = owner;
+            m_routine = routine;
+            m_stack.Push(routine);
+            m_yieldFrame = -1;
+        }
+
+        internal void Stop()
+        {
+            m_done = true;
+        }
+
+        /// <summary>
+        /// Steps the routine until its next yield: null waits a frame, WaitForSeconds game time, an
+        /// IEnumerator runs nested, a Coroutine is waited for.
+        /// </summary>
+        internal void Resume()
+        {
+            if (m_done || m_yieldFrame == Time.frameCount || Time.time < m_waitUntil
+                || (m_waitFor != null && !m_waitFor.m_done))
+            {
+                return;
+            }
+            m_waitFor = null;
+            while (!m_done)
+            {
+                IEnumerator top = m_stack.Peek();
+                if (!top.MoveNext())
+                {
+                    m_stack.Pop();
+                    m_done = m_stack.Count == 0;
+                    continue;
+                }
+                object current = top.Current;
+                if (current is IEnumerator nested)
+                {
+                    m_stack.Push(nested);
+                    continue;
+                }
+                if (current is Coroutine other && !other.m_done)
+                {
+                    m_waitFor = other;
+                }
+                else if (current is WaitForSeconds wait)
+                {
+                    m_waitUntil = Time.time + wait.m_seconds;
+                }
+                m_yieldFrame = Time.frameCount;
+                return;
+            }
+        }
+    }
+
+    public sealed class WaitForSeconds : YieldInstruction
+    {
+        internal readonly float m_seconds;
+
+        public WaitForSeconds(float seconds)
+        {
+            m_seconds = seconds;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for the engine's ParticleSystem: it keeps whether it plays; nothing is emitted or drawn.
+namespace UnityEngine
+{
+    public class ParticleSystem : Component
+    {
+        public bool isPlaying { get; private set; }
+
+        public void Play()
+        {
+            isPlaying = true;
+        }
+
+        public void Stop()
+        {
+            isPlaying = false;
+        }
+    }
+}

@@ -1,0 +1,55 @@
+// Stand-in for the engine's Rect: an axis-aligned 2D rectangle value type.
+namespace UnityEngine
+{
+    public struct Rect
+    {
+        public float x;
+        public float y;
+        public float width;
+        public float height;
+
+        public Rect(float x, float y, float width, float height)
+        {
+            this.x = x;
+            this.y = y;
+            this.width = width;
+            this.height = height;
+        }
+
+        public float xMin
+        {
+            get { return x; }
+        }
+
+        public float yMin
+        {
+            get { return y; }
+        }
+
+        public float xMax
+        {
+            get { return x + width; }
+        }
+
+        public float yMax
+        {
+            get { return y + height; }
+        }
+
+        public Vector2 center
+        {
+            get { return new Vector2(x + width * 0.5f, y + height * 0.5f); }
+        }
+
+        // The minimum edges count as inside, the maximum edges do not.
+        public bool Contains(Vector2 point)
+        {
+            return point.x >= xMin && point.x < xMax && point.y >= yMin && point.y < yMax;
+        }
+
+        public bool Contains(Vector3 point)
+        {
+            return point.x >= xMin && point.x < xMax && point.y >= yMin && point.y < yMax;
+        }
+    }
+}
