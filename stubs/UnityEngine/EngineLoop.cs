@@ -135,8 +135,8 @@ namespace UnityEngine
                 {
                     Remove(c, active);
                 }
-                go.transform.SetParent(null, false);
                 go.m_destroyed = true;
+                go.transform.SetParent(null, false);
                 Objects.Remove(go);
             }
             else if (target is Component c && !(c is Transform))
@@ -199,16 +199,16 @@ namespace UnityEngine
         internal static void ActiveChanged(GameObject go, bool wasActive)
         {
             bool isActive = go.activeInHierarchy;
-            if (wasActive == isActive)
+            if (wasActive != isActive)
             {
-                return;
+                SwitchSubtree(go, isActive);
             }
-            foreach (MonoBehaviour mb in go.GetComponentsInChildren<MonoBehaviour>(true))
+        }
+
+        private static void SwitchSubtree(GameObject go, bool isActive)
+        {
+            foreach (MonoBehaviour mb in go.GetComponents<MonoBehaviour>())
             {
-                if (!mb.gameObject.activeSelf)
-                {
-                    continue;
-                }
                 if (isActive)
                 {
                     Activate(mb);
@@ -220,6 +220,13 @@ namespace UnityEngine
                         Call(mb, "OnDisable");
                     }
                     StopCoroutines(mb, null);
+                }
+            }
+            foreach (Transform child in go.transform)
+            {
+                if (child.gameObject.activeSelf)
+                {
+                    SwitchSubtree(child.gameObject, isActive);
                 }
             }
         }
@@ -252,7 +259,7 @@ namespace UnityEngine
                 if (invoke.at <= Time.time)
                 {
                     s_invokes.Remove(invoke);
-                    if (invoke.owner != null && invoke.owner.isActiveAndEnabled)
+                    if (invoke.owner != null)
                     {
                         Call(invoke.owner, invoke.method);
                     }
@@ -318,7 +325,13 @@ namespace UnityEngine
                 return false;
             }
             MethodInfo chosen = Array.Find(found, m => m.GetParameters().Length == (value == null ? 0 : 1)) ?? found[0];
-            object[] args = chosen.GetParameters().Length == 0 ? null : new[] { value };
+            ParameterInfo[] parameters = chosen.GetParameters();
+            object[] args = null;
+            if (parameters.Length == 1)
+            {
+                Type parameterType = parameters[0].ParameterType;
+                args = new[] { value ?? (parameterType.IsValueType ? Activator.CreateInstance(parameterType) : null) };
+            }
             try
             {
                 object result = chosen.Invoke(c, args);

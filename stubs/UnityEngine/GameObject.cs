@@ -24,14 +24,6 @@ namespace UnityEngine
             EngineLoop.Register(this);
         }
 
-        public GameObject(string name, params Type[] components) : this(name)
-        {
-            foreach (Type type in components)
-            {
-                AddComponent(type);
-            }
-        }
-
         public Transform transform
         {
             get { return (Transform)m_components[0]; }
