@@ -55,11 +55,6 @@ namespace UnityEngine
             return index;
         }
 
-        public int AddKey(float time, float value)
-        {
-            return AddKey(new Keyframe(time, value));
-        }
-
         public float Evaluate(float time)
         {
             if (m_keys.Count == 0)

@@ -28,14 +28,5 @@ namespace UnityEngine
             get { return center + extents; }
         }
 
-        // Points on the faces count as inside.
-        public bool Contains(Vector3 point)
-        {
-            Vector3 lo = min;
-            Vector3 hi = max;
-            return point.x >= lo.x && point.x <= hi.x
-                && point.y >= lo.y && point.y <= hi.y
-                && point.z >= lo.z && point.z <= hi.z;
-        }
     }
 }

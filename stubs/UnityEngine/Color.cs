@@ -26,21 +26,6 @@ namespace UnityEngine
             this.a = a;
         }
 
-        public static Color white
-        {
-            get { return new Color(1f, 1f, 1f, 1f); }
-        }
-
-        public static Color black
-        {
-            get { return new Color(0f, 0f, 0f, 1f); }
-        }
-
-        public static Color clear
-        {
-            get { return new Color(0f, 0f, 0f, 0f); }
-        }
-
         public static Color Lerp(Color from, Color to, float t)
         {
             t = Mathf.Clamp01(t);

@@ -1,14 +1,9 @@
-// Stand-in for the engine's Random: seeded random numbers shared by the whole game.
+// Stand-in for the engine's Random: random numbers shared by the whole game.
 namespace UnityEngine
 {
     public static class Random
     {
-        private static System.Random s_random = new System.Random();
-
-        public static void InitState(int seed)
-        {
-            s_random = new System.Random(seed);
-        }
+        private static readonly System.Random s_random = new System.Random();
 
         // 0 to 1, both ends included.
         public static float value

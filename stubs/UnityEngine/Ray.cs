@@ -22,9 +22,5 @@ namespace UnityEngine
             get { return m_direction; }
         }
 
-        public Vector3 GetPoint(float distance)
-        {
-            return m_origin + m_direction * distance;
-        }
     }
 }

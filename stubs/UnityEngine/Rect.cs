@@ -15,41 +15,5 @@ namespace UnityEngine
             this.width = width;
             this.height = height;
         }
-
-        public float xMin
-        {
-            get { return x; }
-        }
-
-        public float yMin
-        {
-            get { return y; }
-        }
-
-        public float xMax
-        {
-            get { return x + width; }
-        }
-
-        public float yMax
-        {
-            get { return y + height; }
-        }
-
-        public Vector2 center
-        {
-            get { return new Vector2(x + width * 0.5f, y + height * 0.5f); }
-        }
-
-        // The minimum edges count as inside, the maximum edges do not.
-        public bool Contains(Vector2 point)
-        {
-            return point.x >= xMin && point.x < xMax && point.y >= yMin && point.y < yMax;
-        }
-
-        public bool Contains(Vector3 point)
-        {
-            return point.x >= xMin && point.x < xMax && point.y >= yMin && point.y < yMax;
-        }
     }
 }

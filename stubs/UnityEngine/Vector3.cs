@@ -34,16 +34,6 @@ namespace UnityEngine
             get { return new Vector3(1f, 1f, 1f); }
         }
 
-        public static Vector3 up
-        {
-            get { return new Vector3(0f, 1f, 0f); }
-        }
-
-        public static Vector3 right
-        {
-            get { return new Vector3(1f, 0f, 0f); }
-        }
-
         public static Vector3 forward
         {
             get { return new Vector3(0f, 0f, 1f); }
@@ -81,16 +71,6 @@ namespace UnityEngine
         public static Vector3 Scale(Vector3 a, Vector3 b)
         {
             return new Vector3(a.x * b.x, a.y * b.y, a.z * b.z);
-        }
-
-        public static float Distance(Vector3 a, Vector3 b)
-        {
-            return (a - b).magnitude;
-        }
-
-        public static float Dot(Vector3 a, Vector3 b)
-        {
-            return a.x * b.x + a.y * b.y + a.z * b.z;
         }
 
         public static Vector3 Cross(Vector3 a, Vector3 b)
