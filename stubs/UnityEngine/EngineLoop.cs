@@ -104,7 +104,6 @@ namespace UnityEngine
                     DestroyNow(go);
                 }
             }
-            s_destroys.Clear();
             Application.loadedLevelName = name;
             Console.WriteLine("scene " + name);
             builder();
