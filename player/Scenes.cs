@@ -8,11 +8,36 @@ public static class Scenes
     public static void Register()
     {
         EngineLoop.RegisterScene("MainMenu", MainMenu);
+        EngineLoop.RegisterScene("City", City);
+        EngineLoop.RegisterScene("Cave", Cave);
     }
 
     private static void MainMenu()
     {
         AddCamera();
+    }
+
+    private static void City()
+    {
+        AddCamera();
+        AddMaster();
+    }
+
+    private static void Cave()
+    {
+        AddCamera();
+        AddMaster();
+    }
+
+    /// <summary>
+    /// The scene's visual-scripting master object: the graphs' components (X_Component) go on it.
+    /// </summary>
+    private static GameObject AddMaster()
+    {
+        GameObject go = new GameObject("_uScript");
+        go.AddComponent<uScript_MasterComponent>();
+        go.AddComponent<uScript_Global>();
+        return go;
     }
 
     private static Camera AddCamera()
