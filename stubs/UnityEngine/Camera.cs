@@ -27,6 +27,14 @@ namespace UnityEngine
         public float orthographicSize { get; set; } = 5f;
 
         /// <summary>
+        /// Width over height of the screen.
+        /// </summary>
+        public float aspect
+        {
+            get { return (float)Screen.width / Screen.height; }
+        }
+
+        /// <summary>
         /// A ray along +z from the world point under the screen pixel (origin bottom-left).
         /// </summary>
         public Ray ScreenPointToRay(Vector3 position)

@@ -23,6 +23,14 @@ namespace UnityEngine
             set { m_gameObject.name = value; }
         }
 
+        /// <summary>
+        /// The object's Renderer, or null.
+        /// </summary>
+        public Renderer renderer
+        {
+            get { return m_gameObject.GetComponent<Renderer>(); }
+        }
+
         public string tag
         {
             get { return m_gameObject.tag; }

@@ -14,6 +14,7 @@ namespace UnityEngine
         private float m_waitUntil;
         private int m_yieldFrame;
         private Coroutine m_waitFor;
+        private bool m_atEndOfFrame;
 
         internal readonly MonoBehaviour m_owner;
         internal readonly IEnumerator m_routine;
@@ -34,11 +35,12 @@ namespace UnityEngine
 
         /// <summary>
         /// Steps the routine until its next yield: null waits a frame, WaitForSeconds game time, an
-        /// IEnumerator runs nested, a Coroutine is waited for.
+        /// IEnumerator runs nested, a Coroutine is waited for, WaitForEndOfFrame waits for
+        /// ResumeAtEndOfFrame.
         /// </summary>
         internal void Resume()
         {
-            if (m_done || m_yieldFrame == Time.frameCount || Time.time < m_waitUntil
+            if (m_done || m_atEndOfFrame || m_yieldFrame == Time.frameCount || Time.time < m_waitUntil
                 || (m_waitFor != null && !m_waitFor.m_done))
             {
                 return;
@@ -67,10 +69,33 @@ namespace UnityEngine
                 {
                     m_waitUntil = Time.time + wait.m_seconds;
                 }
+                else if (current is WaitForEndOfFrame)
+                {
+                    m_atEndOfFrame = true;
+                }
                 m_yieldFrame = Time.frameCount;
                 return;
             }
         }
+
+        /// <summary>
+        /// At the end of a frame: a routine that yielded WaitForEndOfFrame goes on, even in the
+        /// frame in which it yielded.
+        /// </summary>
+        internal void ResumeAtEndOfFrame()
+        {
+            if (!m_atEndOfFrame)
+            {
+                return;
+            }
+            m_atEndOfFrame = false;
+            m_yieldFrame = -1;
+            Resume();
+        }
+    }
+
+    public sealed class WaitForEndOfFrame : YieldInstruction
+    {
     }
 
     public sealed class WaitForSeconds : YieldInstruction

@@ -19,5 +19,10 @@ namespace UnityEngine
         {
             Console.WriteLine("error: " + message);
         }
+
+        public static void LogError(object message, Object context)
+        {
+            LogError(message);
+        }
     }
 }

@@ -29,8 +29,9 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// One frame: time, Start, Update, delayed calls and coroutines, LateUpdate, OnGUI, then
-        /// the destroys and the scene load that the frame asked for.
+        /// One frame: time, Start, Update, delayed calls and coroutines, LateUpdate, OnGUI, the
+        /// coroutines waiting for the end of the frame, then the destroys and the scene load that
+        /// the frame asked for.
         /// </summary>
         public static void Step()
         {
@@ -54,6 +55,11 @@ namespace UnityEngine
             CallOnAll("LateUpdate");
             CallOnAll("OnGUI");
             GUI.EndPass();
+            foreach (Coroutine c in s_coroutines.ToArray())
+            {
+                c.ResumeAtEndOfFrame();
+            }
+            s_coroutines.RemoveAll(c => c.m_done);
             Input.EndFrame();
             s_inFrame = false;
 

@@ -1,0 +1,14 @@
+// Stand-in for the engine's Renderer: what would draw its object; nothing is drawn.
+namespace UnityEngine
+{
+    public class Renderer : Component
+    {
+        /// <summary>
+        /// The drawn area's world box; a blank placeholder is a point at its object's position.
+        /// </summary>
+        public Bounds bounds
+        {
+            get { return new Bounds(transform.position, Vector3.zero); }
+        }
+    }
+}
