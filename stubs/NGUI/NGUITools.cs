@@ -17,6 +17,23 @@ public static class NGUITools
     }
 
     /// <summary>
+    /// The active children of the transform in their order.
+    /// </summary>
+    internal static BetterList<Transform> ActiveChildren(Transform t)
+    {
+        BetterList<Transform> list = new BetterList<Transform>();
+        for (int i = 0; i < t.childCount; i++)
+        {
+            Transform child = t.GetChild(i);
+            if (child.gameObject.activeSelf)
+            {
+                list.Add(child);
+            }
+        }
+        return list;
+    }
+
+    /// <summary>
     /// The first component of this type on the transform's object or above it, or null.
     /// </summary>
     internal static T FindInParents<T>(Transform t) where T : Component

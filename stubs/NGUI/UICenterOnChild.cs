@@ -47,7 +47,7 @@ public class UICenterOnChild : MonoBehaviour
         {
             return;
         }
-        BetterList<Transform> pages = Pages();
+        BetterList<Transform> pages = NGUITools.ActiveChildren(transform);
         if (pages.size == 0)
         {
             return;
@@ -76,24 +76,6 @@ public class UICenterOnChild : MonoBehaviour
             }
         }
         CenterOn(pages[closest]);
-    }
-
-    private BetterList<Transform> Pages()
-    {
-        UIGrid grid = GetComponent<UIGrid>();
-        if (grid != null)
-        {
-            return grid.GetChildList();
-        }
-        BetterList<Transform> pages = new BetterList<Transform>();
-        for (int i = 0; i < transform.childCount; i++)
-        {
-            if (transform.GetChild(i).gameObject.activeSelf)
-            {
-                pages.Add(transform.GetChild(i));
-            }
-        }
-        return pages;
     }
 
     /// <summary>

@@ -10,16 +10,7 @@ public class UIGrid : MonoBehaviour
     /// </summary>
     public BetterList<Transform> GetChildList()
     {
-        BetterList<Transform> list = new BetterList<Transform>();
-        for (int i = 0; i < transform.childCount; i++)
-        {
-            Transform child = transform.GetChild(i);
-            if (child.gameObject.activeSelf)
-            {
-                list.Add(child);
-            }
-        }
-        return list;
+        return NGUITools.ActiveChildren(transform);
     }
 
     private void Start()

@@ -18,7 +18,12 @@ public class UIPanel : UIRect
     /// </summary>
     internal Vector3 ViewCenter
     {
-        get { return transform.TransformPoint(new Vector3(baseClipRegion.x + clipOffset.x, baseClipRegion.y + clipOffset.y, 0f)); }
+        get { return transform.TransformPoint(LocalCenter); }
+    }
+
+    private Vector3 LocalCenter
+    {
+        get { return new Vector3(baseClipRegion.x + clipOffset.x, baseClipRegion.y + clipOffset.y, 0f); }
     }
 
     /// <summary>
@@ -32,7 +37,6 @@ public class UIPanel : UIRect
             UIRoot uiRoot = root;
             height = uiRoot != null ? uiRoot.activeHeight : Screen.height;
         }
-        Vector3 centre = new Vector3(baseClipRegion.x + clipOffset.x, baseClipRegion.y + clipOffset.y, 0f);
-        return transform.TransformPoint(centre + new Vector3(0f, (relative - 0.5f) * height, 0f));
+        return transform.TransformPoint(LocalCenter + new Vector3(0f, (relative - 0.5f) * height, 0f));
     }
 }

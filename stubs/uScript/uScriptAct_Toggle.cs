@@ -12,14 +12,7 @@ public class uScriptAct_Toggle : uScriptLogic
 
     public void TurnOn(GameObject[] Target, bool IgnoreChildren)
     {
-        foreach (GameObject go in Target)
-        {
-            if (go != null)
-            {
-                SetActive(go, true, IgnoreChildren);
-            }
-        }
-        Out = true;
+        Switch(Target, IgnoreChildren, active => true);
         if (OnOut != null)
         {
             OnOut(this, new EventArgs());
@@ -28,14 +21,7 @@ public class uScriptAct_Toggle : uScriptLogic
 
     public void TurnOff(GameObject[] Target, bool IgnoreChildren)
     {
-        foreach (GameObject go in Target)
-        {
-            if (go != null)
-            {
-                SetActive(go, false, IgnoreChildren);
-            }
-        }
-        Out = true;
+        Switch(Target, IgnoreChildren, active => false);
         if (OffOut != null)
         {
             OffOut(this, new EventArgs());
@@ -47,18 +33,23 @@ public class uScriptAct_Toggle : uScriptLogic
     /// </summary>
     public void Toggle(GameObject[] Target, bool IgnoreChildren)
     {
-        foreach (GameObject go in Target)
-        {
-            if (go != null)
-            {
-                SetActive(go, !go.activeSelf, IgnoreChildren);
-            }
-        }
-        Out = true;
+        Switch(Target, IgnoreChildren, active => !active);
         if (ToggleOut != null)
         {
             ToggleOut(this, new EventArgs());
         }
+    }
+
+    private void Switch(GameObject[] targets, bool ignoreChildren, Func<bool, bool> newState)
+    {
+        foreach (GameObject go in targets)
+        {
+            if (go != null)
+            {
+                SetActive(go, newState(go.activeSelf), ignoreChildren);
+            }
+        }
+        Out = true;
     }
 
     private static void SetActive(GameObject go, bool active, bool ignoreChildren)
