@@ -8,6 +8,34 @@ namespace UnityEngine
         public static string loadedLevelName { get; internal set; } = "";
 
         /// <summary>
+        /// A player build, not the editor.
+        /// </summary>
+        public static bool isEditor
+        {
+            get { return false; }
+        }
+
+        public static bool isPlaying
+        {
+            get { return true; }
+        }
+
+        /// <summary>
+        /// The desktop system the player runs on.
+        /// </summary>
+        public static RuntimePlatform platform
+        {
+            get
+            {
+                if (OperatingSystem.IsWindows())
+                {
+                    return RuntimePlatform.WindowsPlayer;
+                }
+                return OperatingSystem.IsMacOS() ? RuntimePlatform.OSXPlayer : RuntimePlatform.LinuxPlayer;
+            }
+        }
+
+        /// <summary>
         /// Drops the scene's objects, except those kept with DontDestroyOnLoad, and builds the
         /// named scene; during a frame this happens at the frame's end.
         /// </summary>
@@ -19,6 +47,14 @@ namespace UnityEngine
         public static void OpenURL(string url)
         {
             Console.WriteLine("url " + url);
+        }
+
+        /// <summary>
+        /// Only printed: the player ends at its own quit command.
+        /// </summary>
+        public static void Quit()
+        {
+            Console.WriteLine("quit");
         }
     }
 }

@@ -7,5 +7,13 @@ namespace UnityEngine
         {
             this.name = name;
         }
+
+        /// <summary>
+        /// A blank placeholder holds no samples, so it lasts no time.
+        /// </summary>
+        public float length
+        {
+            get { return 0f; }
+        }
     }
 }

@@ -24,7 +24,22 @@ namespace UnityEngine
 
         public bool orthographic { get; set; } = true;
 
+        /// <summary>
+        /// The old name of orthographic.
+        /// </summary>
+        public bool isOrthoGraphic
+        {
+            get { return orthographic; }
+        }
+
         public float orthographicSize { get; set; } = 5f;
+
+        /// <summary>
+        /// The vertical view angle in degrees of a perspective camera.
+        /// </summary>
+        public float fieldOfView { get; set; } = 60f;
+
+        public float nearClipPlane { get; set; } = 0.3f;
 
         /// <summary>
         /// Width over height of the screen.

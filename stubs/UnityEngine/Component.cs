@@ -24,6 +24,14 @@ namespace UnityEngine
         }
 
         /// <summary>
+        /// The object's Camera, or null.
+        /// </summary>
+        public Camera camera
+        {
+            get { return m_gameObject.GetComponent<Camera>(); }
+        }
+
+        /// <summary>
         /// The object's Renderer, or null.
         /// </summary>
         public Renderer renderer

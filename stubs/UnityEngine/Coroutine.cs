@@ -18,6 +18,7 @@ namespace UnityEngine
 
         internal readonly MonoBehaviour m_owner;
         internal readonly IEnumerator m_routine;
+        internal string m_methodName;
         internal bool m_done;
 
         internal Coroutine(MonoBehaviour owner, IEnumerator routine)

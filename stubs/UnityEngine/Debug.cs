@@ -5,6 +5,14 @@ namespace UnityEngine
 {
     public static class Debug
     {
+        /// <summary>
+        /// A release build, as a player on a device is.
+        /// </summary>
+        public static bool isDebugBuild
+        {
+            get { return false; }
+        }
+
         public static void Log(object message)
         {
             Console.WriteLine(message);
@@ -15,6 +23,11 @@ namespace UnityEngine
             Console.WriteLine("warning: " + message);
         }
 
+        public static void LogWarning(object message, Object context)
+        {
+            LogWarning(message);
+        }
+
         public static void LogError(object message)
         {
             Console.WriteLine("error: " + message);
@@ -23,6 +36,18 @@ namespace UnityEngine
         public static void LogError(object message, Object context)
         {
             LogError(message);
+        }
+
+        public static void LogException(Exception exception, Object context)
+        {
+            LogError(exception);
+        }
+
+        /// <summary>
+        /// Debug lines show only in the editor's scene view; a player draws nothing.
+        /// </summary>
+        public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration)
+        {
         }
     }
 }

@@ -241,11 +241,14 @@ namespace UnityEngine
             s_coroutines.Add(coroutine);
         }
 
-        internal static void StopCoroutines(MonoBehaviour owner, IEnumerator routine)
+        /// <summary>
+        /// Stops the owner's coroutines that match, all of them when match is null.
+        /// </summary>
+        internal static void StopCoroutines(MonoBehaviour owner, Predicate<Coroutine> match)
         {
             foreach (Coroutine c in s_coroutines)
             {
-                if (c.m_owner == owner && (routine == null || c.m_routine == routine))
+                if (c.m_owner == owner && (match == null || match(c)))
                 {
                     c.Stop();
                 }
@@ -300,7 +303,8 @@ namespace UnityEngine
 
         /// <summary>
         /// Calls the script's method of that name, public or not, with the value when it takes
-        /// one; a Start that returns IEnumerator runs as a coroutine. False when there is none.
+        /// one; a method that returns IEnumerator (a Start, say) runs as a coroutine under that
+        /// name. False when there is none.
         /// </summary>
         internal static bool CallMessage(Component c, string method, object value)
         {
@@ -342,7 +346,7 @@ namespace UnityEngine
                 object result = chosen.Invoke(c, args);
                 if (result is IEnumerator routine && c is MonoBehaviour mb)
                 {
-                    mb.StartCoroutine(routine);
+                    mb.StartCoroutine(routine, method);
                 }
             }
             catch (TargetInvocationException e)

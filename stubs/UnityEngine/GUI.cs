@@ -16,6 +16,13 @@ namespace UnityEngine
         }
 
         /// <summary>
+        /// A box with a text; nothing is drawn.
+        /// </summary>
+        public static void Box(Rect position, string text)
+        {
+        }
+
+        /// <summary>
         /// Queues a click on the button with this label for the next OnGUI pass.
         /// </summary>
         public static void Click(string label)

@@ -15,13 +15,23 @@ namespace UnityEngine
         {
         }
 
-        public GameObject(string name)
+        public GameObject(string name) : this(name, true)
+        {
+        }
+
+        /// <summary>
+        /// An object outside the scene (a loaded asset) is not found, updated or dropped by a load.
+        /// </summary>
+        internal GameObject(string name, bool inScene)
         {
             this.name = name;
             Transform t = new Transform();
             t.m_gameObject = this;
             m_components.Add(t);
-            EngineLoop.Register(this);
+            if (inScene)
+            {
+                EngineLoop.Register(this);
+            }
         }
 
         public Transform transform
@@ -32,6 +42,22 @@ namespace UnityEngine
         public GameObject gameObject
         {
             get { return this; }
+        }
+
+        /// <summary>
+        /// The object's Camera, or null.
+        /// </summary>
+        public Camera camera
+        {
+            get { return GetComponent<Camera>(); }
+        }
+
+        /// <summary>
+        /// The object's Renderer, or null.
+        /// </summary>
+        public Renderer renderer
+        {
+            get { return GetComponent<Renderer>(); }
         }
 
         public string tag

@@ -8,10 +8,27 @@ namespace UnityEngine
         internal bool m_awoken;
         internal bool m_started;
 
+        public Coroutine StartCoroutine(IEnumerator routine)
+        {
+            return StartCoroutine(routine, null);
+        }
+
+        /// <summary>
+        /// Calls the named method of this script, public or not, with the value; the routine it
+        /// returns runs as a coroutine that StopCoroutine can stop by that name.
+        /// </summary>
+        public void StartCoroutine(string methodName, object value = null)
+        {
+            if (!EngineLoop.CallMessage(this, methodName, value))
+            {
+                Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");
+            }
+        }
+
         /// <summary>
         /// Runs the routine at once up to its first yield; the frame loop resumes it afterwards.
         /// </summary>
-        public Coroutine StartCoroutine(IEnumerator routine)
+        internal Coroutine StartCoroutine(IEnumerator routine, string methodName)
         {
             if (!gameObject.activeInHierarchy)
             {
@@ -19,6 +36,7 @@ namespace UnityEngine
                 return null;
             }
             Coroutine coroutine = new Coroutine(this, routine);
+            coroutine.m_methodName = methodName;
             EngineLoop.AddCoroutine(coroutine);
             coroutine.Resume();
             return coroutine;
@@ -26,7 +44,15 @@ namespace UnityEngine
 
         public void StopCoroutine(IEnumerator routine)
         {
-            EngineLoop.StopCoroutines(this, routine);
+            EngineLoop.StopCoroutines(this, c => c.m_routine == routine);
+        }
+
+        /// <summary>
+        /// Stops every coroutine of this script started by that method name.
+        /// </summary>
+        public void StopCoroutine(string methodName)
+        {
+            EngineLoop.StopCoroutines(this, c => c.m_methodName == methodName);
         }
 
         public void StopCoroutine(Coroutine routine)

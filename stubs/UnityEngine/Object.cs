@@ -39,6 +39,41 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>
+        /// A copy in the scene of a GameObject (a scene object or a loaded asset): its name with
+        /// "(Clone)", tag, active state, transform values, a new component of each of its
+        /// component types (their field values are not copied) and copies of its children.
+        /// </summary>
+        public static Object Instantiate(Object original)
+        {
+            GameObject copy = Copy((GameObject)original, null);
+            copy.name = original.name + "(Clone)";
+            return copy;
+        }
+
+        private static GameObject Copy(GameObject original, Transform parent)
+        {
+            GameObject copy = new GameObject(original.name);
+            copy.tag = original.tag;
+            copy.SetActive(original.activeSelf);
+            copy.transform.SetParent(parent, false);
+            copy.transform.localPosition = original.transform.localPosition;
+            copy.transform.localRotation = original.transform.localRotation;
+            copy.transform.localScale = original.transform.localScale;
+            foreach (Component c in original.m_components)
+            {
+                if (!(c is Transform))
+                {
+                    copy.AddComponent(c.GetType());
+                }
+            }
+            foreach (Transform child in original.transform)
+            {
+                Copy(child.gameObject, copy.transform);
+            }
+            return copy;
+        }
+
         public static void DontDestroyOnLoad(Object target)
         {
             GameObject go = target as GameObject ?? (target as Component)?.gameObject;

@@ -10,5 +10,15 @@ namespace UnityEngine
         {
             get { return new Bounds(transform.position, Vector3.zero); }
         }
+
+        /// <summary>
+        /// The sorting layer drawn in; the engine's first layer is "Default".
+        /// </summary>
+        public string sortingLayerName { get; set; } = "Default";
+
+        /// <summary>
+        /// The place within the sorting layer: higher orders are drawn in front.
+        /// </summary>
+        public int sortingOrder { get; set; }
     }
 }

@@ -60,6 +60,14 @@ namespace UnityEngine
             return current;
         }
 
+        /// <summary>
+        /// The old name of Find.
+        /// </summary>
+        public Transform FindChild(string name)
+        {
+            return Find(name);
+        }
+
         public void SetParent(Transform newParent)
         {
             SetParent(newParent, true);
