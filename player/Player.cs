@@ -174,11 +174,14 @@ public class Player
     }
 
     /// <summary>
-    /// The game's Interactor and Spine render technique go on every spawned object here, once
-    /// those classes are in the build.
+    /// The game's Interactor goes on every spawned object, so a tap reaches the graphs through
+    /// GameInput, and the Spine render technique, so the graphs' animations play on it.
     /// </summary>
     private static void AddGameComponents(GameObject go)
     {
+        go.AddComponent<Interactor>();
+        go.AddComponent<SkeletonAnimation>();
+        go.AddComponent<RenderTechniqueSpine>();
     }
 
     private void Tap(string name)
