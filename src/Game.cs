@@ -27,6 +27,18 @@ public class Game : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The scene is loaded: the input takes its camera, and the scene's loading events hear it.
+	/// </summary>
+	void Start()
+	{
+		m_GameInput.OnLevelLoaded();
+		foreach (uScriptEvt_SceneLoading loading in FindObjectsOfType<uScriptEvt_SceneLoading>())
+		{
+			loading.LoadingFinished();
+		}
+	}
+
+	/// <summary>
 	/// The scene's loading events hear that loading starts, then the scene is replaced.
 	/// </summary>
 	public void LoadScene(string sceneName)
