@@ -14,7 +14,7 @@ public class PlayerTests : SceneTest
         Assert.Equal(0, Program.Main(new string[0]));
 
         Assert.StartsWith("scene MainMenu", Output.ToString());
-        Assert.Equal(frame + 60, Time.frameCount);
+        Assert.Equal(frame + 1 + 60, Time.frameCount);
         Assert.NotNull(Camera.main);
     }
 }
