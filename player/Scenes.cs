@@ -227,10 +227,10 @@ public static class Scenes
         GameObject menu = Child(root, "InGameMenu");
         GameObject group = Child(menu, "MenuGroup");
         group.AddComponent<TweenScale>().from = Vector3.zero;
-        InGameMenu inGameMenu = menu.AddComponent<InGameMenu>();
-        Set(inGameMenu, "m_menuGroup", group);
-        Set(inGameMenu, "m_menuButton", Child(menu, "MenuButton"));
-        Set(inGameMenu, "m_returnToMenuDialog", Child(menu, "ReturnToMenuDialog"));
+        Set(menu.AddComponent<InGameMenu>(),
+            "m_menuGroup", group,
+            "m_menuButton", Child(menu, "MenuButton"),
+            "m_returnToMenuDialog", Child(menu, "ReturnToMenuDialog"));
 
         GameObject blend = Child(root, "SceneBlend");
         Color clear = new Color(1f, 1f, 1f, 0f);
