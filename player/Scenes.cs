@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// The starting objects of each scene, made in code: one builder method per scene.
 /// </summary>
-public static class Scenes
+public static partial class Scenes
 {
     public static void Register()
     {
