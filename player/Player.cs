@@ -11,7 +11,8 @@ public class Player
     private const int c_spotColumns = 8;
     private const int c_spotRows = 6;
     private const int c_moveFrames = 10;
-    private const float c_pinchStart = 100f;
+    private const float c_pinchStart = 200f;
+    private const string c_rubberBorder = "RubberBorderGradient_";
 
     public bool Quit { get; private set; }
 
@@ -69,6 +70,7 @@ public class Player
                     return;
                 }
                 Drag(new Vector3(points[0], points[1], 0f), new Vector3(points[2], points[3], 0f));
+                PrintCamera();
                 break;
             case "pinch":
                 float[] factor = argCount == 1 ? Numbers(words, 1, 1) : null;
@@ -78,6 +80,7 @@ public class Player
                     return;
                 }
                 Pinch(factor[0]);
+                PrintCamera();
                 break;
             case "key":
                 if (argCount != 1 || !Enum.TryParse(words[1], true, out KeyCode key) || !Enum.IsDefined(typeof(KeyCode), key))
@@ -220,7 +223,9 @@ public class Player
     }
 
     /// <summary>
-    /// Two fingers about the screen centre, spreading from 100 px apart to 100 * factor px apart.
+    /// Two fingers about the screen centre, spreading from 200 px apart to 200 * factor px apart:
+    /// each finger must move more than GameInput's drag threshold (3% of the screen width, 31 px)
+    /// before the pinch counts, so closing to 0.5 moves each 50 px.
     /// </summary>
     private void Pinch(float factor)
     {
@@ -252,6 +257,30 @@ public class Player
             touches[i].phase = phase;
         }
         Input.SetTouches((Touch[])touches.Clone());
+    }
+
+    /// <summary>
+    /// Where the main camera looks and how much it shows (its orthographic size is half the
+    /// height of the view in world units), and the rubber borders that show at the view's edges.
+    /// </summary>
+    private static void PrintCamera()
+    {
+        Camera camera = Camera.main;
+        if (camera == null)
+        {
+            Console.WriteLine("no camera");
+            return;
+        }
+        Vector3 position = camera.transform.position;
+        string line = string.Format(CultureInfo.InvariantCulture, "camera at ({0:F2}, {1:F2}) size {2:F2}", position.x, position.y, camera.orthographicSize);
+        foreach (Transform child in camera.transform)
+        {
+            if (child.gameObject.activeSelf && child.localScale.y > 0f && child.name.StartsWith(c_rubberBorder))
+            {
+                line += ", rubber border " + child.name.Substring(c_rubberBorder.Length).ToLowerInvariant();
+            }
+        }
+        Console.WriteLine(line);
     }
 
     private static float[] Numbers(string[] words, int start, int count)

@@ -27,7 +27,8 @@ public class Game : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The scene is loaded: the input takes its camera, and the scene's loading events hear it.
+	/// The scene is loaded: the input takes its camera, and the scene's loading events hear it. A
+	/// world's camera flies in to its start; the flight's end shows the menu button.
 	/// </summary>
 	void Start()
 	{
@@ -35,6 +36,11 @@ public class Game : MonoBehaviour
 		foreach (uScriptEvt_SceneLoading loading in FindObjectsOfType<uScriptEvt_SceneLoading>())
 		{
 			loading.LoadingFinished();
+		}
+		IntroCameraAnimation intro = FindObjectOfType<IntroCameraAnimation>();
+		if (intro != null)
+		{
+			intro.StartIntro();
 		}
 	}
 

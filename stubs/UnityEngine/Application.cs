@@ -21,12 +21,16 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// The desktop system the player runs on.
+        /// The desktop system the player runs on; a touch device while fingers are on its screen.
         /// </summary>
         public static RuntimePlatform platform
         {
             get
             {
+                if (Input.touchCount > 0)
+                {
+                    return RuntimePlatform.Android;
+                }
                 if (OperatingSystem.IsWindows())
                 {
                     return RuntimePlatform.WindowsPlayer;

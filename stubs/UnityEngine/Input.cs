@@ -99,11 +99,17 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// The touches stay as they are until they are set again.
+        /// The touches stay as they are until they are set again. As the engine does by default,
+        /// the first touch also moves the mouse and holds its left button until the touch ends.
         /// </summary>
         public static void SetTouches(Touch[] touches)
         {
             s_touches = (Touch[])touches.Clone();
+            if (touches.Length > 0)
+            {
+                mousePosition = touches[0].position;
+                SetMouseButton(0, touches[0].phase != TouchPhase.Ended && touches[0].phase != TouchPhase.Canceled);
+            }
         }
 
         internal static void EndFrame()
