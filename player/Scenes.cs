@@ -11,6 +11,7 @@ public static partial class Scenes
         EngineLoop.RegisterScene("MainMenu", MainMenu);
         EngineLoop.RegisterScene("City", City);
         EngineLoop.RegisterScene("Cave", Cave);
+        EngineLoop.RegisterScene("AudioTest", AudioTest);
     }
 
     /// <summary>
@@ -18,6 +19,7 @@ public static partial class Scenes
     /// </summary>
     private static void MainMenu()
     {
+        AddMusic("MainMenu");
         AddGame();
         AddCamera();
 
@@ -115,6 +117,7 @@ public static partial class Scenes
         AddWorldCamera();
         AddMaster();
         AddInGameMenu();
+        AddWorldSound("City");
         AddGame();
     }
 
@@ -123,6 +126,7 @@ public static partial class Scenes
         AddWorldCamera();
         AddMaster();
         AddInGameMenu();
+        AddWorldSound("Cave");
         AddGame();
     }
 

@@ -54,9 +54,25 @@ public class GameAudio : MonoBehaviour
         m_audio = gameObject.AddComponent<AudioSource>();
     }
 
+    /// <summary>
+    /// Each scene's music fades in as the scene starts.
+    /// </summary>
+    void Start()
+    {
+        MusicFadeIn(2.0f);
+    }
+
+    /// <summary>
+    /// The scene's music, if it has one, goes silent or back to its volume at once.
+    /// </summary>
     public static void ToggleGlobalAudioState()
     {
         s_globalAudioState = !s_globalAudioState;
+        MusicControler music = FindObjectOfType<MusicControler>();
+        if (music != null)
+        {
+            music.UpdateVolume();
+        }
     }
 
     /// <summary>
@@ -113,11 +129,15 @@ public class GameAudio : MonoBehaviour
     }
 
     /// <summary>
-    /// Fades the music in over the given seconds. No music controller is part of the game yet, so
-    /// there is no music to fade.
+    /// Fades the scene's music, if it has one, in over the given seconds.
     /// </summary>
     public static void MusicFadeIn(float seconds)
     {
+        MusicControler music = FindObjectOfType<MusicControler>();
+        if (music != null)
+        {
+            music.FadeIn(seconds);
+        }
     }
 
     /// <summary>

@@ -1,5 +1,6 @@
-// Stand-in for the engine's AudioSource: playing a clip prints its name instead of making a sound.
+// Stand-in for the engine's AudioSource: playing a clip prints its name, and its volume while it plays, instead of making a sound.
 using System;
+using System.Globalization;
 
 namespace UnityEngine
 {
@@ -7,9 +8,34 @@ namespace UnityEngine
     {
         public AudioClip clip { get; set; }
 
-        public float volume { get; set; } = 1f;
+        private float m_volume = 1f;
+        private int m_reportedTenths = -1;
+
+        /// <summary>
+        /// While the source plays, each change of its volume by a tenth prints `volume CLIP V`.
+        /// </summary>
+        public float volume
+        {
+            get { return m_volume; }
+            set
+            {
+                m_volume = value;
+                int tenths = Mathf.RoundToInt(value * 10f);
+                if (isPlaying && tenths != m_reportedTenths)
+                {
+                    m_reportedTenths = tenths;
+                    Console.WriteLine("volume " + clip.name + " " + (tenths / 10f).ToString("0.0", CultureInfo.InvariantCulture));
+                }
+            }
+        }
 
         public bool loop { get; set; }
+
+        public bool mute { get; set; }
+
+        public AudioRolloffMode rolloffMode { get; set; }
+
+        public bool playOnAwake { get; set; }
 
         /// <summary>
         /// True from Play until Stop.
@@ -27,6 +53,7 @@ namespace UnityEngine
             }
             Console.WriteLine("sound " + clip.name);
             isPlaying = true;
+            m_reportedTenths = -1;
         }
 
         public void Stop()

@@ -84,5 +84,13 @@ namespace UnityEngine
         {
             m_gameObject.SendMessage(methodName, value);
         }
+
+        /// <summary>
+        /// The object's AudioSource, or null.
+        /// </summary>
+        public AudioSource audio
+        {
+            get { return m_gameObject.GetComponent<AudioSource>(); }
+        }
     }
 }
