@@ -11,6 +11,7 @@ public static partial class Scenes
         EngineLoop.RegisterScene("MainMenu", MainMenu);
         EngineLoop.RegisterScene("City", City);
         EngineLoop.RegisterScene("Cave", Cave);
+        EngineLoop.RegisterScene("AudioTest", AudioTest);
     }
 
     /// <summary>
@@ -18,6 +19,7 @@ public static partial class Scenes
     /// </summary>
     private static void MainMenu()
     {
+        AddMusic("MainMenu");
         AddGame();
         AddCamera();
 
@@ -116,6 +118,7 @@ public static partial class Scenes
         AddMaster();
         AddInGameMenu();
         AddCameraRig();
+        AddWorldSound("City");
         AddGame();
     }
 
@@ -125,6 +128,7 @@ public static partial class Scenes
         AddMaster();
         AddInGameMenu();
         AddCameraRig();
+        AddWorldSound("Cave");
         AddGame();
     }
 
