@@ -166,6 +166,7 @@ public class Player
                 go.transform.position = position;
                 go.AddComponent<BoxCollider2D>();
                 AddGameComponents(go);
+                Scenes.AddMinigameParts(go);
                 Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "spawned {0} at ({1:F2}, {2:F2})", name, position.x, position.y));
                 return;
             }

@@ -115,6 +115,7 @@ public static partial class Scenes
         AddWorldCamera();
         AddMaster();
         AddInGameMenu();
+        AddCityMinigames();
         AddGame();
     }
 
@@ -123,6 +124,7 @@ public static partial class Scenes
         AddWorldCamera();
         AddMaster();
         AddInGameMenu();
+        AddCaveMinigames();
         AddGame();
     }
 

@@ -11,6 +11,7 @@ public class Game : MonoBehaviour
 	public static Game Instance { get; private set; }
 
 	public GameInput m_GameInput;
+	public MinigameManager m_MinigameManager;
 
 	/// <summary>
 	/// True while the main menu is the loaded scene.
@@ -24,6 +25,7 @@ public class Game : MonoBehaviour
 	{
 		Instance = this;
 		m_GameInput = GetComponent<GameInput>();
+		m_MinigameManager = gameObject.AddComponent<MinigameManager>();
 	}
 
 	/// <summary>

@@ -27,13 +27,24 @@ public class Interactor : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Only a successful release (over this same object) is a touch: it reaches the Released
-	/// event and starts the object's minigame, if it has one. A failed release only ends the press.
+	/// Only a successful release (over this same object) is a touch: while a minigame runs it goes
+	/// to the minigame (the "uScriptClickBridge" object keeps this object and fires its
+	/// TouchedDuringMinigame event); otherwise it reaches the Released event and starts the
+	/// object's minigame, if it has one. A failed release only ends the press.
 	/// </summary>
 	public void InputReleased(bool success)
 	{
 		if (!m_isTouchable || !success)
 		{
+			return;
+		}
+
+		GameObject minigame = Game.Instance.m_MinigameManager.CurrentMinigame;
+		if (minigame != null && minigame.GetComponent<MinigameBase>().Running)
+		{
+			GameObject bridge = GameObject.Find("uScriptClickBridge");
+			bridge.GetComponent<TouchDuringMinigameObject>().TouchedMinigameInteractor = gameObject;
+			bridge.GetComponent<uScriptEvt_TouchedDuringMinigame>().InputReleased();
 			return;
 		}
 

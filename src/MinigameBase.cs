@@ -32,6 +32,11 @@ public class MinigameBase : MonoBehaviour
     /// </summary>
     public string m_nonGameObjectTagsToHide;
 
+    void Start()
+    {
+        OnSceneStart();
+    }
+
     public virtual void OnSceneStart()
     {
     }

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using AssetTypes;
 
 /// <summary>
 /// Shell-game minigame: each round swaps pairs of interactors a growing number of times, then
@@ -28,8 +27,6 @@ public class Shuffle : MinigameBase
 											"Scenes/Cave/MG-Vasen_Bewegung_03.wav",
 											"Scenes/Cave/MG-Vasen_Bewegung_04.wav"};
 	float volume;	
-
-	Random random = new Random();
 
 	public string guiSlotOpen = "Quest_Box";
 	public string guiSlotFound = string.Empty;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using AssetTypes;
 
 public class Shuffle_Vases : Shuffle
 {

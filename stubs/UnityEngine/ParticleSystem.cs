@@ -5,6 +5,18 @@ namespace UnityEngine
     {
         public bool isPlaying { get; private set; }
 
+        /// <summary>
+        /// Seconds one cycle of the system lasts; the engine's default is 5.
+        /// </summary>
+        public float duration { get; } = 5f;
+
+        /// <summary>
+        /// Seconds from Play until particles would come; none are made here.
+        /// </summary>
+        public float startDelay { get; set; }
+
+        public Color startColor { get; set; } = new Color(1f, 1f, 1f);
+
         public void Play()
         {
             isPlaying = true;

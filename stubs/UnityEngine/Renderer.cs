@@ -20,5 +20,10 @@ namespace UnityEngine
         /// The place within the sorting layer: higher orders are drawn in front.
         /// </summary>
         public int sortingOrder { get; set; }
+
+        /// <summary>
+        /// The sorting layer by its number; kept apart from the name, as no layer list is loaded.
+        /// </summary>
+        public int sortingLayerID { get; set; }
     }
 }
