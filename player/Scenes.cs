@@ -119,6 +119,7 @@ public static partial class Scenes
         AddInGameMenu();
         AddCameraRig();
         AddWorldSound("City");
+        AddCityMinigames();
         AddGame();
     }
 
@@ -129,6 +130,7 @@ public static partial class Scenes
         AddInGameMenu();
         AddCameraRig();
         AddWorldSound("Cave");
+        AddCaveMinigames();
         AddGame();
     }
 

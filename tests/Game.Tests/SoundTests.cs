@@ -84,7 +84,7 @@ public class SoundTests : SceneTest
     [Fact]
     public void TheWorldsAmbientSoundGrowsLouderAsTheViewIsDraggedTowardsIt()
     {
-        Run("load City", "wait 1");
+        Run("load City", "wait 8.5");
         AudioSource ambience = Source("Ambience");
         Assert.InRange(ambience.volume, 0.05f, 0.3f);
 
