@@ -13,6 +13,8 @@ public class Player
     private const int c_moveFrames = 10;
     private const float c_pinchStart = 100f;
 
+    private static readonly string[] s_robbers = { "19_Raeuber1", "20_Raeuber2", "22_RaeuberHauptmann" };
+
     public bool Quit { get; private set; }
 
     public void Run(TextReader input)
@@ -124,6 +126,7 @@ public class Player
                     return;
                 }
                 Frames((int)Math.Round(seconds[0] / Time.FrameStep));
+                PrintRobbers();
                 break;
             case "quit":
                 Quit = true;
@@ -182,6 +185,21 @@ public class Player
         go.AddComponent<Interactor>();
         go.AddComponent<SkeletonAnimation>();
         go.AddComponent<RenderTechniqueSpine>();
+    }
+
+    /// <summary>
+    /// Where each of the Cave's robbers stands, so a person can follow their walk.
+    /// </summary>
+    private static void PrintRobbers()
+    {
+        foreach (string name in s_robbers)
+        {
+            GameObject go = GameObject.Find(name);
+            if (go != null)
+            {
+                Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0} at ({1:F2}, {2:F2})", name, go.transform.position.x, go.transform.position.y));
+            }
+        }
     }
 
     private void Tap(string name)

@@ -1,6 +1,3 @@
-using System;
-using UnityEngine;
-
 	public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 	{
 		/// <summary>

@@ -1,9 +1,3 @@
-using System;
-using UnityEngine;
-
-[Serializable]
-[FriendlyName("Cave_Raeuber_Movement_Logic", "")]
-[NodePath("Graphs")]
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
    private void uScriptAct_RaeuberNextSpotDecision_ChoseTrapdoor_683(object o, System.EventArgs e)
@@ -489,7 +483,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
       // The post-increment compares the count before this call, so with a MaxRelayCallCount of
       // 1000 the first 1000 relays run (counts 0 to 999) and the 1001st only logs the warning.
       // Every node in this class shares the same counter.
-      if (this.relayCallCount++ < this.MaxRelayCallCount)
+      if (this.relayCallCount++ < MaxRelayCallCount)
       {
          // When the debugger holds a break here, the node returns at once without reading its
          // input or relaying further. It passes itself as the callback so the same relay can be
@@ -518,7 +512,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
    private void Relay_In_2()
    {
-      if (this.relayCallCount++ < this.MaxRelayCallCount)
+      if (this.relayCallCount++ < MaxRelayCallCount)
       {
          if (this.CheckDebugBreak("931389fa-ec86-4744-992e-2a28d6979f83", "String Switch", Relay_In_2))
             return;
@@ -564,7 +558,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
    /// </summary>
    private void Relay_Completed_3()
    {
-      if (this.relayCallCount++ < this.MaxRelayCallCount)
+      if (this.relayCallCount++ < MaxRelayCallCount)
       {
          if (this.CheckDebugBreak("f85823bd-80a3-4ecd-bafb-8032222c3db9", "Play Custom Animation", Relay_Completed_3))
             return;
@@ -580,7 +574,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
    /// </summary>
    private void Relay_Stopped_3()
    {
-      if (this.relayCallCount++ < this.MaxRelayCallCount)
+      if (this.relayCallCount++ < MaxRelayCallCount)
       {
          if (this.CheckDebugBreak("f85823bd-80a3-4ecd-bafb-8032222c3db9", "Play Custom Animation", Relay_Stopped_3))
             return;
@@ -593,7 +587,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
    private void Relay_Play_3()
    {
-      if (this.relayCallCount++ < this.MaxRelayCallCount)
+      if (this.relayCallCount++ < MaxRelayCallCount)
       {
          if (this.CheckDebugBreak("f85823bd-80a3-4ecd-bafb-8032222c3db9", "Play Custom Animation", Relay_Play_3))
             return;
@@ -691,7 +685,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
    private void Relay_Stop_3()
    {
-      if (this.relayCallCount++ < this.MaxRelayCallCount)
+      if (this.relayCallCount++ < MaxRelayCallCount)
       {
          if (this.CheckDebugBreak("f85823bd-80a3-4ecd-bafb-8032222c3db9", "Play Custom Animation", Relay_Stop_3))
             return;
@@ -779,7 +773,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
    private void Relay_In_4()
    {
-      if (this.relayCallCount++ < this.MaxRelayCallCount)
+      if (this.relayCallCount++ < MaxRelayCallCount)
       {
          if (this.CheckDebugBreak("99bd8538-da22-4b02-b479-9b89cd4eccbc", "Flip GameObject", Relay_In_4))
             return;

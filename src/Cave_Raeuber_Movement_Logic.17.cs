@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using UnityEngine;
 
 /*  This class is the runtime for executing uScript graphs.
     In the editor once you create a uScript graph a new .cs file is generated that is a child of this CLASS

@@ -1,4 +1,3 @@
-using System;
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
    #pragma warning disable 219

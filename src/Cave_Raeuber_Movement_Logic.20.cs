@@ -1,9 +1,3 @@
-using System;
-using UnityEngine;
-using Object = UnityEngine.Object;
-[System.Serializable]
-[FriendlyNameAttribute("Cave_Raeuber_Movement_Logic", "")]
-[NodePath("Graphs")]
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
     void Relay_In_96()

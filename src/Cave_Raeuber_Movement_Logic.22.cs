@@ -1,5 +1,3 @@
-using System;
-using UnityEngine;
 using Object = UnityEngine.Object;
 
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic

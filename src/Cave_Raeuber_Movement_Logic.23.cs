@@ -1,7 +1,3 @@
-using UnityEngine;
-using System;
-using Object = UnityEngine.Object;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
 	void Relay_In_126()

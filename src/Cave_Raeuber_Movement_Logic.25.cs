@@ -1,8 +1,3 @@
-using System;
-using System.Xml.Serialization;
-using UnityEngine;
-
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
     private void Relay_Play_137()

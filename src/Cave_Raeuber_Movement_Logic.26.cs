@@ -1,9 +1,3 @@
-using UnityEngine;
-using System;
-
-[FriendlyName("Cave_Raeuber_Movement_Logic", "")]
-[NodePath("Graphs")]
-[System.SerializableAttribute()]
 public partial class Cave_Raeuber_Movement_Logic: uScriptLogic
 {
 /// <summary>

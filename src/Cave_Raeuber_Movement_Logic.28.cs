@@ -1,8 +1,5 @@
-using System;
 using System.Collections.Generic;
-using System.Linq;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic

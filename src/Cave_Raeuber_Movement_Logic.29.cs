@@ -1,13 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Xml.Serialization;
-using System.Linq;
-using System.Linq.Expressions;
-using System.Security;
-using System.Security.Permissions;
-
-using UnityEngine;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
 	private void Relay_TurnOn_209()
@@ -16,7 +6,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 		// before this call, and the count rises even on the warning path. Example: with the count
 		// at 999 and a maximum of 1000, this call runs and leaves 1000; the next call only logs
 		// the warning and does not run the node.
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			// A true result skips the node's action and all of its outgoing relays for this call.
 			// The count has already been raised.
@@ -50,7 +40,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_TurnOff_209()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("a2c952c1-0f4e-44d3-bbe8-d5eb5bfd207b", "Toggle", Relay_TurnOff_209))
 			{
@@ -77,7 +67,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_Toggle_209()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("a2c952c1-0f4e-44d3-bbe8-d5eb5bfd207b", "Toggle", Relay_Toggle_209))
 			{
@@ -104,7 +94,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_True_210()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("29ce2483-876f-4683-a01a-bcc081acf09a", "Set Bool", Relay_True_210))
 			{
@@ -132,7 +122,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_False_210()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("29ce2483-876f-4683-a01a-bcc081acf09a", "Set Bool", Relay_False_210))
 			{
@@ -166,7 +156,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 	/// </summary>
 	private void Relay_Completed_212()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("1db19769-2453-4653-8a61-98996b1d8ee9", "Play Custom Animation", Relay_Completed_212))
 			{
@@ -184,7 +174,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 	/// </summary>
 	private void Relay_Stopped_212()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("1db19769-2453-4653-8a61-98996b1d8ee9", "Play Custom Animation", Relay_Stopped_212))
 			{
@@ -199,7 +189,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_Play_212()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("1db19769-2453-4653-8a61-98996b1d8ee9", "Play Custom Animation", Relay_Play_212))
 			{
@@ -233,7 +223,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_Stop_212()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("1db19769-2453-4653-8a61-98996b1d8ee9", "Play Custom Animation", Relay_Stop_212))
 			{
@@ -265,7 +255,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_In_216()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("f7f904a1-4654-4592-bd49-5e8931d9ba55", "String Switch", Relay_In_216))
 			{
@@ -309,7 +299,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_SendSignal_218()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("920a5f37-586e-4183-9983-08ebed3ef4f5", "Send Signal", Relay_SendSignal_218))
 			{
@@ -386,7 +376,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_SendSignal_219()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("3692fef7-1596-4c61-ad00-57b06754a074", "Send Signal", Relay_SendSignal_219))
 			{
@@ -450,7 +440,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_SendSignal_223()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("c9bf4679-48a2-4788-8c72-c8f1dacd9a2a", "Send Signal", Relay_SendSignal_223))
 			{
@@ -514,7 +504,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_In_226()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("824981b8-4d98-4b88-9493-60c6ca231ed5", "Delay", Relay_In_226))
 			{
@@ -543,7 +533,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_Stop_226()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("824981b8-4d98-4b88-9493-60c6ca231ed5", "Delay", Relay_Stop_226))
 			{
@@ -570,7 +560,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_DrivenDelay_226()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			// There is no debug break check here. The returned value replaces the flag, and
 			// Play_207 runs only when both the flag and AfterDelay are true.
@@ -589,7 +579,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_Completed_227()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("236f771b-676b-46a6-ad51-8f69ff58cfc3", "Play Custom Animation", Relay_Completed_227))
 			{
@@ -609,7 +599,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 	/// </summary>
 	private void Relay_Stopped_227()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("236f771b-676b-46a6-ad51-8f69ff58cfc3", "Play Custom Animation", Relay_Stopped_227))
 			{
@@ -624,7 +614,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
 	private void Relay_Play_227()
 	{
-		if (this.relayCallCount++ < this.MaxRelayCallCount)
+		if (this.relayCallCount++ < MaxRelayCallCount)
 		{
 			if (CheckDebugBreak("236f771b-676b-46a6-ad51-8f69ff58cfc3", "Play Custom Animation", Relay_Play_227))
 			{

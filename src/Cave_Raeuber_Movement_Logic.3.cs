@@ -1,4 +1,3 @@
-using Fabric;
 using UnityEngine;
 
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic

@@ -1,16 +1,10 @@
-using System;
-using System.Xml.Serialization;
-using UnityEngine;
-using Object = UnityEngine.Object;
-using uScript;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
     private void Relay_Stop_259()
     {
         // Every relay increments the shared relayCallCount. Once it reaches MaxRelayCallCount, the
         // relay does nothing except log a warning, which caps runaway chains of relay calls.
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // When the debugger asks to break, the relay returns at once. It hands itself over as
             // the continuation, so the whole relay, including the count increment, runs again when
@@ -100,7 +94,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     /// </summary>
     private void Relay_Completed_260()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("8c5fb94b-0341-45cf-93cf-02012f3857a7", "Play Custom Animation", new Cave_Raeuber_Movement_Logic.ContinueExecution(this.Relay_Completed_260)))
             {
@@ -117,7 +111,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     /// </summary>
     private void Relay_Stopped_260()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("8c5fb94b-0341-45cf-93cf-02012f3857a7", "Play Custom Animation", new Cave_Raeuber_Movement_Logic.ContinueExecution(this.Relay_Stopped_260)))
             {
@@ -131,7 +125,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     }
     private void Relay_Play_260()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("8c5fb94b-0341-45cf-93cf-02012f3857a7", "Play Custom Animation", new Cave_Raeuber_Movement_Logic.ContinueExecution(this.Relay_Play_260)))
             {
@@ -205,7 +199,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     }
     private void Relay_Stop_260()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("8c5fb94b-0341-45cf-93cf-02012f3857a7", "Play Custom Animation", new Cave_Raeuber_Movement_Logic.ContinueExecution(this.Relay_Stop_260)))
             {
@@ -275,7 +269,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     /// </summary>
     private void Relay_Completed_264()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("f401992b-9935-48f4-9f5f-f5afbf44fc91", "Move along path", new Cave_Raeuber_Movement_Logic.ContinueExecution(this.Relay_Completed_264)))
             {
@@ -292,7 +286,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     /// </summary>
     private void Relay_Reversed_264()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("f401992b-9935-48f4-9f5f-f5afbf44fc91", "Move along path", new Cave_Raeuber_Movement_Logic.ContinueExecution(this.Relay_Reversed_264)))
             {
@@ -310,7 +304,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     /// </summary>
     private void Relay_Canceled_264()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("f401992b-9935-48f4-9f5f-f5afbf44fc91", "Move along path", new Cave_Raeuber_Movement_Logic.ContinueExecution(this.Relay_Canceled_264)))
             {
@@ -324,7 +318,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     }
     private void Relay_Move_264()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("f401992b-9935-48f4-9f5f-f5afbf44fc91", "Move along path", new Cave_Raeuber_Movement_Logic.ContinueExecution(this.Relay_Move_264)))
             {
@@ -399,7 +393,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     }
     private void Relay_Stop_264()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("f401992b-9935-48f4-9f5f-f5afbf44fc91", "Move along path", new Cave_Raeuber_Movement_Logic.ContinueExecution(this.Relay_Stop_264)))
             {
@@ -470,7 +464,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     }
     private void Relay_True_265()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("933c09eb-7af9-4468-aea4-fc402fe1c693", "Set Bool", new Cave_Raeuber_Movement_Logic.ContinueExecution(this.Relay_True_265)))
             {
@@ -494,7 +488,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     }
     private void Relay_False_265()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("933c09eb-7af9-4468-aea4-fc402fe1c693", "Set Bool", new Cave_Raeuber_Movement_Logic.ContinueExecution(this.Relay_False_265)))
             {
@@ -517,7 +511,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     }
     private void Relay_In_268()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("7e44e015-ef95-4770-b54b-2ee765c7c771", "Delay", new Cave_Raeuber_Movement_Logic.ContinueExecution(this.Relay_In_268)))
             {
@@ -545,7 +539,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     }
     private void Relay_Stop_268()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("7e44e015-ef95-4770-b54b-2ee765c7c771", "Delay", new Cave_Raeuber_Movement_Logic.ContinueExecution(this.Relay_Stop_268)))
             {
@@ -573,7 +567,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
     /// </summary>
     private void Relay_DrivenDelay_268()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             this.logic_uScriptAct_Delay_Duration_268 = this.RaueberWaitDelay;
             // The node's return value is stored as the new drive flag. Once it reports false, the

@@ -1,5 +1,3 @@
-using System;
-using uScript;
 using UnityEngine;
 using TouchEvent = uScriptEvt_Touched;
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic

@@ -1,6 +1,3 @@
-using UnityEngine;
-using System;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
     /// <summary>

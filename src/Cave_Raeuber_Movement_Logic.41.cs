@@ -1,6 +1,3 @@
-using System;
-using UnityEngine;
-
 /// <summary>
 /// Cave_Raeuber_Movement_Logic.cs
 /// This file contains uScript Generated Code.  Do not modify.

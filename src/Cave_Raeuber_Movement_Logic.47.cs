@@ -1,7 +1,3 @@
-using System;
-
-using UnityEngine;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
     void Relay_Stop_411()

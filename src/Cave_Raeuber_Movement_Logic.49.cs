@@ -1,9 +1,3 @@
-using System;
-using System.Collections.Generic;
-
-using UnityEngine;
-using Object = UnityEngine.Object;   
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
     private void Relay_Stop_429 () {

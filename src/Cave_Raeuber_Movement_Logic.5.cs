@@ -1,6 +1,3 @@
-using System;
-using Object = UnityEngine.Object;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
    /// <summary>

@@ -1,8 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Xml.Serialization;
 using UnityEngine;
-using Object = UnityEngine.Object;
 
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {

@@ -1,7 +1,3 @@
-using System;
-using UnityEngine;
-using Object = UnityEngine.Object;		// resolves ambiguity between UnityEngine.Object and System.Object	
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
 	/// <summary>

@@ -1,10 +1,3 @@
-using System;
-using System.Xml.Serialization;
-using UnityEngine;
-using Object = UnityEngine.Object;
-using uScriptCode;
-
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
    /// <summary>

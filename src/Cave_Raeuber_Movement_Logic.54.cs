@@ -1,9 +1,3 @@
-using System;
-using System.Xml.Serialization;
-using System.Diagnostics;
-using UnityEngine;
-using Debug = UnityEngine.Debug;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
     void Relay_Play_495()

@@ -1,9 +1,3 @@
-using System;
-using System.Xml.Serialization;
-
-using UnityEngine;
-using Object = UnityEngine.Object;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
    private void Relay_In_545()

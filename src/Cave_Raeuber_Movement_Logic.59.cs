@@ -1,15 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Xml.Serialization;
-using UnityEngine;
-using Object = UnityEngine.Object;
-using Array = System.Array;
-using Math = System.Math;
-using Type = System.Type;
-using Random = UnityEngine.Random;
-using String = System.String;
-using Single = System.Single;
 
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {

@@ -1,7 +1,3 @@
-using System;
-using UnityEngine;
-using Object = UnityEngine.Object; // Set the default type of Object to UnityEngine.Object
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
    /// <summary>

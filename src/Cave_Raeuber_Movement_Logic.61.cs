@@ -1,5 +1,3 @@
-using System;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
 

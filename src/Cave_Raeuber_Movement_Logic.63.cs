@@ -1,8 +1,3 @@
-using UnityEngine;
-using System;
-using System.Xml.Serialization;
-
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
 

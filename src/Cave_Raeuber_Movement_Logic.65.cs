@@ -1,5 +1,4 @@
 using UnityEngine;
-using System;
 
 
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic

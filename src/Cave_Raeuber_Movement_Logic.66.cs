@@ -1,5 +1,3 @@
-using UnityEngine;
-using System;
 #pragma warning disable 0414
 
 
@@ -95,7 +93,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -113,7 +111,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -127,7 +125,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -181,7 +179,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -231,7 +229,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -245,7 +243,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -259,7 +257,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -309,7 +307,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -355,7 +353,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -375,7 +373,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -389,7 +387,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -439,7 +437,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -489,7 +487,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -509,7 +507,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -527,7 +525,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -546,7 +544,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -561,7 +559,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -580,7 +578,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -611,7 +609,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Delay"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Delay"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -638,7 +636,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Delay"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Delay"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     
@@ -662,7 +660,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Delay"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Delay"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
         }
     }
     

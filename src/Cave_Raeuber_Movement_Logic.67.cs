@@ -1,7 +1,4 @@
 #pragma warning disable 0162,0219,0414
-using System;
-using System.Xml.Serialization;
-using UnityEngine;
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
     private void Relay_In_737()

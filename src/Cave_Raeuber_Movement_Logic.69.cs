@@ -1,10 +1,3 @@
-using System;
-
-using UnityEngine;
-using Debug = UnityEngine.Debug;
-
-using Random = UnityEngine.Random;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
      //@GENERATED

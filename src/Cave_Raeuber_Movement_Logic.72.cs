@@ -1,6 +1,3 @@
-using UnityEngine;
-using System;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
     void Relay_Stop_778()
@@ -90,8 +87,8 @@ if ((local_20_Raeuber2_UnityEngine_GameObject_previous != local_20_Raeuber2_Unit
     }
 }
 
-   // The robber is passed as a UnityEngine.Object. A null robber reaches the audio action as null.
-   logic_uScriptAct_AudioPlayerControl_target_778 = local_20_Raeuber2_UnityEngine_GameObject as UnityEngine.Object;
+   // A null robber reaches the audio action as null.
+   logic_uScriptAct_AudioPlayerControl_target_778 = local_20_Raeuber2_UnityEngine_GameObject;
    // The clip name and loop flag are fields set elsewhere. Only the target is refreshed here
    // before the Stop call.
    logic_uScriptAct_AudioPlayerControl_uScriptAct_AudioPlayerControl_778.Stop( logic_uScriptAct_AudioPlayerControl_target_778, logic_uScriptAct_AudioPlayerControl_audioClipName_778, logic_uScriptAct_AudioPlayerControl_loop_778 );
@@ -214,7 +211,7 @@ if ((local_20_Raeuber2_UnityEngine_GameObject_previous != local_20_Raeuber2_Unit
 }
 
    // The animation target is refreshed on every call so that a reassigned robber is animated.
-   logic_uScriptAct_PlayCustomAnimation_target_779 = local_20_Raeuber2_UnityEngine_GameObject as UnityEngine.Object;
+   logic_uScriptAct_PlayCustomAnimation_target_779 = local_20_Raeuber2_UnityEngine_GameObject;
    // The animation name and loop flag come from fields set outside this relay.
    logic_uScriptAct_PlayCustomAnimation_uScriptAct_PlayCustomAnimation_779.Play( logic_uScriptAct_PlayCustomAnimation_target_779, logic_uScriptAct_PlayCustomAnimation_animName_779, logic_uScriptAct_PlayCustomAnimation_loop_779 );
 }
@@ -290,7 +287,7 @@ if ((local_20_Raeuber2_UnityEngine_GameObject_previous != local_20_Raeuber2_Unit
     }
 }
 
-   logic_uScriptAct_PlayCustomAnimation_target_779 = local_20_Raeuber2_UnityEngine_GameObject as UnityEngine.Object;
+   logic_uScriptAct_PlayCustomAnimation_target_779 = local_20_Raeuber2_UnityEngine_GameObject;
    // Stop receives the same name and loop arguments as Play, so it addresses the same animation.
    logic_uScriptAct_PlayCustomAnimation_uScriptAct_PlayCustomAnimation_779.Stop( logic_uScriptAct_PlayCustomAnimation_target_779, logic_uScriptAct_PlayCustomAnimation_animName_779, logic_uScriptAct_PlayCustomAnimation_loop_779 );
 }
@@ -407,7 +404,7 @@ if ((local_19_Raeuber1_UnityEngine_GameObject_previous != local_19_Raeuber1_Unit
 
    // The audio target follows whatever Raeuber1 currently refers to, including a newly assigned
    // object.
-   logic_uScriptAct_AudioPlayerControl_target_780 = local_19_Raeuber1_UnityEngine_GameObject as UnityEngine.Object;
+   logic_uScriptAct_AudioPlayerControl_target_780 = local_19_Raeuber1_UnityEngine_GameObject;
    logic_uScriptAct_AudioPlayerControl_uScriptAct_AudioPlayerControl_780.Play( logic_uScriptAct_AudioPlayerControl_target_780, logic_uScriptAct_AudioPlayerControl_audioClipName_780, logic_uScriptAct_AudioPlayerControl_loop_780 );
 }
 else
@@ -483,7 +480,7 @@ if ((local_19_Raeuber1_UnityEngine_GameObject_previous != local_19_Raeuber1_Unit
     }
 }
 
-   logic_uScriptAct_AudioPlayerControl_target_780 = local_19_Raeuber1_UnityEngine_GameObject as UnityEngine.Object;
+   logic_uScriptAct_AudioPlayerControl_target_780 = local_19_Raeuber1_UnityEngine_GameObject;
    // Stop is given the same clip name and loop flag as Play on this node.
    logic_uScriptAct_AudioPlayerControl_uScriptAct_AudioPlayerControl_780.Stop( logic_uScriptAct_AudioPlayerControl_target_780, logic_uScriptAct_AudioPlayerControl_audioClipName_780, logic_uScriptAct_AudioPlayerControl_loop_780 );
 }
@@ -597,7 +594,7 @@ if ((local_20_Raeuber2_UnityEngine_GameObject_previous != local_20_Raeuber2_Unit
 }
 
    // Nodes 778 and 782 both target Raeuber2, but each uses its own target, clip and loop fields.
-   logic_uScriptAct_AudioPlayerControl_target_782 = local_20_Raeuber2_UnityEngine_GameObject as UnityEngine.Object;
+   logic_uScriptAct_AudioPlayerControl_target_782 = local_20_Raeuber2_UnityEngine_GameObject;
    logic_uScriptAct_AudioPlayerControl_uScriptAct_AudioPlayerControl_782.Play( logic_uScriptAct_AudioPlayerControl_target_782, logic_uScriptAct_AudioPlayerControl_audioClipName_782, logic_uScriptAct_AudioPlayerControl_loop_782 );
 }
 else
@@ -672,7 +669,7 @@ if ((local_20_Raeuber2_UnityEngine_GameObject_previous != local_20_Raeuber2_Unit
     }
 }
 
-   logic_uScriptAct_AudioPlayerControl_target_782 = local_20_Raeuber2_UnityEngine_GameObject as UnityEngine.Object;
+   logic_uScriptAct_AudioPlayerControl_target_782 = local_20_Raeuber2_UnityEngine_GameObject;
    // Only node 782's clip fields are used here, so the sound started by 778 is handled by its own
    // relays.
    logic_uScriptAct_AudioPlayerControl_uScriptAct_AudioPlayerControl_782.Stop( logic_uScriptAct_AudioPlayerControl_target_782, logic_uScriptAct_AudioPlayerControl_audioClipName_782, logic_uScriptAct_AudioPlayerControl_loop_782 );

@@ -1,9 +1,3 @@
-using System;
-using System.Net.Sockets;
-using System.Xml.Serialization;
-using UnityEngine;
-using Random=UnityEngine.Random;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
    /// <summary>

@@ -1,7 +1,3 @@
-using UnityEngine;
-using System;
-using System.Runtime.Serialization.Formatters.Binary;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
     private void Relay_In_1755()

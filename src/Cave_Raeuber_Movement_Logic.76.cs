@@ -1,20 +1,3 @@
-using MscorlibSystem = System;
-using UnityEngine;
-using Debug = UnityEngine.Debug;
-using uScriptAct = global::uScript_Actions; 
-using uScriptCon = global::uScript_Conditions; 
-using uScriptEve = global::uScript_Events; 
-using uScriptDisp = global::uScript_Dispatchers; 
-using uScript.MasterNodes.Actions;
-using uScript.MasterNodes.Conditions;
-using uScript.MasterNodes.Events;
-using uScript.MasterNodes.Dispatchers;
-using uScript.MasterNodes.Triggers;
-
-
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Cave_Raeuber_Movement_Logic","")]
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
    /// <summary>

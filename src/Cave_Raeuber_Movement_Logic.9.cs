@@ -1,10 +1,3 @@
-using System;
-
-using UnityEngine;
-using Object = UnityEngine.Object;
-
-using System.Xml.Serialization;
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
     /// <summary>

@@ -1,6 +1,3 @@
-using System;
-using UnityEngine;
-
 [FriendlyName("Cave_Raeuber_Movement_Logic", "")]
 [NodePath("Graphs")]
 [System.Serializable]
@@ -19,7 +16,18 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
    private bool m_RegisteredForEvents = false;
 
-   private ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+   private delegate void ContinueExecution();
+
+   private ContinueExecution m_ContinueExecution;
+
+   /// <summary>
+   /// True while a debug break holds the graph; the relay passed in resumes it at the next Update.
+   /// Breakpoints are set in the editor, and none is set at run time, so no new break is taken.
+   /// </summary>
+   private bool CheckDebugBreak(string guid, string title, ContinueExecution method)
+   {
+      return m_Breakpoint;
+   }
 
    private bool m_Breakpoint;
 
@@ -504,11 +512,11 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_PlayCustomAnimation_target_171 = default(UnityEngine.GameObject);
    System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_171 = (bool)false;
    UnityEngine.GameObject logic_uScriptAct_PlayCustomAnimation_target_172 = default(UnityEngine.GameObject);
-   System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_172 = (bool)true;
+   System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_172 = (bool)false;
    UnityEngine.GameObject logic_uScriptAct_PlayCustomAnimation_target_173 = default(UnityEngine.GameObject);
-   System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_173 = (bool)true;
+   System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_173 = (bool)false;
    UnityEngine.GameObject logic_uScriptAct_PlayCustomAnimation_target_174 = default(UnityEngine.GameObject);
-   System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_174 = (bool)true;
+   System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_174 = (bool)false;
    UnityEngine.GameObject logic_uScriptAct_PlayCustomAnimation_target_178 = default(UnityEngine.GameObject);
    System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_178 = (bool)false;
    bool logic_uScriptAct_SetBool_Target_181 = (bool)false;

@@ -1,13 +1,3 @@
-using System;
-using System.Linq;
-using System.Runtime.CompilerServices;
-using UnityEngine;
-
-
-[Serializable]
-[FriendlyName("Cave_Raeuber_Movement_Logic","")] 
-[NodePath("Graphs")]
-
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 {
 

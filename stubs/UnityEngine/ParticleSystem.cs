@@ -14,5 +14,12 @@ namespace UnityEngine
         {
             isPlaying = false;
         }
+
+        /// <summary>
+        /// Drops the emitted particles; the stand-in emits none, so there is none to drop.
+        /// </summary>
+        public void Clear()
+        {
+        }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the visual-scripting runtime's SendSignal node: a named signal that reaches every receiver in the scene.
+// Stand-in for the visual-scripting runtime's SendSignal node: a named signal that reaches the receivers on the object it is sent to.
 using UnityEngine;
 
 public class uScriptAct_SendSignal : uScriptLogic
@@ -7,9 +7,12 @@ public class uScriptAct_SendSignal : uScriptLogic
 
     public void SendSignal(GameObject objectToSignal, string signalName)
     {
-        foreach (uScript_ReceiveSignal receiver in UnityEngine.Object.FindObjectsOfType<uScript_ReceiveSignal>())
+        if (objectToSignal != null)
         {
-            receiver.Receive(objectToSignal, signalName);
+            foreach (uScript_ReceiveSignal receiver in objectToSignal.GetComponents<uScript_ReceiveSignal>())
+            {
+                receiver.Receive(objectToSignal, signalName);
+            }
         }
         Out = true;
     }

@@ -1,4 +1,4 @@
-// Stand-in for the visual-scripting runtime's receive-signal event: a component on a scene object that hears every signal sent in the scene.
+// Stand-in for the visual-scripting runtime's receive-signal event: a component on a scene object that hears the signals sent to that object.
 using System;
 using UnityEngine;
 
