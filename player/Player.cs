@@ -14,6 +14,8 @@ public class Player
     private const float c_pinchStart = 200f;
     private const string c_rubberBorder = "RubberBorderGradient_";
 
+    private static readonly string[] s_robbers = { "19_Raeuber1", "20_Raeuber2", "22_RaeuberHauptmann" };
+
     public bool Quit { get; private set; }
 
     public void Run(TextReader input)
@@ -44,7 +46,6 @@ public class Player
                     return;
                 }
                 Application.LoadLevel(words[1]);
-                Frames(1);
                 break;
             case "spawn":
                 if (argCount < 1 || argCount > 2)
@@ -127,6 +128,7 @@ public class Player
                     return;
                 }
                 Frames((int)Math.Round(seconds[0] / Time.FrameStep));
+                PrintRobbers();
                 break;
             case "quit":
                 Quit = true;
@@ -186,6 +188,21 @@ public class Player
         go.AddComponent<Interactor>();
         go.AddComponent<SkeletonAnimation>();
         go.AddComponent<RenderTechniqueSpine>();
+    }
+
+    /// <summary>
+    /// Where each of the Cave's robbers stands, so a person can follow their walk.
+    /// </summary>
+    private static void PrintRobbers()
+    {
+        foreach (string name in s_robbers)
+        {
+            GameObject go = GameObject.Find(name);
+            if (go != null)
+            {
+                Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "{0} at ({1:F2}, {2:F2})", name, go.transform.position.x, go.transform.position.y));
+            }
+        }
     }
 
     private void Tap(string name)

@@ -131,6 +131,7 @@ public static partial class Scenes
         AddCameraRig();
         AddWorldSound("Cave");
         AddCaveMinigames();
+        AddRaeuber();
         AddGame();
     }
 

@@ -18,6 +18,7 @@ public class CameraTests : SceneTest
     {
         Scenes.Register();
         Run("load City");
+        Frames(1);
     }
 
     private void Run(params string[] lines)

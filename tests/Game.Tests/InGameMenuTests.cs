@@ -12,6 +12,7 @@ public class InGameMenuTests : SceneTest
     {
         Scenes.Register();
         Run("load City");
+        Frames(1);
     }
 
     private void Run(params string[] lines)
