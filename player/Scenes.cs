@@ -123,6 +123,7 @@ public static partial class Scenes
         AddWorldCamera();
         AddMaster();
         AddInGameMenu();
+        AddCaveGraphs();
         AddGame();
     }
 

@@ -103,6 +103,947 @@ void uScriptAct_AudioPlayerControl_Stopped_393(object o, System.EventArgs e){
 }
 
 
+
+void Instance_Pressed_0(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Pressed_0();
+}
+
+void Instance_Released_0(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Released_0();
+}
+
+void Instance_Dragged_0(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Dragged_0();
+}
+
+void Instance_uScriptStart_7(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptStart_7();
+}
+
+void Instance_uScriptLateStart_7(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptLateStart_7();
+}
+
+void Instance_Pressed_13(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Pressed_13();
+}
+
+void Instance_Released_13(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Released_13();
+}
+
+void Instance_Dragged_13(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Dragged_13();
+}
+
+void Instance_uScriptStart_19(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptStart_19();
+}
+
+void Instance_uScriptLateStart_19(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptLateStart_19();
+}
+
+void Instance_Pressed_36(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Pressed_36();
+}
+
+void Instance_Released_36(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Released_36();
+}
+
+void Instance_Dragged_36(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Dragged_36();
+}
+
+void Instance_Pressed_38(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Pressed_38();
+}
+
+void Instance_Released_38(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Released_38();
+}
+
+void Instance_Dragged_38(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Dragged_38();
+}
+
+void Instance_OnReceiveSignal_62(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   event_UnityEngine_GameObject_Signal_62 = e.Signal;
+   Relay_OnReceiveSignal_62();
+}
+
+void Instance_uScriptStart_67(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptStart_67();
+}
+
+void Instance_uScriptLateStart_67(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptLateStart_67();
+}
+
+void Instance_Pressed_130(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Pressed_130();
+}
+
+void Instance_Released_130(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Released_130();
+}
+
+void Instance_Dragged_130(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Dragged_130();
+}
+
+void Instance_Pressed_148(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Pressed_148();
+}
+
+void Instance_Released_148(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Released_148();
+}
+
+void Instance_Dragged_148(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Dragged_148();
+}
+
+void Instance_uScriptStart_158(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptStart_158();
+}
+
+void Instance_uScriptLateStart_158(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptLateStart_158();
+}
+
+void Instance_Pressed_179(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Pressed_179();
+}
+
+void Instance_Released_179(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Released_179();
+}
+
+void Instance_Dragged_179(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Dragged_179();
+}
+
+void Instance_uScriptStart_198(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptStart_198();
+}
+
+void Instance_uScriptLateStart_198(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptLateStart_198();
+}
+
+void Instance_Pressed_207(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Pressed_207();
+}
+
+void Instance_Released_207(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Released_207();
+}
+
+void Instance_Dragged_207(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Dragged_207();
+}
+
+void Instance_uScriptStart_209(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptStart_209();
+}
+
+void Instance_uScriptLateStart_209(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptLateStart_209();
+}
+
+void Instance_Pressed_237(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Pressed_237();
+}
+
+void Instance_Released_237(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Released_237();
+}
+
+void Instance_Dragged_237(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Dragged_237();
+}
+
+void Instance_uScriptStart_240(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptStart_240();
+}
+
+void Instance_uScriptLateStart_240(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptLateStart_240();
+}
+
+void Instance_uScriptStart_260(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptStart_260();
+}
+
+void Instance_uScriptLateStart_260(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptLateStart_260();
+}
+
+void Instance_uScriptStart_298(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptStart_298();
+}
+
+void Instance_uScriptLateStart_298(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptLateStart_298();
+}
+
+void Instance_Pressed_303(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Pressed_303();
+}
+
+void Instance_Released_303(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Released_303();
+}
+
+void Instance_Dragged_303(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_Dragged_303();
+}
+
+void Instance_uScriptStart_330(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptStart_330();
+}
+
+void Instance_uScriptLateStart_330(object o, System.EventArgs e){
+   // reset the relay count for this frame
+   if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+   Relay_uScriptLateStart_330();
+}
+
+void uScriptAct_PlayRandomAnimation_Completed_5(object o, System.EventArgs e){
+   Relay_Completed_5();
+}
+
+void uScriptAct_PlayRandomAnimation_Playing_5(object o, System.EventArgs e){
+   Relay_Playing_5();
+}
+
+void uScriptAct_PlayRandomAnimation_Stopped_5(object o, System.EventArgs e){
+   Relay_Stopped_5();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_8(object o, System.EventArgs e){
+   Relay_Completed_8();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_8(object o, System.EventArgs e){
+   Relay_Stopped_8();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_20(object o, System.EventArgs e){
+   Relay_Completed_20();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_20(object o, System.EventArgs e){
+   Relay_Stopped_20();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_22(object o, System.EventArgs e){
+   Relay_Completed_22();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_22(object o, System.EventArgs e){
+   Relay_Stopped_22();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_28(object o, System.EventArgs e){
+   Relay_Completed_28();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_28(object o, System.EventArgs e){
+   Relay_Stopped_28();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_30(object o, System.EventArgs e){
+   Relay_Completed_30();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_30(object o, System.EventArgs e){
+   Relay_Stopped_30();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_39(object o, System.EventArgs e){
+   Relay_Completed_39();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_39(object o, System.EventArgs e){
+   Relay_Stopped_39();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_43(object o, System.EventArgs e){
+   Relay_Completed_43();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_43(object o, System.EventArgs e){
+   Relay_Stopped_43();
+}
+
+void uScriptAct_MoveAlongPath_Canceled_44(object o, System.EventArgs e){
+   Relay_Canceled_44();
+}
+
+void uScriptAct_MoveAlongPath_Completed_44(object o, System.EventArgs e){
+   Relay_Completed_44();
+}
+
+void uScriptAct_MoveAlongPath_Reversed_44(object o, System.EventArgs e){
+   Relay_Reversed_44();
+}
+
+void uScriptAct_MoveAlongPath_Canceled_50(object o, System.EventArgs e){
+   Relay_Canceled_50();
+}
+
+void uScriptAct_MoveAlongPath_Completed_50(object o, System.EventArgs e){
+   Relay_Completed_50();
+}
+
+void uScriptAct_MoveAlongPath_Reversed_50(object o, System.EventArgs e){
+   Relay_Reversed_50();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_52(object o, System.EventArgs e){
+   Relay_Completed_52();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_52(object o, System.EventArgs e){
+   Relay_Stopped_52();
+}
+
+void uScriptAct_MoveAlongPath_Canceled_72(object o, System.EventArgs e){
+   Relay_Canceled_72();
+}
+
+void uScriptAct_MoveAlongPath_Completed_72(object o, System.EventArgs e){
+   Relay_Completed_72();
+}
+
+void uScriptAct_MoveAlongPath_Reversed_72(object o, System.EventArgs e){
+   Relay_Reversed_72();
+}
+
+void uScriptAct_MoveAlongPath_Canceled_75(object o, System.EventArgs e){
+   Relay_Canceled_75();
+}
+
+void uScriptAct_MoveAlongPath_Completed_75(object o, System.EventArgs e){
+   Relay_Completed_75();
+}
+
+void uScriptAct_MoveAlongPath_Reversed_75(object o, System.EventArgs e){
+   Relay_Reversed_75();
+}
+
+void uScriptAct_MoveAlongPath_Canceled_77(object o, System.EventArgs e){
+   Relay_Canceled_77();
+}
+
+void uScriptAct_MoveAlongPath_Completed_77(object o, System.EventArgs e){
+   Relay_Completed_77();
+}
+
+void uScriptAct_MoveAlongPath_Reversed_77(object o, System.EventArgs e){
+   Relay_Reversed_77();
+}
+
+void uScriptAct_MoveAlongPath_Canceled_80(object o, System.EventArgs e){
+   Relay_Canceled_80();
+}
+
+void uScriptAct_MoveAlongPath_Completed_80(object o, System.EventArgs e){
+   Relay_Completed_80();
+}
+
+void uScriptAct_MoveAlongPath_Reversed_80(object o, System.EventArgs e){
+   Relay_Reversed_80();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_109(object o, System.EventArgs e){
+   Relay_Completed_109();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_109(object o, System.EventArgs e){
+   Relay_Stopped_109();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_111(object o, System.EventArgs e){
+   Relay_Completed_111();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_111(object o, System.EventArgs e){
+   Relay_Stopped_111();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_113(object o, System.EventArgs e){
+   Relay_Completed_113();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_113(object o, System.EventArgs e){
+   Relay_Stopped_113();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_114(object o, System.EventArgs e){
+   Relay_Completed_114();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_114(object o, System.EventArgs e){
+   Relay_Stopped_114();
+}
+
+void uScriptAct_Toggle_OffOut_117(object o, System.EventArgs e){
+   Relay_OffOut_117();
+}
+
+void uScriptAct_Toggle_OnOut_117(object o, System.EventArgs e){
+   Relay_OnOut_117();
+}
+
+void uScriptAct_Toggle_ToggleOut_117(object o, System.EventArgs e){
+   Relay_ToggleOut_117();
+}
+
+void uScriptAct_Toggle_OffOut_126(object o, System.EventArgs e){
+   Relay_OffOut_126();
+}
+
+void uScriptAct_Toggle_OnOut_126(object o, System.EventArgs e){
+   Relay_OnOut_126();
+}
+
+void uScriptAct_Toggle_ToggleOut_126(object o, System.EventArgs e){
+   Relay_ToggleOut_126();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_136(object o, System.EventArgs e){
+   Relay_Completed_136();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_136(object o, System.EventArgs e){
+   Relay_Stopped_136();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_138(object o, System.EventArgs e){
+   Relay_Completed_138();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_138(object o, System.EventArgs e){
+   Relay_Stopped_138();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_153(object o, System.EventArgs e){
+   Relay_Completed_153();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_153(object o, System.EventArgs e){
+   Relay_Stopped_153();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_161(object o, System.EventArgs e){
+   Relay_Completed_161();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_161(object o, System.EventArgs e){
+   Relay_Stopped_161();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_162(object o, System.EventArgs e){
+   Relay_Completed_162();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_162(object o, System.EventArgs e){
+   Relay_Stopped_162();
+}
+
+void uScriptCon_ManualSwitch_Output1_167(object o, System.EventArgs e){
+   Relay_Output1_167();
+}
+
+void uScriptCon_ManualSwitch_Output2_167(object o, System.EventArgs e){
+   Relay_Output2_167();
+}
+
+void uScriptCon_ManualSwitch_Output3_167(object o, System.EventArgs e){
+   Relay_Output3_167();
+}
+
+void uScriptCon_ManualSwitch_Output4_167(object o, System.EventArgs e){
+   Relay_Output4_167();
+}
+
+void uScriptCon_ManualSwitch_Output5_167(object o, System.EventArgs e){
+   Relay_Output5_167();
+}
+
+void uScriptCon_ManualSwitch_Output6_167(object o, System.EventArgs e){
+   Relay_Output6_167();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_170(object o, System.EventArgs e){
+   Relay_Completed_170();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_170(object o, System.EventArgs e){
+   Relay_Stopped_170();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_171(object o, System.EventArgs e){
+   Relay_Completed_171();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_171(object o, System.EventArgs e){
+   Relay_Stopped_171();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_172(object o, System.EventArgs e){
+   Relay_Completed_172();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_172(object o, System.EventArgs e){
+   Relay_Stopped_172();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_180(object o, System.EventArgs e){
+   Relay_Completed_180();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_180(object o, System.EventArgs e){
+   Relay_Stopped_180();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_185(object o, System.EventArgs e){
+   Relay_Completed_185();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_185(object o, System.EventArgs e){
+   Relay_Stopped_185();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_186(object o, System.EventArgs e){
+   Relay_Completed_186();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_186(object o, System.EventArgs e){
+   Relay_Stopped_186();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_194(object o, System.EventArgs e){
+   Relay_Completed_194();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_194(object o, System.EventArgs e){
+   Relay_Stopped_194();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_199(object o, System.EventArgs e){
+   Relay_Completed_199();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_199(object o, System.EventArgs e){
+   Relay_Stopped_199();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_208(object o, System.EventArgs e){
+   Relay_Completed_208();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_208(object o, System.EventArgs e){
+   Relay_Stopped_208();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_213(object o, System.EventArgs e){
+   Relay_Completed_213();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_213(object o, System.EventArgs e){
+   Relay_Stopped_213();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_214(object o, System.EventArgs e){
+   Relay_Completed_214();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_214(object o, System.EventArgs e){
+   Relay_Stopped_214();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_216(object o, System.EventArgs e){
+   Relay_Completed_216();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_216(object o, System.EventArgs e){
+   Relay_Stopped_216();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_217(object o, System.EventArgs e){
+   Relay_Completed_217();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_217(object o, System.EventArgs e){
+   Relay_Stopped_217();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_218(object o, System.EventArgs e){
+   Relay_Completed_218();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_218(object o, System.EventArgs e){
+   Relay_Stopped_218();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_219(object o, System.EventArgs e){
+   Relay_Completed_219();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_219(object o, System.EventArgs e){
+   Relay_Stopped_219();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_226(object o, System.EventArgs e){
+   Relay_Completed_226();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_226(object o, System.EventArgs e){
+   Relay_Stopped_226();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_228(object o, System.EventArgs e){
+   Relay_Completed_228();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_228(object o, System.EventArgs e){
+   Relay_Stopped_228();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_229(object o, System.EventArgs e){
+   Relay_Completed_229();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_229(object o, System.EventArgs e){
+   Relay_Stopped_229();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_233(object o, System.EventArgs e){
+   Relay_Completed_233();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_233(object o, System.EventArgs e){
+   Relay_Stopped_233();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_235(object o, System.EventArgs e){
+   Relay_Completed_235();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_235(object o, System.EventArgs e){
+   Relay_Stopped_235();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_236(object o, System.EventArgs e){
+   Relay_Completed_236();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_236(object o, System.EventArgs e){
+   Relay_Stopped_236();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_241(object o, System.EventArgs e){
+   Relay_Completed_241();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_241(object o, System.EventArgs e){
+   Relay_Stopped_241();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_267(object o, System.EventArgs e){
+   Relay_Completed_267();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_267(object o, System.EventArgs e){
+   Relay_Stopped_267();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_270(object o, System.EventArgs e){
+   Relay_Completed_270();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_270(object o, System.EventArgs e){
+   Relay_Stopped_270();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_272(object o, System.EventArgs e){
+   Relay_Completed_272();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_272(object o, System.EventArgs e){
+   Relay_Stopped_272();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_274(object o, System.EventArgs e){
+   Relay_Completed_274();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_274(object o, System.EventArgs e){
+   Relay_Stopped_274();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_276(object o, System.EventArgs e){
+   Relay_Completed_276();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_276(object o, System.EventArgs e){
+   Relay_Stopped_276();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_277(object o, System.EventArgs e){
+   Relay_Completed_277();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_277(object o, System.EventArgs e){
+   Relay_Stopped_277();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_280(object o, System.EventArgs e){
+   Relay_Completed_280();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_280(object o, System.EventArgs e){
+   Relay_Stopped_280();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_281(object o, System.EventArgs e){
+   Relay_Completed_281();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_281(object o, System.EventArgs e){
+   Relay_Stopped_281();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_282(object o, System.EventArgs e){
+   Relay_Completed_282();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_282(object o, System.EventArgs e){
+   Relay_Stopped_282();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_283(object o, System.EventArgs e){
+   Relay_Completed_283();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_283(object o, System.EventArgs e){
+   Relay_Stopped_283();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_284(object o, System.EventArgs e){
+   Relay_Completed_284();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_284(object o, System.EventArgs e){
+   Relay_Stopped_284();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_285(object o, System.EventArgs e){
+   Relay_Completed_285();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_285(object o, System.EventArgs e){
+   Relay_Stopped_285();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_287(object o, System.EventArgs e){
+   Relay_Completed_287();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_287(object o, System.EventArgs e){
+   Relay_Stopped_287();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_291(object o, System.EventArgs e){
+   Relay_Completed_291();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_291(object o, System.EventArgs e){
+   Relay_Stopped_291();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_299(object o, System.EventArgs e){
+   Relay_Completed_299();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_299(object o, System.EventArgs e){
+   Relay_Stopped_299();
+}
+
+void uScriptAct_PlayCustomAnimation_Completed_308(object o, System.EventArgs e){
+   Relay_Completed_308();
+}
+
+void uScriptAct_PlayCustomAnimation_Stopped_308(object o, System.EventArgs e){
+   Relay_Stopped_308();
+}
+
+void uScriptAct_MoveAlongPath_Canceled_313(object o, System.EventArgs e){
+   Relay_Canceled_313();
+}
+
+void uScriptAct_MoveAlongPath_Completed_313(object o, System.EventArgs e){
+   Relay_Completed_313();
+}
+
+void uScriptAct_MoveAlongPath_Reversed_313(object o, System.EventArgs e){
+   Relay_Reversed_313();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_319(object o, System.EventArgs e){
+   Relay_Completed_319();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_319(object o, System.EventArgs e){
+   Relay_Stopped_319();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_321(object o, System.EventArgs e){
+   Relay_Completed_321();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_321(object o, System.EventArgs e){
+   Relay_Stopped_321();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_323(object o, System.EventArgs e){
+   Relay_Completed_323();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_323(object o, System.EventArgs e){
+   Relay_Stopped_323();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_324(object o, System.EventArgs e){
+   Relay_Completed_324();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_324(object o, System.EventArgs e){
+   Relay_Stopped_324();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_347(object o, System.EventArgs e){
+   Relay_Completed_347();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_347(object o, System.EventArgs e){
+   Relay_Stopped_347();
+}
+
+void uScriptAct_AudioPlayerControl_Completed_349(object o, System.EventArgs e){
+   Relay_Completed_349();
+}
+
+void uScriptAct_AudioPlayerControl_Stopped_349(object o, System.EventArgs e){
+   Relay_Stopped_349();
+}
+
+
 /// <summary>
 /// Pressed does nothing beyond the debug hook; only Released starts the tap logic, so a press that
 /// never lifts never plays an animation.

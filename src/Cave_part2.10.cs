@@ -3,6 +3,1130 @@ using UnityEngine;
 
 public partial class Cave_part2 : uScriptLogic
 {
+   private void Instance_uScriptStart_18( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_18();
+   }
+
+   private void Instance_uScriptLateStart_18( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_18();
+   }
+
+   private void Instance_uScriptStart_20( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_20();
+   }
+
+   private void Instance_uScriptLateStart_20( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_20();
+   }
+
+   private void Instance_Pressed_64( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_64();
+   }
+
+   private void Instance_Released_64( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_64();
+   }
+
+   private void Instance_Dragged_64( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_64();
+   }
+
+   private void Instance_OnReceiveSignal_74( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      event_UnityEngine_GameObject_Signal_74 = e.Signal;
+      Relay_OnReceiveSignal_74();
+   }
+
+   private void Instance_uScriptStart_81( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_81();
+   }
+
+   private void Instance_uScriptLateStart_81( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_81();
+   }
+
+   private void Instance_OnReceiveSignal_102( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      event_UnityEngine_GameObject_Signal_102 = e.Signal;
+      Relay_OnReceiveSignal_102();
+   }
+
+   private void Instance_Pressed_113( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_113();
+   }
+
+   private void Instance_Released_113( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_113();
+   }
+
+   private void Instance_Dragged_113( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_113();
+   }
+
+   private void Instance_uScriptStart_118( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_118();
+   }
+
+   private void Instance_uScriptLateStart_118( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_118();
+   }
+
+   private void Instance_OnReceiveSignal_124( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      event_UnityEngine_GameObject_Signal_124 = e.Signal;
+      Relay_OnReceiveSignal_124();
+   }
+
+   private void Instance_Pressed_139( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_139();
+   }
+
+   private void Instance_Released_139( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_139();
+   }
+
+   private void Instance_Dragged_139( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_139();
+   }
+
+   private void Instance_Pressed_144( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_144();
+   }
+
+   private void Instance_Released_144( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_144();
+   }
+
+   private void Instance_Dragged_144( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_144();
+   }
+
+   private void Instance_uScriptStart_167( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_167();
+   }
+
+   private void Instance_uScriptLateStart_167( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_167();
+   }
+
+   private void Instance_uScriptStart_172( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_172();
+   }
+
+   private void Instance_uScriptLateStart_172( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_172();
+   }
+
+   private void Instance_uScriptStart_174( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_174();
+   }
+
+   private void Instance_uScriptLateStart_174( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_174();
+   }
+
+   private void Instance_uScriptStart_198( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_198();
+   }
+
+   private void Instance_uScriptLateStart_198( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_198();
+   }
+
+   private void Instance_Pressed_211( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_211();
+   }
+
+   private void Instance_Released_211( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_211();
+   }
+
+   private void Instance_Dragged_211( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_211();
+   }
+
+   private void Instance_uScriptStart_239( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_239();
+   }
+
+   private void Instance_uScriptLateStart_239( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_239();
+   }
+
+   private void Instance_OnReceiveSignal_273( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      event_UnityEngine_GameObject_Signal_273 = e.Signal;
+      Relay_OnReceiveSignal_273();
+   }
+
+   private void Instance_Pressed_296( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_296();
+   }
+
+   private void Instance_Released_296( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_296();
+   }
+
+   private void Instance_Dragged_296( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_296();
+   }
+
+   private void Instance_Pressed_352( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_352();
+   }
+
+   private void Instance_Released_352( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_352();
+   }
+
+   private void Instance_Dragged_352( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_352();
+   }
+
+   private void Instance_uScriptStart_361( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_361();
+   }
+
+   private void Instance_uScriptLateStart_361( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_361();
+   }
+
+   private void Instance_Pressed_374( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_374();
+   }
+
+   private void Instance_Released_374( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_374();
+   }
+
+   private void Instance_Dragged_374( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_374();
+   }
+
+   private void Instance_uScriptStart_378( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_378();
+   }
+
+   private void Instance_uScriptLateStart_378( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_378();
+   }
+
+   private void Instance_Pressed_380( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_380();
+   }
+
+   private void Instance_Released_380( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_380();
+   }
+
+   private void Instance_Dragged_380( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_380();
+   }
+
+   private void Instance_Pressed_403( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_403();
+   }
+
+   private void Instance_Released_403( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_403();
+   }
+
+   private void Instance_Dragged_403( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_403();
+   }
+
+   private void Instance_uScriptStart_407( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_407();
+   }
+
+   private void Instance_uScriptLateStart_407( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_407();
+   }
+
+   private void Instance_uScriptStart_428( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_428();
+   }
+
+   private void Instance_uScriptLateStart_428( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_428();
+   }
+
+   private void Instance_uScriptStart_478( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_478();
+   }
+
+   private void Instance_uScriptLateStart_478( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_478();
+   }
+
+   private void Instance_Pressed_487( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_487();
+   }
+
+   private void Instance_Released_487( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_487();
+   }
+
+   private void Instance_Dragged_487( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_487();
+   }
+
+   private void Instance_uScriptStart_489( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_489();
+   }
+
+   private void Instance_uScriptLateStart_489( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_489();
+   }
+
+   private void Instance_Pressed_495( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_495();
+   }
+
+   private void Instance_Released_495( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_495();
+   }
+
+   private void Instance_Dragged_495( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_495();
+   }
+
+   private void Instance_Pressed_518( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_518();
+   }
+
+   private void Instance_Released_518( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_518();
+   }
+
+   private void Instance_Dragged_518( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_518();
+   }
+
+   private void Instance_Pressed_524( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Pressed_524();
+   }
+
+   private void Instance_Released_524( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Released_524();
+   }
+
+   private void Instance_Dragged_524( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_Dragged_524();
+   }
+
+   private void Instance_uScriptStart_531( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptStart_531();
+   }
+
+   private void Instance_uScriptLateStart_531( object o, EventArgs e )
+   {
+      // reset the relay count for this frame
+      if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0;
+      Relay_uScriptLateStart_531();
+   }
+
+   private void uScriptAct_MoveAlongPath_Canceled_67( object o, EventArgs e )
+   {
+      Relay_Canceled_67();
+   }
+
+   private void uScriptAct_MoveAlongPath_Completed_67( object o, EventArgs e )
+   {
+      Relay_Completed_67();
+   }
+
+   private void uScriptAct_MoveAlongPath_Reversed_67( object o, EventArgs e )
+   {
+      Relay_Reversed_67();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_71( object o, EventArgs e )
+   {
+      Relay_Completed_71();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_71( object o, EventArgs e )
+   {
+      Relay_Stopped_71();
+   }
+
+   private void uScriptAct_MoveAlongPath_Canceled_75( object o, EventArgs e )
+   {
+      Relay_Canceled_75();
+   }
+
+   private void uScriptAct_MoveAlongPath_Completed_75( object o, EventArgs e )
+   {
+      Relay_Completed_75();
+   }
+
+   private void uScriptAct_MoveAlongPath_Reversed_75( object o, EventArgs e )
+   {
+      Relay_Reversed_75();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_78( object o, EventArgs e )
+   {
+      Relay_Completed_78();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_78( object o, EventArgs e )
+   {
+      Relay_Stopped_78();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_82( object o, EventArgs e )
+   {
+      Relay_Completed_82();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_82( object o, EventArgs e )
+   {
+      Relay_Stopped_82();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_87( object o, EventArgs e )
+   {
+      Relay_Completed_87();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_87( object o, EventArgs e )
+   {
+      Relay_Stopped_87();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_91( object o, EventArgs e )
+   {
+      Relay_Completed_91();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_91( object o, EventArgs e )
+   {
+      Relay_Stopped_91();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_92( object o, EventArgs e )
+   {
+      Relay_Completed_92();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_92( object o, EventArgs e )
+   {
+      Relay_Stopped_92();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_93( object o, EventArgs e )
+   {
+      Relay_Completed_93();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_93( object o, EventArgs e )
+   {
+      Relay_Stopped_93();
+   }
+
+   private void uScriptAct_MoveAlongPath_Canceled_96( object o, EventArgs e )
+   {
+      Relay_Canceled_96();
+   }
+
+   private void uScriptAct_MoveAlongPath_Completed_96( object o, EventArgs e )
+   {
+      Relay_Completed_96();
+   }
+
+   private void uScriptAct_MoveAlongPath_Reversed_96( object o, EventArgs e )
+   {
+      Relay_Reversed_96();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_97( object o, EventArgs e )
+   {
+      Relay_Completed_97();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_97( object o, EventArgs e )
+   {
+      Relay_Stopped_97();
+   }
+
+   private void uScriptAct_MoveAlongPath_Canceled_98( object o, EventArgs e )
+   {
+      Relay_Canceled_98();
+   }
+
+   private void uScriptAct_MoveAlongPath_Completed_98( object o, EventArgs e )
+   {
+      Relay_Completed_98();
+   }
+
+   private void uScriptAct_MoveAlongPath_Reversed_98( object o, EventArgs e )
+   {
+      Relay_Reversed_98();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_104( object o, EventArgs e )
+   {
+      Relay_Completed_104();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_104( object o, EventArgs e )
+   {
+      Relay_Stopped_104();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_111( object o, EventArgs e )
+   {
+      Relay_Completed_111();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_111( object o, EventArgs e )
+   {
+      Relay_Stopped_111();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_112( object o, EventArgs e )
+   {
+      Relay_Completed_112();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_112( object o, EventArgs e )
+   {
+      Relay_Stopped_112();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_114( object o, EventArgs e )
+   {
+      Relay_Completed_114();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_114( object o, EventArgs e )
+   {
+      Relay_Stopped_114();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_116( object o, EventArgs e )
+   {
+      Relay_Completed_116();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_116( object o, EventArgs e )
+   {
+      Relay_Stopped_116();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_122( object o, EventArgs e )
+   {
+      Relay_Completed_122();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_122( object o, EventArgs e )
+   {
+      Relay_Stopped_122();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_123( object o, EventArgs e )
+   {
+      Relay_Completed_123();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_123( object o, EventArgs e )
+   {
+      Relay_Stopped_123();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_130( object o, EventArgs e )
+   {
+      Relay_Completed_130();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_130( object o, EventArgs e )
+   {
+      Relay_Stopped_130();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_131( object o, EventArgs e )
+   {
+      Relay_Completed_131();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_131( object o, EventArgs e )
+   {
+      Relay_Stopped_131();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_135( object o, EventArgs e )
+   {
+      Relay_Completed_135();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_135( object o, EventArgs e )
+   {
+      Relay_Stopped_135();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_137( object o, EventArgs e )
+   {
+      Relay_Completed_137();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_137( object o, EventArgs e )
+   {
+      Relay_Stopped_137();
+   }
+
+   private void uScriptAct_Toggle_OffOut_140( object o, EventArgs e )
+   {
+      Relay_OffOut_140();
+   }
+
+   private void uScriptAct_Toggle_OnOut_140( object o, EventArgs e )
+   {
+      Relay_OnOut_140();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_140( object o, EventArgs e )
+   {
+      Relay_ToggleOut_140();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_142( object o, EventArgs e )
+   {
+      Relay_Completed_142();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_142( object o, EventArgs e )
+   {
+      Relay_Stopped_142();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_145( object o, EventArgs e )
+   {
+      Relay_Completed_145();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_145( object o, EventArgs e )
+   {
+      Relay_Stopped_145();
+   }
+
+   private void uScriptAct_Toggle_OffOut_149( object o, EventArgs e )
+   {
+      Relay_OffOut_149();
+   }
+
+   private void uScriptAct_Toggle_OnOut_149( object o, EventArgs e )
+   {
+      Relay_OnOut_149();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_149( object o, EventArgs e )
+   {
+      Relay_ToggleOut_149();
+   }
+
+   private void uScriptAct_MoveAlongPath_Canceled_150( object o, EventArgs e )
+   {
+      Relay_Canceled_150();
+   }
+
+   private void uScriptAct_MoveAlongPath_Completed_150( object o, EventArgs e )
+   {
+      Relay_Completed_150();
+   }
+
+   private void uScriptAct_MoveAlongPath_Reversed_150( object o, EventArgs e )
+   {
+      Relay_Reversed_150();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_151( object o, EventArgs e )
+   {
+      Relay_Completed_151();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_151( object o, EventArgs e )
+   {
+      Relay_Stopped_151();
+   }
+
+   private void uScriptAct_Toggle_OffOut_155( object o, EventArgs e )
+   {
+      Relay_OffOut_155();
+   }
+
+   private void uScriptAct_Toggle_OnOut_155( object o, EventArgs e )
+   {
+      Relay_OnOut_155();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_155( object o, EventArgs e )
+   {
+      Relay_ToggleOut_155();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_156( object o, EventArgs e )
+   {
+      Relay_Completed_156();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_156( object o, EventArgs e )
+   {
+      Relay_Stopped_156();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_157( object o, EventArgs e )
+   {
+      Relay_Completed_157();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_157( object o, EventArgs e )
+   {
+      Relay_Stopped_157();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_159( object o, EventArgs e )
+   {
+      Relay_Completed_159();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_159( object o, EventArgs e )
+   {
+      Relay_Stopped_159();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_162( object o, EventArgs e )
+   {
+      Relay_Completed_162();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_162( object o, EventArgs e )
+   {
+      Relay_Stopped_162();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_169( object o, EventArgs e )
+   {
+      Relay_Completed_169();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_169( object o, EventArgs e )
+   {
+      Relay_Stopped_169();
+   }
+
+   private void uScriptAct_MoveAlongPath_Canceled_181( object o, EventArgs e )
+   {
+      Relay_Canceled_181();
+   }
+
+   private void uScriptAct_MoveAlongPath_Completed_181( object o, EventArgs e )
+   {
+      Relay_Completed_181();
+   }
+
+   private void uScriptAct_MoveAlongPath_Reversed_181( object o, EventArgs e )
+   {
+      Relay_Reversed_181();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_185( object o, EventArgs e )
+   {
+      Relay_Completed_185();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_185( object o, EventArgs e )
+   {
+      Relay_Stopped_185();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_186( object o, EventArgs e )
+   {
+      Relay_Completed_186();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_186( object o, EventArgs e )
+   {
+      Relay_Stopped_186();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_188( object o, EventArgs e )
+   {
+      Relay_Completed_188();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_188( object o, EventArgs e )
+   {
+      Relay_Stopped_188();
+   }
+
+   private void uScriptAct_Toggle_OffOut_189( object o, EventArgs e )
+   {
+      Relay_OffOut_189();
+   }
+
+   private void uScriptAct_Toggle_OnOut_189( object o, EventArgs e )
+   {
+      Relay_OnOut_189();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_189( object o, EventArgs e )
+   {
+      Relay_ToggleOut_189();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_192( object o, EventArgs e )
+   {
+      Relay_Completed_192();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_192( object o, EventArgs e )
+   {
+      Relay_Stopped_192();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_195( object o, EventArgs e )
+   {
+      Relay_Completed_195();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_195( object o, EventArgs e )
+   {
+      Relay_Stopped_195();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_196( object o, EventArgs e )
+   {
+      Relay_Completed_196();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_196( object o, EventArgs e )
+   {
+      Relay_Stopped_196();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_199( object o, EventArgs e )
+   {
+      Relay_Completed_199();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_199( object o, EventArgs e )
+   {
+      Relay_Stopped_199();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_203( object o, EventArgs e )
+   {
+      Relay_Completed_203();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_203( object o, EventArgs e )
+   {
+      Relay_Stopped_203();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_204( object o, EventArgs e )
+   {
+      Relay_Completed_204();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_204( object o, EventArgs e )
+   {
+      Relay_Stopped_204();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_208( object o, EventArgs e )
+   {
+      Relay_Completed_208();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_208( object o, EventArgs e )
+   {
+      Relay_Stopped_208();
+   }
+
+   private void uScriptAct_Toggle_OffOut_212( object o, EventArgs e )
+   {
+      Relay_OffOut_212();
+   }
+
+   private void uScriptAct_Toggle_OnOut_212( object o, EventArgs e )
+   {
+      Relay_OnOut_212();
+   }
+
+   private void uScriptAct_Toggle_ToggleOut_212( object o, EventArgs e )
+   {
+      Relay_ToggleOut_212();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_224( object o, EventArgs e )
+   {
+      Relay_Completed_224();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_224( object o, EventArgs e )
+   {
+      Relay_Stopped_224();
+   }
+
+   private void uScriptAct_MoveToGameObject_Finished_230( object o, EventArgs e )
+   {
+      Relay_Finished_230();
+   }
+
+   private void uScriptAct_MoveToGameObject_Finished_233( object o, EventArgs e )
+   {
+      Relay_Finished_233();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Completed_245( object o, EventArgs e )
+   {
+      Relay_Completed_245();
+   }
+
+   private void uScriptAct_PlayCustomAnimation_Stopped_245( object o, EventArgs e )
+   {
+      Relay_Stopped_245();
+   }
+
+   private void uScriptAct_MoveToGameObject_Finished_246( object o, EventArgs e )
+   {
+      Relay_Finished_246();
+   }
+
+   private void uScriptAct_MoveToGameObject_Finished_247( object o, EventArgs e )
+   {
+      Relay_Finished_247();
+   }
    /// <summary>
    /// Each handler here has the (object, EventArgs) shape of a standard event handler. It ignores
    /// both arguments and forwards to the relay with the same node number. That number is the only

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[FriendlyNameAttribute("Untitled", "")]
-[NodePathAttribute("Graphs")]
-[System.Serializable]
 public partial class Cave_part2 : uScriptLogic
 {
    /// <summary>

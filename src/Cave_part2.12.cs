@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[Serializable]
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
 public partial class Cave_part2 : uScriptLogic
 {
     /// <summary>
@@ -16,7 +13,7 @@ public partial class Cave_part2 : uScriptLogic
     {
         // The count rises before the debug-break check, so a relay that stops at a break still
         // uses up one slot.
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             // When CheckDebugBreak returns true, the relay returns before any node field is
             // written or any node is called.
@@ -46,7 +43,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_Init_61()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("af66c113-4290-4b2e-8ff7-80ab8883ec55", "Wurzelblume", Relay_Init_61))
                 return;
@@ -69,7 +66,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_Init_62()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("13413888-fc4b-4a40-8bd2-a6b6a6f97073", "Wurzelblume", Relay_Init_62))
                 return;
@@ -121,7 +118,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_Completed_67()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("525ca2fc-6e80-4cc1-8ef3-7ddf5cf0c32b", "Move along path", Relay_Completed_67))
                 return;
@@ -141,7 +138,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_Reversed_67()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("525ca2fc-6e80-4cc1-8ef3-7ddf5cf0c32b", "Move along path", Relay_Reversed_67))
                 return;
@@ -155,7 +152,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_Canceled_67()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("525ca2fc-6e80-4cc1-8ef3-7ddf5cf0c32b", "Move along path", Relay_Canceled_67))
                 return;
@@ -173,7 +170,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_Move_67()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("525ca2fc-6e80-4cc1-8ef3-7ddf5cf0c32b", "Move along path", Relay_Move_67))
                 return;
@@ -204,7 +201,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_Stop_67()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("525ca2fc-6e80-4cc1-8ef3-7ddf5cf0c32b", "Move along path", Relay_Stop_67))
                 return;
@@ -233,7 +230,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_Completed_71()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("2141158d-36bf-461b-8c93-bd594f19fb37", "Play Custom Animation", Relay_Completed_71))
                 return;
@@ -247,7 +244,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_Stopped_71()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("2141158d-36bf-461b-8c93-bd594f19fb37", "Play Custom Animation", Relay_Stopped_71))
                 return;
@@ -261,7 +258,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_Play_71()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("2141158d-36bf-461b-8c93-bd594f19fb37", "Play Custom Animation", Relay_Play_71))
                 return;
@@ -282,7 +279,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_Stop_71()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("2141158d-36bf-461b-8c93-bd594f19fb37", "Play Custom Animation", Relay_Stop_71))
                 return;
@@ -319,7 +316,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_Completed_75()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("1178f589-8cd8-4587-95f3-29ea7f514cc2", "Move along path", Relay_Completed_75))
                 return;
@@ -334,7 +331,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_Reversed_75()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("1178f589-8cd8-4587-95f3-29ea7f514cc2", "Move along path", Relay_Reversed_75))
                 return;
@@ -348,7 +345,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_Canceled_75()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("1178f589-8cd8-4587-95f3-29ea7f514cc2", "Move along path", Relay_Canceled_75))
                 return;
@@ -362,7 +359,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_Move_75()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("1178f589-8cd8-4587-95f3-29ea7f514cc2", "Move along path", Relay_Move_75))
                 return;
@@ -389,7 +386,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_Stop_75()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("1178f589-8cd8-4587-95f3-29ea7f514cc2", "Move along path", Relay_Stop_75))
                 return;
@@ -418,7 +415,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_In_76()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("2db84260-7071-4420-9dfc-ca7b47249313", "Flip GameObject", Relay_In_76))
                 return;
@@ -445,7 +442,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_True_77()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("7b487eef-f62d-4abf-9687-8500565955c0", "Set Bool", Relay_True_77))
                 return;
@@ -472,7 +469,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_False_77()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("7b487eef-f62d-4abf-9687-8500565955c0", "Set Bool", Relay_False_77))
                 return;
@@ -496,7 +493,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_Completed_78()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("06714c65-717a-4859-ad60-ee00aa604d20", "Play Custom Animation", Relay_Completed_78))
                 return;
@@ -511,7 +508,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_Stopped_78()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("06714c65-717a-4859-ad60-ee00aa604d20", "Play Custom Animation", Relay_Stopped_78))
                 return;
@@ -525,7 +522,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_Play_78()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("06714c65-717a-4859-ad60-ee00aa604d20", "Play Custom Animation", Relay_Play_78))
                 return;
@@ -552,7 +549,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_Stop_78()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("06714c65-717a-4859-ad60-ee00aa604d20", "Play Custom Animation", Relay_Stop_78))
                 return;
@@ -583,7 +580,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_True_80()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("aa26272a-b84b-495a-9668-6f4dce07b8d9", "Set Bool", Relay_True_80))
                 return;
@@ -605,7 +602,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_False_80()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("aa26272a-b84b-495a-9668-6f4dce07b8d9", "Set Bool", Relay_False_80))
                 return;
@@ -653,7 +650,7 @@ public partial class Cave_part2 : uScriptLogic
     /// </summary>
     private void Relay_Completed_82()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("3ed48816-665f-45e5-becb-19ef9923fca9", "Play Custom Animation", Relay_Completed_82))
                 return;
@@ -668,7 +665,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_Stopped_82()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("3ed48816-665f-45e5-becb-19ef9923fca9", "Play Custom Animation", Relay_Stopped_82))
                 return;
@@ -682,7 +679,7 @@ public partial class Cave_part2 : uScriptLogic
 
     private void Relay_Play_82()
     {
-        if (this.relayCallCount++ < this.MaxRelayCallCount)
+        if (this.relayCallCount++ < MaxRelayCallCount)
         {
             if (this.CheckDebugBreak("3ed48816-665f-45e5-becb-19ef9923fca9", "Play Custom Animation", Relay_Play_82))
                 return;

@@ -5,10 +5,7 @@ using System;
 /// Graph state for the cave scene. Each field's initializer is its starting value when the scene
 /// loads, and nodes that share one of these fields see each other's changes.
 /// </summary>
-[System.Serializable]
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-public class Cave_part2 : uScriptLogic
+public partial class Cave_part2 : uScriptLogic
 {
 	/// <summary>
 	/// Public, so it can be changed in the Inspector. It is the only public tuning value here.

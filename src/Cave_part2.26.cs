@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 
-using uScriptAct;
-using uScriptCon;
 
 public partial class Cave_part2 : uScriptLogic
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using UnityEngine;
-using uScript;
-using uScriptAct;
 using Random = UnityEngine.Random;
 
 

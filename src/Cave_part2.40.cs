@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
- [System.Serializable]
 public partial class Cave_part2 : uScriptLogic 
 {
    private void Relay_Play_508() 

@@ -1,10 +1,5 @@
 using System;
 using UnityEngine;
-using Zettai;
-using InControl;
-using uScriptAction;
-using uScriptCondition;
-using uScriptConditional;
 
 public partial class Cave_part2 : uScriptLogic {
     private void Relay_Play_598() {

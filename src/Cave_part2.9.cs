@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using uScript;
-using uScriptAct;
 
 public partial class Cave_part2 : uScriptLogic
 {

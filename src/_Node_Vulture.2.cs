@@ -1,10 +1,6 @@
 using System;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-
-[FriendlyName("Vulture", "")]
 public partial class _Node_Vulture : uScriptLogic
 {
    

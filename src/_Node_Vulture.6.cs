@@ -658,4 +658,139 @@ logic_uScriptCon_CompareBool_Bool_65 = local_Touchable_System_Boolean;
         uScriptDebug.Log("Possible infinite loop detected in uScript " + "_Node_Vulture.uscript" + " at " + "Set Negative Scale" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",  uScriptDebug.Type.Error);
       }
       }
+
+      /// <summary>
+      /// The flying sound (node 70): the sound handed in through Init as FlyingSFX, played on the
+      /// vulture while it flies and stopped once it is touchable again.
+      /// </summary>
+      private void Relay_Play_70()
+      {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if ( CheckDebugBreak("_Node_Vulture.uscript:70", "AudioPlayer Control", new ContinueExecution( this.Relay_Play_70 ) )) return;
+      if ( local_GameObject_UnityEngine_GameObject_previous != local_GameObject_UnityEngine_GameObject || m_RegisteredForEvents == false ) 
+            {
+            if ( null != local_GameObject_UnityEngine_GameObject_previous )
+            {
+            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+            if ( null != tempOnEventListenerLocalVariable11646060)
+            {
+            tempOnEventListenerLocalVariable11646060.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            tempOnEventListenerLocalVariable11646060.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            tempOnEventListenerLocalVariable11646060.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            }
+            }
+            local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
+            if ( null != local_GameObject_UnityEngine_GameObject )
+            {
+            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+            //Add event listener component if it doesnt exist.
+            if ( null == tempOnEventListenerLocalVariable11646060 ) { tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
+            if ( null != tempOnEventListenerLocalVariable11646060)
+            {
+            tempOnEventListenerLocalVariable11646060.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            tempOnEventListenerLocalVariable11646060.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            tempOnEventListenerLocalVariable11646060.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            }
+            }
+            }
+//logic node
+//pin Input In...
+         { // logic set
+
+            logic_uScriptAct_AudioPlayerControl_target_70 = local_GameObject_UnityEngine_GameObject;
+            logic_uScriptAct_AudioPlayerControl_audioClipName_70 = external_72;
+            logic_uScriptAct_AudioPlayerControl_uScriptAct_AudioPlayerControl_70.Play( logic_uScriptAct_AudioPlayerControl_target_70,
+             logic_uScriptAct_AudioPlayerControl_audioClipName_70, logic_uScriptAct_AudioPlayerControl_loop_70);
+         } // logic set
+      }
+      else
+      {
+        uScriptDebug.Log("Possible infinite loop detected in uScript " + "_Node_Vulture.uscript" + " at " + "AudioPlayer Control" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",  uScriptDebug.Type.Error);
+      }
+      }
+
+      private void Relay_Stop_70()
+      {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      if ( CheckDebugBreak("_Node_Vulture.uscript:70", "AudioPlayer Control", new ContinueExecution( this.Relay_Stop_70 ) )) return;
+      if ( local_GameObject_UnityEngine_GameObject_previous != local_GameObject_UnityEngine_GameObject || m_RegisteredForEvents == false ) 
+            {
+            if ( null != local_GameObject_UnityEngine_GameObject_previous )
+            {
+            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+            if ( null != tempOnEventListenerLocalVariable11646060)
+            {
+            tempOnEventListenerLocalVariable11646060.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            tempOnEventListenerLocalVariable11646060.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            tempOnEventListenerLocalVariable11646060.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            }
+            }
+            local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
+            if ( null != local_GameObject_UnityEngine_GameObject )
+            {
+            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+            //Add event listener component if it doesnt exist.
+            if ( null == tempOnEventListenerLocalVariable11646060 ) { tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
+            if ( null != tempOnEventListenerLocalVariable11646060)
+            {
+            tempOnEventListenerLocalVariable11646060.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            tempOnEventListenerLocalVariable11646060.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            tempOnEventListenerLocalVariable11646060.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            }
+            }
+            }
+//logic node
+//pin Input In...
+         { // logic set
+
+            logic_uScriptAct_AudioPlayerControl_target_70 = local_GameObject_UnityEngine_GameObject;
+            logic_uScriptAct_AudioPlayerControl_audioClipName_70 = external_72;
+            logic_uScriptAct_AudioPlayerControl_uScriptAct_AudioPlayerControl_70.Stop( logic_uScriptAct_AudioPlayerControl_target_70,
+             logic_uScriptAct_AudioPlayerControl_audioClipName_70, logic_uScriptAct_AudioPlayerControl_loop_70);
+         } // logic set
+      }
+      else
+      {
+        uScriptDebug.Log("Possible infinite loop detected in uScript " + "_Node_Vulture.uscript" + " at " + "AudioPlayer Control" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",  uScriptDebug.Type.Error);
+      }
+      }
+
+      private void Relay_Completed_70()
+      {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      // Nothing is wired after the flying sound, so only the debug check runs.
+      if ( CheckDebugBreak("_Node_Vulture.uscript:70", "AudioPlayer Control", new ContinueExecution( this.Relay_Completed_70 ) )) return;
+      }
+      else
+      {
+        uScriptDebug.Log("Possible infinite loop detected in uScript " + "_Node_Vulture.uscript" + " at " + "AudioPlayer Control" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",  uScriptDebug.Type.Error);
+      }
+      }
+
+      private void Relay_Stopped_70()
+      {
+      if ( relayCallCount++ < MaxRelayCallCount ) {
+      // Nothing is wired after the flying sound, so only the debug check runs.
+      if ( CheckDebugBreak("_Node_Vulture.uscript:70", "AudioPlayer Control", new ContinueExecution( this.Relay_Stopped_70 ) )) return;
+      }
+      else
+      {
+        uScriptDebug.Log("Possible infinite loop detected in uScript " + "_Node_Vulture.uscript" + " at " + "AudioPlayer Control" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.",  uScriptDebug.Type.Error);
+      }
+      }
+
+      /// <summary>
+      /// Pushes the vulture's variables to the latest master component under their readable
+      /// "_Node_Vulture.uscript:" keys, so the editor can show what each one holds.
+      /// </summary>
+      private void UpdateEditorValues()
+      {
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "_Node_Vulture.uscript:46", local_46_System_Single );
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "_Node_Vulture.uscript:48", local_48_System_Single );
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "_Node_Vulture.uscript:GameObject", local_GameObject_UnityEngine_GameObject );
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "_Node_Vulture.uscript:LooksToLeft", local_LooksToLeft_System_Boolean );
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "_Node_Vulture.uscript:MoveToC", local_MoveToC_System_Boolean );
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "_Node_Vulture.uscript:PassedB", local_PassedB_System_Boolean );
+         uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue( "_Node_Vulture.uscript:Touchable", local_Touchable_System_Boolean );
+      }
    }

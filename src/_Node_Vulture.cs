@@ -184,7 +184,7 @@ private const int MaxRelayCallCount = 1000;
    /// </summary>
    private bool m_RegisteredForEvents = false;
    
-   private ContinueExecution m_ContinueExecution = ContinueExecution.Continue;
+   private ContinueExecution m_ContinueExecution;
    
    private bool m_Breakpoint = false;
    /// <summary>

@@ -9,19 +9,24 @@ public class uScript_Global : uScriptEvent
     public event uScriptEventHandler uScriptStart;
     public event uScriptEventHandler uScriptLateStart;
 
+    private bool m_Started;
     private bool m_LateStarted;
 
-    private void Start()
-    {
-        if (uScriptStart != null)
-        {
-            uScriptStart(this, new EventArgs());
-        }
-    }
-
+    /// <summary>
+    /// The start comes at the first update, once every script of the scene has started (the graphs
+    /// have found their objects by name); the late start one frame later.
+    /// </summary>
     private void Update()
     {
-        if (!m_LateStarted)
+        if (!m_Started)
+        {
+            m_Started = true;
+            if (uScriptStart != null)
+            {
+                uScriptStart(this, new EventArgs());
+            }
+        }
+        else if (!m_LateStarted)
         {
             m_LateStarted = true;
             if (uScriptLateStart != null)

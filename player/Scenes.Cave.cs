@@ -1,0 +1,37 @@
+using UnityEngine;
+
+public static partial class Scenes
+{
+    /// <summary>
+    /// The Cave world's two graphs, each through its component on the scene's uScript master
+    /// object, and the paths their characters walk and fly along: one straight path across the
+    /// view each, named as the graphs' path nodes ask for it.
+    /// </summary>
+    private static void AddCaveGraphs()
+    {
+        AddCavePath("Path_Storch", "Path_Storch_StartFlying", "Path_Storch_Landing");
+        AddCavePath("Path_12_Kamelkarawane", "12_Kamelkarawane_WalkOutOfScreen");
+        AddCavePath("Path_14_JungeTeppich_AtoB", "Path_14_JungeTeppich_AtoB");
+        AddCavePath("Path_72_Sindbad", "72_Sindbad_fahrt");
+        AddCavePath("Path_72_Sindbad_inDieHoehle", "72_Sindbad_fahrtinDieHoehle");
+        AddCavePath("Path_72_Sindbad_raus", "Path_72_Sindbad_raus");
+        AddCavePath("Path_72_Sindbad_zumbeginn", "Path_72_Sindbad_zumbeginn");
+        AddCavePath("Path_49_Beduinenjunge", "Path_49_Beduinenjunge");
+
+        GameObject master = GameObject.Find("_uScript");
+        master.AddComponent<Cave_Component>();
+        master.AddComponent<Cave_part2_Component>();
+    }
+
+    private static void AddCavePath(string name, params string[] pathNames)
+    {
+        GameObject go = new GameObject(name);
+        foreach (string pathName in pathNames)
+        {
+            iTweenPath path = go.AddComponent<iTweenPath>();
+            path.pathName = pathName;
+            path.nodes.Add(new Vector3(-8f, 0f, 0f));
+            path.nodes.Add(new Vector3(8f, 0f, 0f));
+        }
+    }
+}

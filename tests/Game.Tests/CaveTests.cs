@@ -1,0 +1,166 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The Cave scene as the player builds it, with its two graphs on the uScript master object and
+/// the characters they react to made by the player's spawn, tapped through the game's input.
+/// </summary>
+public class CaveTests : SceneTest
+{
+    private readonly Player m_player = new Player();
+
+    /// <summary>
+    /// Builds the Cave scene with the named objects standing in it when its graphs start (they
+    /// find their objects by name then), and runs its first second.
+    /// </summary>
+    private void Load(params string[] names)
+    {
+        Scenes.Register();
+        Application.LoadLevel("Cave");
+        foreach (string name in names)
+        {
+            m_player.Execute("spawn " + name);
+        }
+        Frames(60);
+    }
+
+    private void Run(params string[] lines)
+    {
+        foreach (string line in lines)
+        {
+            m_player.Execute(line);
+        }
+    }
+
+    private string[] Lines(string start)
+    {
+        return Output.ToString().Split('\n').Select(line => line.Trim()).Where(line => line.StartsWith(start)).ToArray();
+    }
+
+    [Fact]
+    public void TheLampLetsTheGenieOutAndATapOnTheGenieSendsItBack()
+    {
+        Load("15_CloudyDschinn_Lampe", "15_CloudyDschinn");
+
+        Run("tap 15_CloudyDschinn_Lampe", "wait 3", "tap 15_CloudyDschinn", "wait 3");
+
+        Assert.Equal(new[] { "anim 15_CloudyDschinn Lampe", "anim 15_CloudyDschinn KommtausLampeRaus", "anim 15_CloudyDschinn Idle",
+            "anim 15_CloudyDschinn ErschricktGeht", "anim 15_CloudyDschinn Lampe" }, Lines("anim 15_CloudyDschinn"));
+    }
+
+    [Fact]
+    public void TheGenieInTheLampHearsNoTapAndTheLampNoneWhileTheGenieIsOut()
+    {
+        Load("15_CloudyDschinn_Lampe", "15_CloudyDschinn");
+
+        Run("tap 15_CloudyDschinn", "tap 15_CloudyDschinn_Lampe", "tap 15_CloudyDschinn_Lampe", "wait 3", "tap 15_CloudyDschinn_Lampe");
+
+        Assert.Single(Lines("anim 15_CloudyDschinn KommtausLampeRaus"));
+        Assert.Empty(Lines("anim 15_CloudyDschinn ErschricktGeht"));
+    }
+
+    [Fact]
+    public void TheBakerShowsTheCamelTheDogAndTheSheepInTurnThenTheCamelAgain()
+    {
+        Load("47_Backbeduinin");
+
+        for (int i = 0; i < 4; i++)
+        {
+            Run("tap 47_Backbeduinin", "wait 6");
+        }
+
+        Assert.Equal(new[] { "anim 47_Backbeduinin Zeigt_einKamel", "anim 47_Backbeduinin Zeigt_einenHund",
+            "anim 47_Backbeduinin Zeigt_einSchaf", "anim 47_Backbeduinin Zeigt_einKamel" }, Lines("anim 47_Backbeduinin Zeigt_"));
+    }
+
+    [Fact]
+    public void TheCaravansCamelsSetOffFourSecondsApartAndTheFirstWalksThirtySeconds()
+    {
+        Scenes.Register();
+        Application.LoadLevel("Cave");
+        foreach (string camel in new[] { "A", "B", "C", "D" })
+        {
+            m_player.Execute("spawn 12_Kamelkarawane_" + camel);
+        }
+        GameObject first = GameObject.Find("12_Kamelkarawane_A");
+        Frames(1);
+        float start = Time.time;
+
+        Assert.Equal(new[] { "anim 12_Kamelkarawane_A Laufen" }, Lines("anim 12_Kamelkarawane"));
+        Until(start + 3.9f);
+        Assert.Single(Lines("anim 12_Kamelkarawane"));
+        Until(start + 4.1f);
+        Assert.Equal("anim 12_Kamelkarawane_B Laufen", Lines("anim 12_Kamelkarawane").Last());
+        Until(start + 12.1f);
+        Assert.Equal(new[] { "anim 12_Kamelkarawane_A Laufen", "anim 12_Kamelkarawane_B Laufen", "anim 12_Kamelkarawane_C Laufen",
+            "anim 12_Kamelkarawane_D Laufen" }, Lines("anim 12_Kamelkarawane"));
+
+        Until(start + 29.8f);
+        Vector3 walking = first.transform.position;
+        Until(start + 30.2f);
+        Vector3 arrived = first.transform.position;
+        Until(start + 31f);
+        Assert.NotEqual(walking, arrived);
+        Assert.Equal(arrived, first.transform.position);
+    }
+
+    private static void Until(float time)
+    {
+        while (Time.time < time)
+        {
+            Frames(1);
+        }
+    }
+
+    [Fact]
+    public void ATappedVultureTakesOff()
+    {
+        Load("01_Geier1", "01_Geier1_A", "01_Geier1_B", "01_Geier1_C");
+
+        Run("tap 01_Geier1");
+
+        Assert.Equal("anim 01_Geier1 Fliegen_1", Lines("anim 01_Geier1").Last());
+    }
+
+    [Fact]
+    public void ASheepSingsItsNoteOnceAtATimeAndALambHopsToItsOwn()
+    {
+        Load("04_Schaf_01", "05_Lamm_03");
+
+        Run("tap 04_Schaf_01", "tap 04_Schaf_01", "wait 2", "tap 05_Lamm_03", "wait 2");
+
+        Assert.Equal(new[] { "anim 04_Schaf_01 Singen", "anim 04_Schaf_01 Idle" }, Lines("anim 04_Schaf_01"));
+        Assert.Equal(new[] { "anim 05_Lamm_03 Hopsen", "anim 05_Lamm_03 Idle" }, Lines("anim 05_Lamm_03"));
+        Assert.Single(Lines("sound"), line => line.Contains("63_Schaf_01-Do"));
+        Assert.Single(Lines("sound"), line => line.Contains("63_Schaf_03-Mi"));
+    }
+
+    [Fact]
+    public void ATappedCactusFlowerOpensAndClosesAfterItsDelayAndARootFlowerOpensAndCloses()
+    {
+        Load("Blume_1", "Wurzelblume1");
+
+        Run("tap Blume_1", "tap Wurzelblume1", "wait 7");
+        Assert.Equal(new[] { "anim Blume_1 open" }, Lines("anim Blume_1"));
+        Assert.Equal(new[] { "anim Wurzelblume1 open", "anim Wurzelblume1 close" }, Lines("anim Wurzelblume1"));
+
+        Run("wait 1");
+        Assert.Equal(new[] { "anim Blume_1 open", "anim Blume_1 close" }, Lines("anim Blume_1"));
+    }
+
+    [Fact]
+    public void TheInputSignalsSwitchTheGamesInput()
+    {
+        Load();
+        GameInput input = GameObject.Find("Game").GetComponent<GameInput>();
+
+        new uScriptAct_SendSignal().SendSignal(null, "DisableInput");
+        Frames(1);
+        Assert.False(input.m_inputEnabled);
+
+        new uScriptAct_SendSignal().SendSignal(null, "EnableInput");
+        Frames(1);
+        Assert.True(input.m_inputEnabled);
+    }
+}
