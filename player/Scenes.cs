@@ -132,6 +132,7 @@ public static partial class Scenes
         AddWorldSound("Cave");
         AddCaveMinigames();
         AddRaeuber();
+        AddCaveGraphs();
         AddGame();
     }
 
