@@ -114,6 +114,7 @@ public static partial class Scenes
     {
         AddWorldCamera();
         AddMaster();
+        AddCityGraphs();
         AddInGameMenu();
         AddGame();
     }

@@ -1,5 +1,4 @@
 using System;
-using UnityEngine;
 
 public partial class City : uScriptLogic
 {
@@ -1286,5 +1285,1366 @@ public partial class City : uScriptLogic
     private void uScriptAct_AudioPlayerControl_Stopped_514(object o, EventArgs e)
     {
         this.Relay_Stopped_514();
+    }
+
+    /// <summary>
+    /// The Instance_ handlers are the graph's entry points from the scene's events. Each clears the
+    /// relay count while it is below MaxRelayCallCount and then runs the relay of its own number; a
+    /// received signal's name is kept before its relay runs, so the relay reads this signal.
+    /// </summary>
+    private void Instance_uScriptStart_1(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_1();
+    }
+
+    private void Instance_uScriptLateStart_1(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_1();
+    }
+
+    private void Instance_uScriptStart_13(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_13();
+    }
+
+    private void Instance_uScriptLateStart_13(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_13();
+    }
+
+    private void Instance_Pressed_21(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_21();
+    }
+
+    private void Instance_Released_21(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_21();
+    }
+
+    private void Instance_Dragged_21(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_21();
+    }
+
+    private void Instance_uScriptStart_36(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_36();
+    }
+
+    private void Instance_uScriptLateStart_36(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_36();
+    }
+
+    private void Instance_Pressed_45(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_45();
+    }
+
+    private void Instance_Released_45(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_45();
+    }
+
+    private void Instance_Dragged_45(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_45();
+    }
+
+    private void Instance_Pressed_52(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_52();
+    }
+
+    private void Instance_Released_52(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_52();
+    }
+
+    private void Instance_Dragged_52(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_52();
+    }
+
+    private void Instance_Pressed_58(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_58();
+    }
+
+    private void Instance_Released_58(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_58();
+    }
+
+    private void Instance_Dragged_58(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_58();
+    }
+
+    private void Instance_Pressed_70(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_70();
+    }
+
+    private void Instance_Released_70(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_70();
+    }
+
+    private void Instance_Dragged_70(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_70();
+    }
+
+    private void Instance_OnReceiveSignal_78(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        event_UnityEngine_GameObject_Signal_78 = e.Signal;
+        Relay_OnReceiveSignal_78();
+    }
+
+    private void Instance_OnReceiveSignal_82(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        event_UnityEngine_GameObject_Signal_82 = e.Signal;
+        Relay_OnReceiveSignal_82();
+    }
+
+    private void Instance_uScriptStart_95(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_95();
+    }
+
+    private void Instance_uScriptLateStart_95(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_95();
+    }
+
+    private void Instance_uScriptStart_99(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_99();
+    }
+
+    private void Instance_uScriptLateStart_99(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_99();
+    }
+
+    private void Instance_Pressed_105(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_105();
+    }
+
+    private void Instance_Released_105(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_105();
+    }
+
+    private void Instance_Dragged_105(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_105();
+    }
+
+    private void Instance_OnReceiveSignal_133(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        event_UnityEngine_GameObject_Signal_133 = e.Signal;
+        Relay_OnReceiveSignal_133();
+    }
+
+    private void Instance_Pressed_154(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_154();
+    }
+
+    private void Instance_Released_154(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_154();
+    }
+
+    private void Instance_Dragged_154(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_154();
+    }
+
+    private void Instance_OnReceiveSignal_171(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        event_UnityEngine_GameObject_Signal_171 = e.Signal;
+        Relay_OnReceiveSignal_171();
+    }
+
+    private void Instance_Pressed_185(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_185();
+    }
+
+    private void Instance_Released_185(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_185();
+    }
+
+    private void Instance_Dragged_185(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_185();
+    }
+
+    private void Instance_OnReceiveSignal_200(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        event_UnityEngine_GameObject_Signal_200 = e.Signal;
+        Relay_OnReceiveSignal_200();
+    }
+
+    private void Instance_OnUpdate_214(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUpdate_214();
+    }
+
+    private void Instance_OnLateUpdate_214(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnLateUpdate_214();
+    }
+
+    private void Instance_OnFixedUpdate_214(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnFixedUpdate_214();
+    }
+
+    private void Instance_uScriptStart_216(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_216();
+    }
+
+    private void Instance_uScriptLateStart_216(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_216();
+    }
+
+    private void Instance_Pressed_218(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_218();
+    }
+
+    private void Instance_Released_218(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_218();
+    }
+
+    private void Instance_Dragged_218(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_218();
+    }
+
+    private void Instance_uScriptStart_230(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_230();
+    }
+
+    private void Instance_uScriptLateStart_230(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_230();
+    }
+
+    private void Instance_Pressed_233(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_233();
+    }
+
+    private void Instance_Released_233(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_233();
+    }
+
+    private void Instance_Dragged_233(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_233();
+    }
+
+    private void Instance_uScriptStart_258(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_258();
+    }
+
+    private void Instance_uScriptLateStart_258(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_258();
+    }
+
+    private void Instance_Pressed_259(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_259();
+    }
+
+    private void Instance_Released_259(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_259();
+    }
+
+    private void Instance_Dragged_259(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_259();
+    }
+
+    private void Instance_OnReceiveSignal_275(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        event_UnityEngine_GameObject_Signal_275 = e.Signal;
+        Relay_OnReceiveSignal_275();
+    }
+
+    private void Instance_OnReceiveSignal_282(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        event_UnityEngine_GameObject_Signal_282 = e.Signal;
+        Relay_OnReceiveSignal_282();
+    }
+
+    private void Instance_OnUpdate_312(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUpdate_312();
+    }
+
+    private void Instance_OnLateUpdate_312(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnLateUpdate_312();
+    }
+
+    private void Instance_OnFixedUpdate_312(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnFixedUpdate_312();
+    }
+
+    private void Instance_uScriptStart_369(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_369();
+    }
+
+    private void Instance_uScriptLateStart_369(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_369();
+    }
+
+    private void Instance_Pressed_379(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_379();
+    }
+
+    private void Instance_Released_379(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_379();
+    }
+
+    private void Instance_Dragged_379(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_379();
+    }
+
+    private void Instance_Pressed_382(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_382();
+    }
+
+    private void Instance_Released_382(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_382();
+    }
+
+    private void Instance_Dragged_382(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_382();
+    }
+
+    private void Instance_OnReceiveSignal_393(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        event_UnityEngine_GameObject_Signal_393 = e.Signal;
+        Relay_OnReceiveSignal_393();
+    }
+
+    private void Instance_Pressed_396(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_396();
+    }
+
+    private void Instance_Released_396(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_396();
+    }
+
+    private void Instance_Dragged_396(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_396();
+    }
+
+    private void Instance_OnReceiveSignal_423(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        event_UnityEngine_GameObject_Signal_423 = e.Signal;
+        Relay_OnReceiveSignal_423();
+    }
+
+    private void Instance_uScriptStart_475(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_475();
+    }
+
+    private void Instance_uScriptLateStart_475(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_475();
+    }
+
+    private void Instance_Pressed_478(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_478();
+    }
+
+    private void Instance_Released_478(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_478();
+    }
+
+    private void Instance_Dragged_478(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_478();
+    }
+
+    private void Instance_OnReceiveSignal_481(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        event_UnityEngine_GameObject_Signal_481 = e.Signal;
+        Relay_OnReceiveSignal_481();
+    }
+
+    private void Instance_uScriptStart_497(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_497();
+    }
+
+    private void Instance_uScriptLateStart_497(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_497();
+    }
+
+    private void Instance_OnReceiveSignal_507(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        event_UnityEngine_GameObject_Signal_507 = e.Signal;
+        Relay_OnReceiveSignal_507();
+    }
+
+    private void Instance_Pressed_517(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_517();
+    }
+
+    private void Instance_Released_517(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_517();
+    }
+
+    private void Instance_Dragged_517(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_517();
+    }
+
+    private void Instance_uScriptStart_528(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_528();
+    }
+
+    private void Instance_uScriptLateStart_528(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_528();
+    }
+
+    private void Instance_Pressed_567(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_567();
+    }
+
+    private void Instance_Released_567(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_567();
+    }
+
+    private void Instance_Dragged_567(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_567();
+    }
+
+    private void Instance_OnReceiveSignal_572(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        event_UnityEngine_GameObject_Signal_572 = e.Signal;
+        Relay_OnReceiveSignal_572();
+    }
+
+    private void Instance_uScriptStart_601(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_601();
+    }
+
+    private void Instance_uScriptLateStart_601(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_601();
+    }
+
+    private void Instance_Pressed_608(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_608();
+    }
+
+    private void Instance_Released_608(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_608();
+    }
+
+    private void Instance_Dragged_608(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_608();
+    }
+
+    private void Instance_uScriptStart_621(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_621();
+    }
+
+    private void Instance_uScriptLateStart_621(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_621();
+    }
+
+    private void Instance_Pressed_624(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_624();
+    }
+
+    private void Instance_Released_624(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_624();
+    }
+
+    private void Instance_Dragged_624(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_624();
+    }
+
+    private void Instance_Pressed_668(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_668();
+    }
+
+    private void Instance_Released_668(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_668();
+    }
+
+    private void Instance_Dragged_668(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_668();
+    }
+
+    private void Instance_Pressed_681(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_681();
+    }
+
+    private void Instance_Released_681(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_681();
+    }
+
+    private void Instance_Dragged_681(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_681();
+    }
+
+    private void Instance_OnReceiveSignal_688(object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        event_UnityEngine_GameObject_Signal_688 = e.Signal;
+        Relay_OnReceiveSignal_688();
+    }
+
+    private void Instance_uScriptStart_692(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_692();
+    }
+
+    private void Instance_uScriptLateStart_692(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_692();
+    }
+
+    private void Instance_uScriptStart_693(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_693();
+    }
+
+    private void Instance_uScriptLateStart_693(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_693();
+    }
+
+    private void Instance_Pressed_704(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_704();
+    }
+
+    private void Instance_Released_704(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_704();
+    }
+
+    private void Instance_Dragged_704(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_704();
+    }
+
+    private void Instance_Pressed_706(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_706();
+    }
+
+    private void Instance_Released_706(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_706();
+    }
+
+    private void Instance_Dragged_706(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_706();
+    }
+
+    private void Instance_Pressed_718(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_718();
+    }
+
+    private void Instance_Released_718(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_718();
+    }
+
+    private void Instance_Dragged_718(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_718();
+    }
+
+    private void Instance_Pressed_731(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_731();
+    }
+
+    private void Instance_Released_731(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_731();
+    }
+
+    private void Instance_Dragged_731(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_731();
+    }
+
+    private void Instance_Pressed_772(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_772();
+    }
+
+    private void Instance_Released_772(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_772();
+    }
+
+    private void Instance_Dragged_772(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_772();
+    }
+
+    private void Instance_OnUpdate_826(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnUpdate_826();
+    }
+
+    private void Instance_OnLateUpdate_826(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnLateUpdate_826();
+    }
+
+    private void Instance_OnFixedUpdate_826(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_OnFixedUpdate_826();
+    }
+
+    private void Instance_Pressed_843(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_843();
+    }
+
+    private void Instance_Released_843(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_843();
+    }
+
+    private void Instance_Dragged_843(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_843();
+    }
+
+    private void Instance_Pressed_845(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_845();
+    }
+
+    private void Instance_Released_845(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_845();
+    }
+
+    private void Instance_Dragged_845(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_845();
+    }
+
+    private void Instance_Pressed_883(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Pressed_883();
+    }
+
+    private void Instance_Released_883(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Released_883();
+    }
+
+    private void Instance_Dragged_883(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_Dragged_883();
+    }
+
+    private void Instance_uScriptStart_912(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_912();
+    }
+
+    private void Instance_uScriptLateStart_912(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_912();
+    }
+
+    private void Instance_uScriptStart_953(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_953();
+    }
+
+    private void Instance_uScriptLateStart_953(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_953();
+    }
+
+    private void Instance_uScriptStart_982(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptStart_982();
+    }
+
+    private void Instance_uScriptLateStart_982(object o, EventArgs e)
+    {
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        Relay_uScriptLateStart_982();
+    }
+
+    private void uScriptAct_MoveAlongPath_Canceled_2(object o, EventArgs e)
+    {
+        this.Relay_Canceled_2();
+    }
+
+    private void uScriptAct_MoveAlongPath_Completed_2(object o, EventArgs e)
+    {
+        this.Relay_Completed_2();
+    }
+
+    private void uScriptAct_MoveAlongPath_Completed_4(object o, EventArgs e)
+    {
+        this.Relay_Completed_4();
+    }
+
+    private void uScriptAct_MoveAlongPath_Reversed_2(object o, EventArgs e)
+    {
+        this.Relay_Reversed_2();
     }
 }

@@ -1,7 +1,5 @@
 using System;
 using Object = UnityEngine.Object;
-using UnityEngine;
-using System.Xml.Serialization;
 
 
 public partial class City : uScriptLogic

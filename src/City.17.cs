@@ -1,11 +1,3 @@
-using System;
-using System.Runtime.InteropServices;
-using System.Xml.Serialization;
-using System.Security;
-using System.Security.Cryptography;
-using System.Xml.XPath;
-using Microsoft.Win32;
-using UnityEngine;
 
 public partial class City : uScriptLogic
 {

@@ -1,5 +1,3 @@
-using System;
-using UnityEngine;
 
 [System.Serializable]
 [FriendlyNameAttribute("Untitled", "")]

@@ -1,11 +1,7 @@
 #pragma warning disable 162      // Suppress warnings about unreachable code
 #pragma warning disable 219		// warning CS0219: The variable is assigned but its value is never used
 
-using UnityEngine;
-using System;
-using System.Collections.Generic; // Lists, Queues
 
-using System.Xml.Serialization;
 
 public partial class City : uScriptLogic
 {

@@ -1,8 +1,4 @@
-using System;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 
-using UnityEngine;
 
 public partial class City :  uScriptLogic
 {

@@ -1,7 +1,5 @@
-using System;
 using Object = System.Object;
 
-using UnityEngine;
 
 public partial class City : uScriptLogic
 {

@@ -2,7 +2,6 @@
 #pragma warning disable 168
 #pragma warning disable 219
 
-using UnityEngine;
 
 public partial class City : uScriptLogic
 {

@@ -1,7 +1,3 @@
-using System;
-using UnityEngine;
-using uScriptCode;
-using System.Xml.Serialization;
 
 public partial class City : uScriptLogic
 {

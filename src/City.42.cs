@@ -1,6 +1,3 @@
-using UnityEngine;
-using System.Xml.Serialization;
-using System;
 
 public partial class City : uScriptLogic{
 

@@ -1,5 +1,3 @@
-using System;
-using UnityEngine;
 
 public partial class City : uScriptLogic
 {
@@ -14,7 +12,7 @@ public partial class City : uScriptLogic
 		// count reaches MaxRelayCallCount, this node's action is skipped and only a warning is
 		// logged, so a chain of relays that re-enter each other ends instead of recursing without
 		// limit.
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			// When CheckDebugBreak returns true, execution stops here. The delegate passed in lets
 			// the same relay be resumed later from the top, so any side effects before this line
 			// run again on resume.
@@ -75,7 +73,7 @@ public partial class City : uScriptLogic
 	void Relay_Completed_480()
 	{
 		// Finishing the path move leads on to Relay_In_419.
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("61505bca-d365-41a1-a7b5-01547df9a0a6", "Move along path", new ContinueExecution(Relay_Completed_480))) return;
 			Relay_In_419();
 		}
@@ -87,7 +85,7 @@ public partial class City : uScriptLogic
 	void Relay_Reversed_480()
 	{
 		// Nothing follows on the Reversed output; only the loop guard and the debug break run.
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("61505bca-d365-41a1-a7b5-01547df9a0a6", "Move along path", new ContinueExecution(Relay_Reversed_480))) return;
 		}
 		else {
@@ -97,7 +95,7 @@ public partial class City : uScriptLogic
 
 	void Relay_Canceled_480()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			// Nothing follows on the Canceled output; only the loop guard and the debug break run.
 			if (CheckDebugBreak("61505bca-d365-41a1-a7b5-01547df9a0a6", "Move along path", new ContinueExecution(Relay_Canceled_480))) return;
 		}
@@ -108,7 +106,7 @@ public partial class City : uScriptLogic
 
 	void Relay_Move_480()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("61505bca-d365-41a1-a7b5-01547df9a0a6", "Move along path", new ContinueExecution(Relay_Move_480))) return;
 			// Only the previous reference is tracked for the moved object and the path. No event
 			// handlers are bound to either of them.
@@ -131,7 +129,7 @@ public partial class City : uScriptLogic
 
 	void Relay_Stop_480()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("61505bca-d365-41a1-a7b5-01547df9a0a6", "Move along path", new ContinueExecution(Relay_Stop_480))) return;
 			if (this.local_380_UnityEngine_GameObject_previous != this.local_380_UnityEngine_GameObject || !this.m_RegisteredForEvents) {
 				this.local_380_UnityEngine_GameObject_previous = this.local_380_UnityEngine_GameObject;
@@ -162,7 +160,7 @@ public partial class City : uScriptLogic
 
 	void Relay_In_485()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("20a4304d-4ea9-4ba9-9dca-c7d7ac3bdafe", "Delay", new ContinueExecution(Relay_In_485))) return;
 			// DrivenDelay is set true after In so the per-frame DrivenDelay relay keeps polling
 			// the timer. Move runs here only if the delay already finished in this same call, for
@@ -181,7 +179,7 @@ public partial class City : uScriptLogic
 
 	void Relay_Stop_485()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("20a4304d-4ea9-4ba9-9dca-c7d7ac3bdafe", "Delay", new ContinueExecution(Relay_Stop_485))) return;
 			// Stop also marks the delay as driven and checks AfterDelay, so Move still runs if the
 			// timer reports finished.
@@ -199,7 +197,7 @@ public partial class City : uScriptLogic
 
 	void Relay_DrivenDelay_485()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			// This is polled to advance the timer. Move fires on the poll where the node is still
 			// driven and AfterDelay is true.
 			logic_uScriptAct_Delay_DrivenDelay_485 = logic_uScriptAct_Delay_uScriptAct_Delay_485.DrivenDelay();
@@ -215,7 +213,7 @@ public partial class City : uScriptLogic
 	void Relay_Completed_486()
 	{
 		// Nothing follows on the Completed output; only the loop guard and the debug break run.
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("2bda739a-e593-4d45-bec4-0d1971bd3e66", "AudioPlayer Control", new ContinueExecution(Relay_Completed_486))) return;
 		}
 		else {
@@ -225,7 +223,7 @@ public partial class City : uScriptLogic
 
 	void Relay_Stopped_486()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("2bda739a-e593-4d45-bec4-0d1971bd3e66", "AudioPlayer Control", new ContinueExecution(Relay_Stopped_486))) return;
 		}
 		else {
@@ -235,7 +233,7 @@ public partial class City : uScriptLogic
 
 	void Relay_Play_486()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("2bda739a-e593-4d45-bec4-0d1971bd3e66", "AudioPlayer Control", new ContinueExecution(Relay_Play_486))) return;
 			// This rebinds the touch handlers for the green monkey object, using the same
 			// change-or-unregistered rule as the other bound objects.
@@ -272,7 +270,7 @@ public partial class City : uScriptLogic
 
 	void Relay_Stop_486()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("2bda739a-e593-4d45-bec4-0d1971bd3e66", "AudioPlayer Control", new ContinueExecution(Relay_Stop_486))) return;
 			if (this.local_01_AffeGruen_UnityEngine_GameObject_previous != this.local_01_AffeGruen_UnityEngine_GameObject || !this.m_RegisteredForEvents) {
 				if ( null != local_01_AffeGruen_UnityEngine_GameObject_previous  ) {
@@ -308,7 +306,7 @@ public partial class City : uScriptLogic
 
 	void Relay_SendSignal_488()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("f566c51c-0f70-4d97-ac88-e64b08ba809f", "Send Signal", new ContinueExecution(Relay_SendSignal_488))) return;
 			// The blue merchant needs both touch and signal handlers, so both are removed from the
 			// old object and both are attached or added on the new one.
@@ -357,7 +355,7 @@ public partial class City : uScriptLogic
 
 	void Relay_In_489()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("8052b3c4-7ec2-4d91-8a8a-99d0750947fa", "Compare Bool", new ContinueExecution(Relay_In_489))) return;
 			// This reads the blue merchant touchable flag. Relay_In_376 runs only when the flag is
 			// true; a false flag ends the chain silently.
@@ -375,7 +373,7 @@ public partial class City : uScriptLogic
 
 	void Relay_In_490()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("9cc805a0-6a9c-41c6-97c3-e111fe9f32e9", "Compare Bool", new ContinueExecution(Relay_In_490))) return;
 			// This reads the same blue merchant flag as node 489. When it is true, Relay_False_398
 			// runs; when it is false, nothing runs.
@@ -393,7 +391,7 @@ public partial class City : uScriptLogic
 
 	void Relay_True_492()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("f846cfe7-8da4-4ffa-97d0-b6888aec5d42", "Set Bool", new ContinueExecution(Relay_True_492))) return;
 			// This sets the red monkey touchable flag to true through the node's out parameter,
 			// then copies it into the local so other nodes see it.
@@ -413,7 +411,7 @@ public partial class City : uScriptLogic
 
 	void Relay_False_492()
 	{
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("f846cfe7-8da4-4ffa-97d0-b6888aec5d42", "Set Bool", new ContinueExecution(Relay_False_492))) return;
 			// This sets the red monkey touchable flag to false. The follow-on check is the same as
 			// in True.
@@ -450,7 +448,7 @@ public partial class City : uScriptLogic
 	void Relay_Completed_498()
 	{
 		// The animation Completed output leads nowhere beyond the guard and the debug break.
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("9a0933f1-1f0b-4279-aed1-4a2f57794c81", "Play Custom Animation", new ContinueExecution(Relay_Completed_498))) return;
 		}
 		else {
@@ -461,7 +459,7 @@ public partial class City : uScriptLogic
 	void Relay_Stopped_498()
 	{
 		// The animation Stopped output leads nowhere beyond the guard and the debug break.
-		if (relayCallCount++ < City.MaxRelayCallCount) {
+		if (relayCallCount++ < MaxRelayCallCount) {
 			if (CheckDebugBreak("9a0933f1-1f0b-4279-aed1-4a2f57794c81", "Play Custom Animation", new ContinueExecution(Relay_Stopped_498))) return;
 		}
 		else {

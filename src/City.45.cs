@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
 using Random = UnityEngine.Random;

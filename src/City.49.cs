@@ -1,5 +1,3 @@
-using System;
-using UnityEngine;
 using Random = UnityEngine.Random;
 
 public partial class City : uScriptLogic

@@ -1,7 +1,3 @@
-using System;
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class @City : uScriptLogic{ 
 /// <summary>
 /// Detaches every listener this logic attached to scene objects, so that no touch, signal, start or

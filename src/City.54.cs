@@ -1,6 +1,3 @@
-using UnityEngine;
-using System;
-using System.Xml.Serialization;
 
 
 #pragma warning disable 0162

@@ -1,11 +1,8 @@
-using System;
 
 
 
-using System.Xml.Serialization;
 
 
-using UnityEngine;
 using Debug = uScriptDebug;
 using Type = uScriptDebug.Type;
 

@@ -1,7 +1,4 @@
-using UnityEngine;
 
-using System;
-using System.Xml.Serialization;
 
 public partial class City : uScriptLogic
 {

@@ -1,6 +1,4 @@
-using UnityEngine;
 
-using System;
 
 public partial class City : uScriptLogic
 {

@@ -1,6 +1,3 @@
-using System;
-using System.Xml.Serialization;
-using UnityEngine;
 using Object = UnityEngine.Object;
 
 public partial class City : uScriptLogic
@@ -18,7 +15,7 @@ public partial class City : uScriptLogic
 			// When CheckDebugBreak returns true, this call stops here before any event wiring or
 			// animation work. The ContinueExecution delegate for this same relay is what resumes
 			// it after the breakpoint.
-			if ( CheckDebugBreak( "cfd9236c-84f4-473f-b9c4-1fdf44a14b5c" ,  "Play Custom Animation" , ContinueExecution(Relay_Play_723 )) ) return;
+			if ( CheckDebugBreak( "cfd9236c-84f4-473f-b9c4-1fdf44a14b5c" ,  "Play Custom Animation" , new ContinueExecution(Relay_Play_723 )) ) return;
 
 
 			// Touch handlers are rewired only when the target object has changed since the last
@@ -87,7 +84,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "cfd9236c-84f4-473f-b9c4-1fdf44a14b5c" ,  "Play Custom Animation" , ContinueExecution(Relay_Stop_723 )) ) return;
+			if ( CheckDebugBreak( "cfd9236c-84f4-473f-b9c4-1fdf44a14b5c" ,  "Play Custom Animation" , new ContinueExecution(Relay_Stop_723 )) ) return;
 
 
 			if ( local_13_Kokosnuesse_UnityEngine_GameObject_previous != local_13_Kokosnuesse_UnityEngine_GameObject || m_RegisteredForEvents == false )
@@ -142,7 +139,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "3b3e3f16-24f6-4236-bd5c-8528dc497750" ,  "Set Bool" , ContinueExecution(Relay_True_724 )) ) return;
+			if ( CheckDebugBreak( "3b3e3f16-24f6-4236-bd5c-8528dc497750" ,  "Set Bool" , new ContinueExecution(Relay_True_724 )) ) return;
 
 			// The node writes its result into the shared Target field first. That value is then
 			// copied into the graph variable that the rest of the graph reads.
@@ -170,7 +167,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "3b3e3f16-24f6-4236-bd5c-8528dc497750" ,  "Set Bool" , ContinueExecution(Relay_False_724 )) ) return;
+			if ( CheckDebugBreak( "3b3e3f16-24f6-4236-bd5c-8528dc497750" ,  "Set Bool" , new ContinueExecution(Relay_False_724 )) ) return;
 
 			logic_uScriptAct_SetBool_uScriptAct_SetBool_724.False( out logic_uScriptAct_SetBool_Target_724 );
 			local_36_Beduine_jungerMann_Touchable_System_Boolean = logic_uScriptAct_SetBool_Target_724;
@@ -196,7 +193,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "f7611106-5d77-4660-a9d0-63f4c5b9fd57" ,  "Set Bool" , ContinueExecution(Relay_True_725 )) ) return;
+			if ( CheckDebugBreak( "f7611106-5d77-4660-a9d0-63f4c5b9fd57" ,  "Set Bool" , new ContinueExecution(Relay_True_725 )) ) return;
 
 			logic_uScriptAct_SetBool_uScriptAct_SetBool_725.True( out logic_uScriptAct_SetBool_Target_725 );
 			local_35_Beduine_alterMann_Touchable_System_Boolean = logic_uScriptAct_SetBool_Target_725;
@@ -225,7 +222,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "f7611106-5d77-4660-a9d0-63f4c5b9fd57" ,  "Set Bool" , ContinueExecution(Relay_False_725 )) ) return;
+			if ( CheckDebugBreak( "f7611106-5d77-4660-a9d0-63f4c5b9fd57" ,  "Set Bool" , new ContinueExecution(Relay_False_725 )) ) return;
 
 			logic_uScriptAct_SetBool_uScriptAct_SetBool_725.False( out logic_uScriptAct_SetBool_Target_725 );
 			local_35_Beduine_alterMann_Touchable_System_Boolean = logic_uScriptAct_SetBool_Target_725;
@@ -250,7 +247,7 @@ public partial class City : uScriptLogic
 	/// </summary>
 	void Relay_Pressed_731()  {
 
-		if ( CheckDebugBreak( "1a2a620c-6963-4ca2-bcaf-00024eaf2448" ,  "Interactor Touch Event" , ContinueExecution(Relay_Pressed_731 )) ) return;
+		if ( CheckDebugBreak( "1a2a620c-6963-4ca2-bcaf-00024eaf2448" ,  "Interactor Touch Event" , new ContinueExecution(Relay_Pressed_731 )) ) return;
 	}
 
 	/// <summary>
@@ -259,20 +256,20 @@ public partial class City : uScriptLogic
 	/// </summary>
 	void Relay_Released_731()  {
 
-		if ( CheckDebugBreak( "1a2a620c-6963-4ca2-bcaf-00024eaf2448" ,  "Interactor Touch Event" , ContinueExecution(Relay_Released_731 )) ) return;
+		if ( CheckDebugBreak( "1a2a620c-6963-4ca2-bcaf-00024eaf2448" ,  "Interactor Touch Event" , new ContinueExecution(Relay_Released_731 )) ) return;
 		Relay_In_702();
 	}
 
 	void Relay_Dragged_731()  {
 
-		if ( CheckDebugBreak( "1a2a620c-6963-4ca2-bcaf-00024eaf2448" ,  "Interactor Touch Event" , ContinueExecution(Relay_Dragged_731 )) ) return;
+		if ( CheckDebugBreak( "1a2a620c-6963-4ca2-bcaf-00024eaf2448" ,  "Interactor Touch Event" , new ContinueExecution(Relay_Dragged_731 )) ) return;
 	}
 
 	private void Relay_True_734()
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "551192b6-13d4-43d6-819d-4496a0807b69" ,  "Set Bool" , ContinueExecution(Relay_True_734 )) ) return;
+			if ( CheckDebugBreak( "551192b6-13d4-43d6-819d-4496a0807b69" ,  "Set Bool" , new ContinueExecution(Relay_True_734 )) ) return;
 
 			logic_uScriptAct_SetBool_uScriptAct_SetBool_734.True( out logic_uScriptAct_SetBool_Target_734 );
 			local_13_Kokosnuesse_Touchable_System_Boolean = logic_uScriptAct_SetBool_Target_734;
@@ -287,7 +284,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "551192b6-13d4-43d6-819d-4496a0807b69" ,  "Set Bool" , ContinueExecution(Relay_False_734 )) ) return;
+			if ( CheckDebugBreak( "551192b6-13d4-43d6-819d-4496a0807b69" ,  "Set Bool" , new ContinueExecution(Relay_False_734 )) ) return;
 
 			logic_uScriptAct_SetBool_uScriptAct_SetBool_734.False( out logic_uScriptAct_SetBool_Target_734 );
 			local_13_Kokosnuesse_Touchable_System_Boolean = logic_uScriptAct_SetBool_Target_734;
@@ -306,7 +303,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "0eb946b3-18de-460c-9b35-8044d2e46252" ,  "Set Bool" , ContinueExecution(Relay_True_735 )) ) return;
+			if ( CheckDebugBreak( "0eb946b3-18de-460c-9b35-8044d2e46252" ,  "Set Bool" , new ContinueExecution(Relay_True_735 )) ) return;
 
 			logic_uScriptAct_SetBool_uScriptAct_SetBool_735.True( out logic_uScriptAct_SetBool_Target_735 );
 			local_36_Beduine_jungerMann_Touchable_System_Boolean = logic_uScriptAct_SetBool_Target_735;
@@ -330,7 +327,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "0eb946b3-18de-460c-9b35-8044d2e46252" ,  "Set Bool" , ContinueExecution(Relay_False_735 )) ) return;
+			if ( CheckDebugBreak( "0eb946b3-18de-460c-9b35-8044d2e46252" ,  "Set Bool" , new ContinueExecution(Relay_False_735 )) ) return;
 
 			logic_uScriptAct_SetBool_uScriptAct_SetBool_735.False( out logic_uScriptAct_SetBool_Target_735 );
 			local_36_Beduine_jungerMann_Touchable_System_Boolean = logic_uScriptAct_SetBool_Target_735;
@@ -355,7 +352,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "9a6fdc98-6259-47bb-be92-0676ca7f8951" ,  "Move along path" , ContinueExecution(Relay_Completed_737 )) ) return;
+			if ( CheckDebugBreak( "9a6fdc98-6259-47bb-be92-0676ca7f8951" ,  "Move along path" , new ContinueExecution(Relay_Completed_737 )) ) return;
 		}
 		else
 		{
@@ -367,7 +364,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "9a6fdc98-6259-47bb-be92-0676ca7f8951" ,  "Move along path" , ContinueExecution(Relay_Reversed_737 )) ) return;
+			if ( CheckDebugBreak( "9a6fdc98-6259-47bb-be92-0676ca7f8951" ,  "Move along path" , new ContinueExecution(Relay_Reversed_737 )) ) return;
 			// When the path movement reports Reversed, Relay_Play_701 runs.
 			Relay_Play_701();
 		}
@@ -381,7 +378,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "9a6fdc98-6259-47bb-be92-0676ca7f8951" ,  "Move along path" , ContinueExecution(Relay_Canceled_737 )) ) return;
+			if ( CheckDebugBreak( "9a6fdc98-6259-47bb-be92-0676ca7f8951" ,  "Move along path" , new ContinueExecution(Relay_Canceled_737 )) ) return;
 		}
 		else
 		{
@@ -397,7 +394,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "9a6fdc98-6259-47bb-be92-0676ca7f8951" ,  "Move along path" , ContinueExecution(Relay_Move_737 )) ) return;
+			if ( CheckDebugBreak( "9a6fdc98-6259-47bb-be92-0676ca7f8951" ,  "Move along path" , new ContinueExecution(Relay_Move_737 )) ) return;
 
 
 			if ( local_22_Fliegerpaar_girl_UnityEngine_GameObject_previous != local_22_Fliegerpaar_girl_UnityEngine_GameObject || m_RegisteredForEvents == false )
@@ -452,7 +449,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "9a6fdc98-6259-47bb-be92-0676ca7f8951" ,  "Move along path" , ContinueExecution(Relay_Stop_737 )) ) return;
+			if ( CheckDebugBreak( "9a6fdc98-6259-47bb-be92-0676ca7f8951" ,  "Move along path" , new ContinueExecution(Relay_Stop_737 )) ) return;
 
 
 			if ( local_22_Fliegerpaar_girl_UnityEngine_GameObject_previous != local_22_Fliegerpaar_girl_UnityEngine_GameObject || m_RegisteredForEvents == false )
@@ -502,7 +499,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "3ff5a7a5-4b26-471e-964f-5224047a91b3" ,  "Play Custom Animation" , ContinueExecution(Relay_Completed_739 )) ) return;
+			if ( CheckDebugBreak( "3ff5a7a5-4b26-471e-964f-5224047a91b3" ,  "Play Custom Animation" , new ContinueExecution(Relay_Completed_739 )) ) return;
 			Relay_Play_742();
 		}
 		else
@@ -515,7 +512,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "3ff5a7a5-4b26-471e-964f-5224047a91b3" ,  "Play Custom Animation" , ContinueExecution(Relay_Stopped_739 )) ) return;
+			if ( CheckDebugBreak( "3ff5a7a5-4b26-471e-964f-5224047a91b3" ,  "Play Custom Animation" , new ContinueExecution(Relay_Stopped_739 )) ) return;
 		}
 		else
 		{
@@ -531,7 +528,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "3ff5a7a5-4b26-471e-964f-5224047a91b3" ,  "Play Custom Animation" , ContinueExecution(Relay_Play_739 )) ) return;
+			if ( CheckDebugBreak( "3ff5a7a5-4b26-471e-964f-5224047a91b3" ,  "Play Custom Animation" , new ContinueExecution(Relay_Play_739 )) ) return;
 
 
 			if ( local_22_Fliegerpaar_boy_UnityEngine_GameObject_previous != local_22_Fliegerpaar_boy_UnityEngine_GameObject || m_RegisteredForEvents == false )
@@ -582,7 +579,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "3ff5a7a5-4b26-471e-964f-5224047a91b3" ,  "Play Custom Animation" , ContinueExecution(Relay_Stop_739 )) ) return;
+			if ( CheckDebugBreak( "3ff5a7a5-4b26-471e-964f-5224047a91b3" ,  "Play Custom Animation" , new ContinueExecution(Relay_Stop_739 )) ) return;
 
 
 			if ( local_22_Fliegerpaar_boy_UnityEngine_GameObject_previous != local_22_Fliegerpaar_boy_UnityEngine_GameObject || m_RegisteredForEvents == false )
@@ -635,7 +632,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "bc9b2487-4fb1-4f35-a6cd-ee5f51a07514" ,  "Play Custom Animation" , ContinueExecution(Relay_Completed_740 )) ) return;
+			if ( CheckDebugBreak( "bc9b2487-4fb1-4f35-a6cd-ee5f51a07514" ,  "Play Custom Animation" , new ContinueExecution(Relay_Completed_740 )) ) return;
 			Relay_Play_782();
 			Relay_Play_797();
 			Relay_Play_712();
@@ -650,7 +647,7 @@ public partial class City : uScriptLogic
 	{
 		if ( relayCallCount++ < MaxRelayCallCount )
 		{
-			if ( CheckDebugBreak( "bc9b2487-4fb1-4f35-a6cd-ee5f51a07514" ,  "Play Custom Animation" , ContinueExecution(Relay_Stopped_740 )) ) return;
+			if ( CheckDebugBreak( "bc9b2487-4fb1-4f35-a6cd-ee5f51a07514" ,  "Play Custom Animation" , new ContinueExecution(Relay_Stopped_740 )) ) return;
 		}
 		else
 		{

@@ -1,6 +1,3 @@
-using UnityEngine;
-using System;
-using KMW;
 
 public partial class City : uScriptLogic
 {

@@ -1,8 +1,6 @@
 #pragma warning disable 109
 
-using UnityEngine;
 
-using System;
 
 public partial class City : uScriptLogic
 {

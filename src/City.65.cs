@@ -1,6 +1,4 @@
 //uScript Generated Code - Build 1.0.3022
-using System;
-using UnityEngine;
 
 public partial class City : uScriptLogic
 {

@@ -1,9 +1,3 @@
-using uScript;
-using uScript.Lib;
-using UnityEngine;
-using System;
-using UnityEngine;
-using UnityEngine;
 
 public partial class City : uScriptLogic
 {

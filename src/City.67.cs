@@ -1,6 +1,4 @@
 #pragma warning disable 0219
-using UnityEngine;
-using System;
 
 public partial class City: uScriptLogic
 {

@@ -1,4 +1,3 @@
-using UnityEngine;
 public partial class City : uScriptLogic {
    private void Relay_Play_850() { 
       // The post-increment compares the count before this call, so each relay uses up one step of

@@ -1,4 +1,3 @@
-using System;
 using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 

@@ -1,8 +1,3 @@
-using System;
-using System.Xml.Serialization;
-using Detox.FlowChart;
-using Detox.Options;
-using UnityEngine;
 
 public partial class City : uScriptLogic
 {

@@ -1,33 +1,4 @@
 #pragma warning disable 0162
-using System;
-using UnityEngine;
-using MivalioComponents_V2;
-using MivalioComponents_V2.SISystem;
-using MivalioComponents_V2.DialogSystem;
-using MivalioComponents_V2.DialogSystem.Conditions;
-using MivalioComponents_V2.DialogSystem.Actions;
-using MivalioComponents_V2.ItemSystem;
-using MivalioComponents_V2.ItemSystem.Conditions;
-using MivalioComponents_V2.ItemSystem.Actions;
-using MivalioComponents_V2.QuestSystem;
-using MivalioComponents_V2.QuestSystem.Conditions;
-using MivalioComponents_V2.QuestSystem.Actions;
-using MivalioComponents_V2.StatsSystem;
-using MivalioComponents_V2.StatsSystem.Conditions;
-using MivalioComponents_V2.StatsSystem.Actions;
-using MivalioComponents_V2.TalkingSystem;
-using MivalioComponents_V2.TalkingSystem.Conditions;
-using MivalioComponents_V2.TalkingSystem.Actions;
-using MivalioComponents_V2.TalkingSystem.Events;
-using MivalioComponents_V2.AchievementSystem;
-using MivalioComponents_V2.AchievementSystem.Conditions;
-using MivalioComponents_V2.AchievementSystem.Actions;
-using MivalioComponents_V2.DataSystem;
-using MivalioComponents_V2.DataSystem.Conditions;
-using MivalioComponents_V2.DataSystem.Actions;
-using MivalioComponents_V2.DataSystem.Events;
-using MivalioComponents_V2.HouseSystem;
-using MivalioComponents_V2.HouseSystem.Actions;
 
 public partial class City : uScriptLogic
 {

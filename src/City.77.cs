@@ -1,4 +1,3 @@
-using System;
 using Object = UnityEngine.Object;
 
 public partial class City : uScriptLogic

@@ -1,5 +1,3 @@
-using System;
-using UnityEngine;
 
 using Object = UnityEngine.Object;
 
@@ -698,6 +696,48 @@ public partial class City : uScriptLogic
       else {
          // When the node limit is hit, the delay is neither started nor advanced, and Play_795
          // does not fire.
+         uScriptDebug.Log("Possible infinite loop detected in uScript City.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   private void Relay_DrivenDelay_985()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         logic_uScriptAct_Delay_DrivenDelay_985 = logic_uScriptAct_Delay_uScriptAct_Delay_985.DrivenDelay();
+         if ( logic_uScriptAct_Delay_DrivenDelay_985 && logic_uScriptAct_Delay_uScriptAct_Delay_985.AfterDelay )
+         {
+            Relay_Play_795();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript City.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   /// <summary>
+   /// The one-frame delay after the second seafarer's path move starts or stops. No node that
+   /// follows its output is left in the graph, so it only runs out.
+   /// </summary>
+   private void Relay_In_986()
+   { 
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         logic_uScriptAct_Delay_uScriptAct_Delay_986.In(logic_uScriptAct_Delay_Duration_986, logic_uScriptAct_Delay_SingleFrame_986);
+         logic_uScriptAct_Delay_DrivenDelay_986 = true;
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript City.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+      }
+   }
+   
+   private void Relay_DrivenDelay_986()
+   {
+      if ( relayCallCount++ < MaxRelayCallCount )
+      {
+         logic_uScriptAct_Delay_DrivenDelay_986 = logic_uScriptAct_Delay_uScriptAct_Delay_986.DrivenDelay();
+      }
+      else {
          uScriptDebug.Log("Possible infinite loop detected in uScript City.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
       }
    }

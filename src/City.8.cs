@@ -1,7 +1,5 @@
 #pragma warning disable 219, 114, 162
-using System;
 using Object = UnityEngine.Object;
-using UnityEngine;
 
 public partial class City : uScriptLogic
 {

@@ -1,7 +1,3 @@
-using System;
-using System.Xml.Serialization;
-using System.Linq.Expressions;
-using UnityEngine;
 using Debug = UnityEngine.Debug;
 
 public partial class City : uScriptLogic

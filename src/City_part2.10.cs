@@ -1,8 +1,4 @@
-using System;
 
-[Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
 public partial class City_part2 : uScriptLogic
 {
     private void Relay_Play_13()

@@ -1,7 +1,4 @@
 using System;
-using uScriptAct;
-using uScriptCon;
-using UnityEngine;
 using Object = UnityEngine.Object;
 public partial class City_part2 : uScriptLogic
 {

@@ -1,5 +1,3 @@
-using UnityEngine;
-using System;
 
 
 public partial class City_part2 : uScriptLogic

@@ -1,4 +1,3 @@
-using UnityEngine;
 
 public partial class City_part2 : uScriptLogic
 {

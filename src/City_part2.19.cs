@@ -1,5 +1,4 @@
 using UnityEngine;
-using System;
 
 public partial class City_part2 : uScriptLogic
 {

@@ -1,12 +1,7 @@
-using System;
-using System.Xml.Serialization;
 using UnityEngine;
 using Object = UnityEngine.Object;
-[NodePath("Graphs")]
 
-[FriendlyName("Untitled", "")]
-[System.Serializable]
-public class City_part2 : uScriptLogic
+public partial class City_part2 : uScriptLogic
 {
     /// <summary>
     /// Starts true so the woman can be tapped as soon as the scene loads. The SetBool nodes further

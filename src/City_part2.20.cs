@@ -1,8 +1,5 @@
 #pragma warning disable 162, 219, 414
 
-using UnityEngine;
-using System;
-using System.Xml.Serialization;
 using Object=UnityEngine.Object;
 
 public partial class City_part2 : uScriptLogic

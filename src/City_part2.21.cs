@@ -1,7 +1,3 @@
-using UnityEngine;
-using System.Xml.Serialization;
-using System.Xml.Schema;
-using System;
 
 public partial class City_part2 : uScriptLogic
 {

@@ -1,5 +1,3 @@
-using System;
-using System.Xml.Serialization;
 using Object = UnityEngine.Object;
 using UnityEngine;
 

@@ -1,5 +1,3 @@
-using System;
-using UnityEngine;
 
 public partial class City_part2 : uScriptLogic
 {

@@ -1,4 +1,3 @@
-using System;
 public partial class City_part2 : uScriptLogic
 {
     void Relay_Play_259()

@@ -1,7 +1,4 @@
-using System;
-using System.Xml.Serialization;
 
-using UnityEngine;
 
 public partial class City_part2 : uScriptLogic
 {

@@ -1,4 +1,3 @@
-using System.Xml.Serialization;
 using UnityEngine;
  public partial class City_part2 : uScriptLogic
 {
@@ -255,5 +254,306 @@ component396.uScriptStart -= Instance_uScriptStart_442;
 component396.uScriptLateStart -= Instance_uScriptLateStart_442;
 }
 }
+}
+/// <summary>
+/// Finds the scene objects by name (an object that is not there stays null and is looked up again on
+/// the next sync) and then hooks their touch and signal events.
+/// </summary>
+void SyncUnityHooks()
+{
+if (null == local_10_Jasmin_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_10_Jasmin_UnityEngine_GameObject = GameObject.Find("10_Jasmin");
+}
+if (null == local_29a_Schafe1_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_29a_Schafe1_UnityEngine_GameObject = GameObject.Find("29a_Schafe1");
+}
+if (null == local_29a_Schafe2_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_29a_Schafe2_UnityEngine_GameObject = GameObject.Find("29a_Schafe2");
+}
+if (null == local_29b_Lamm1_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_29b_Lamm1_UnityEngine_GameObject = GameObject.Find("29b_Lamm1");
+}
+if (null == local_29b_Lamm3_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_29b_Lamm3_UnityEngine_GameObject = GameObject.Find("29b_Lamm3");
+}
+if (null == local_63_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_63_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_55_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_55_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+RegisterForUnityHooks();
+}
+
+/// <summary>
+/// Moves the touch and signal handlers to the object each field now holds: the previous object's
+/// handlers are removed before the current one's are added, so they never pile up.
+/// </summary>
+void RegisterForUnityHooks()
+{
+SyncEventListeners();
+if (local_63_UnityEngine_GameObject_previous != local_63_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+if (null != local_63_UnityEngine_GameObject_previous)
+{
+uScriptEvt_Touched oldTouched = local_63_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+if (null != oldTouched)
+{
+oldTouched.Pressed -= Instance_Pressed_77;
+oldTouched.Released -= Instance_Released_77;
+oldTouched.Dragged -= Instance_Dragged_77;
+}
+}
+local_63_UnityEngine_GameObject_previous = local_63_UnityEngine_GameObject;
+if (null != local_63_UnityEngine_GameObject)
+{
+uScriptEvt_Touched touched = local_63_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+if (null == touched)
+{
+touched = local_63_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+}
+touched.Pressed += Instance_Pressed_77;
+touched.Released += Instance_Released_77;
+touched.Dragged += Instance_Dragged_77;
+}
+}
+if (local_55_UnityEngine_GameObject_previous != local_55_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+if (null != local_55_UnityEngine_GameObject_previous)
+{
+uScript_ReceiveSignal oldSignal = local_55_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+if (null != oldSignal)
+{
+oldSignal.OnReceiveSignal -= Instance_OnReceiveSignal_294;
+}
+}
+local_55_UnityEngine_GameObject_previous = local_55_UnityEngine_GameObject;
+if (null != local_55_UnityEngine_GameObject)
+{
+uScript_ReceiveSignal signal = local_55_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+if (null == signal)
+{
+signal = local_55_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+}
+signal.OnReceiveSignal += Instance_OnReceiveSignal_294;
+}
+}
+if (local_10_Jasmin_UnityEngine_GameObject_previous != local_10_Jasmin_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+if (null != local_10_Jasmin_UnityEngine_GameObject_previous)
+{
+uScript_ReceiveSignal oldSignal = local_10_Jasmin_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+if (null != oldSignal)
+{
+oldSignal.OnReceiveSignal -= Instance_OnReceiveSignal_223;
+}
+uScriptEvt_Touched oldTouched = local_10_Jasmin_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+if (null != oldTouched)
+{
+oldTouched.Pressed -= Instance_Pressed_178;
+oldTouched.Released -= Instance_Released_178;
+oldTouched.Dragged -= Instance_Dragged_178;
+}
+}
+local_10_Jasmin_UnityEngine_GameObject_previous = local_10_Jasmin_UnityEngine_GameObject;
+if (null != local_10_Jasmin_UnityEngine_GameObject)
+{
+uScript_ReceiveSignal signal = local_10_Jasmin_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+if (null == signal)
+{
+signal = local_10_Jasmin_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+}
+signal.OnReceiveSignal += Instance_OnReceiveSignal_223;
+uScriptEvt_Touched touched = local_10_Jasmin_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+if (null == touched)
+{
+touched = local_10_Jasmin_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+}
+touched.Pressed += Instance_Pressed_178;
+touched.Released += Instance_Released_178;
+touched.Dragged += Instance_Dragged_178;
+}
+}
+if (local_341_UnityEngine_GameObject_previous != local_341_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+if (null != local_341_UnityEngine_GameObject_previous)
+{
+uScript_ReceiveSignal oldSignal = local_341_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+if (null != oldSignal)
+{
+oldSignal.OnReceiveSignal -= Instance_OnReceiveSignal_336;
+}
+}
+local_341_UnityEngine_GameObject_previous = local_341_UnityEngine_GameObject;
+if (null != local_341_UnityEngine_GameObject)
+{
+uScript_ReceiveSignal signal = local_341_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+if (null == signal)
+{
+signal = local_341_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+}
+signal.OnReceiveSignal += Instance_OnReceiveSignal_336;
+}
+}
+if (local_29b_Lamm1_UnityEngine_GameObject_previous != local_29b_Lamm1_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+if (null != local_29b_Lamm1_UnityEngine_GameObject_previous)
+{
+uScript_ReceiveSignal oldSignal = local_29b_Lamm1_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+if (null != oldSignal)
+{
+oldSignal.OnReceiveSignal -= Instance_OnReceiveSignal_327;
+}
+uScriptEvt_Touched oldTouched = local_29b_Lamm1_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+if (null != oldTouched)
+{
+oldTouched.Pressed -= Instance_Pressed_354;
+oldTouched.Released -= Instance_Released_354;
+oldTouched.Dragged -= Instance_Dragged_354;
+}
+}
+local_29b_Lamm1_UnityEngine_GameObject_previous = local_29b_Lamm1_UnityEngine_GameObject;
+if (null != local_29b_Lamm1_UnityEngine_GameObject)
+{
+uScript_ReceiveSignal signal = local_29b_Lamm1_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+if (null == signal)
+{
+signal = local_29b_Lamm1_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+}
+signal.OnReceiveSignal += Instance_OnReceiveSignal_327;
+uScriptEvt_Touched touched = local_29b_Lamm1_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+if (null == touched)
+{
+touched = local_29b_Lamm1_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+}
+touched.Pressed += Instance_Pressed_354;
+touched.Released += Instance_Released_354;
+touched.Dragged += Instance_Dragged_354;
+}
+}
+if (local_29b_Lamm3_UnityEngine_GameObject_previous != local_29b_Lamm3_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+if (null != local_29b_Lamm3_UnityEngine_GameObject_previous)
+{
+uScript_ReceiveSignal oldSignal = local_29b_Lamm3_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+if (null != oldSignal)
+{
+oldSignal.OnReceiveSignal -= Instance_OnReceiveSignal_438;
+}
+uScriptEvt_Touched oldTouched = local_29b_Lamm3_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+if (null != oldTouched)
+{
+oldTouched.Pressed -= Instance_Pressed_432;
+oldTouched.Released -= Instance_Released_432;
+oldTouched.Dragged -= Instance_Dragged_432;
+}
+}
+local_29b_Lamm3_UnityEngine_GameObject_previous = local_29b_Lamm3_UnityEngine_GameObject;
+if (null != local_29b_Lamm3_UnityEngine_GameObject)
+{
+uScript_ReceiveSignal signal = local_29b_Lamm3_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+if (null == signal)
+{
+signal = local_29b_Lamm3_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+}
+signal.OnReceiveSignal += Instance_OnReceiveSignal_438;
+uScriptEvt_Touched touched = local_29b_Lamm3_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+if (null == touched)
+{
+touched = local_29b_Lamm3_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+}
+touched.Pressed += Instance_Pressed_432;
+touched.Released += Instance_Released_432;
+touched.Dragged += Instance_Dragged_432;
+}
+}
+if (local_29a_Schafe2_UnityEngine_GameObject_previous != local_29a_Schafe2_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+if (null != local_29a_Schafe2_UnityEngine_GameObject_previous)
+{
+uScript_ReceiveSignal oldSignal = local_29a_Schafe2_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+if (null != oldSignal)
+{
+oldSignal.OnReceiveSignal -= Instance_OnReceiveSignal_383;
+}
+uScriptEvt_Touched oldTouched = local_29a_Schafe2_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+if (null != oldTouched)
+{
+oldTouched.Pressed -= Instance_Pressed_441;
+oldTouched.Released -= Instance_Released_441;
+oldTouched.Dragged -= Instance_Dragged_441;
+}
+}
+local_29a_Schafe2_UnityEngine_GameObject_previous = local_29a_Schafe2_UnityEngine_GameObject;
+if (null != local_29a_Schafe2_UnityEngine_GameObject)
+{
+uScript_ReceiveSignal signal = local_29a_Schafe2_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+if (null == signal)
+{
+signal = local_29a_Schafe2_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+}
+signal.OnReceiveSignal += Instance_OnReceiveSignal_383;
+uScriptEvt_Touched touched = local_29a_Schafe2_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+if (null == touched)
+{
+touched = local_29a_Schafe2_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+}
+touched.Pressed += Instance_Pressed_441;
+touched.Released += Instance_Released_441;
+touched.Dragged += Instance_Dragged_441;
+}
+}
+if (local_29a_Schafe1_UnityEngine_GameObject_previous != local_29a_Schafe1_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+if (null != local_29a_Schafe1_UnityEngine_GameObject_previous)
+{
+uScript_ReceiveSignal oldSignal = local_29a_Schafe1_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+if (null != oldSignal)
+{
+oldSignal.OnReceiveSignal -= Instance_OnReceiveSignal_335;
+}
+uScriptEvt_Touched oldTouched = local_29a_Schafe1_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+if (null != oldTouched)
+{
+oldTouched.Pressed -= Instance_Pressed_348;
+oldTouched.Released -= Instance_Released_348;
+oldTouched.Dragged -= Instance_Dragged_348;
+}
+}
+local_29a_Schafe1_UnityEngine_GameObject_previous = local_29a_Schafe1_UnityEngine_GameObject;
+if (null != local_29a_Schafe1_UnityEngine_GameObject)
+{
+uScript_ReceiveSignal signal = local_29a_Schafe1_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+if (null == signal)
+{
+signal = local_29a_Schafe1_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+}
+signal.OnReceiveSignal += Instance_OnReceiveSignal_335;
+uScriptEvt_Touched touched = local_29a_Schafe1_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+if (null == touched)
+{
+touched = local_29a_Schafe1_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+}
+touched.Pressed += Instance_Pressed_348;
+touched.Released += Instance_Released_348;
+touched.Dragged += Instance_Dragged_348;
+}
+}
+}
+
+/// <summary>
+/// A node stops here while a debug break is pending, and the break's continuation resumes it from
+/// Update. The stand-in runtime sets no breakpoints, so no break is ever taken.
+/// </summary>
+bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+{
+return m_Breakpoint;
 }
 }

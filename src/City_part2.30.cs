@@ -1,6 +1,4 @@
 #pragma warning disable 0162
-using System;
-using UnityEngine;
 using Object = UnityEngine.Object;
 
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Object=UnityEngine.Object;
-using System.Collections; //required for Coroutines
 
 public partial class City_part2 : uScriptLogic
 {

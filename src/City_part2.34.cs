@@ -1,8 +1,3 @@
-using System;
-using UnityEngine;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Xml.Serialization;
-using System.Security.Cryptography;
 
 public partial class City_part2 : uScriptLogic
 {

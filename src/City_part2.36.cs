@@ -1,10 +1,4 @@
-using System;
-using System.Xml.Serialization;
-using System.Xml.Schema;
-using System.Xml.XPath;
-using System.Xml.Xsl;
 
-using UnityEngine;
 using Object=UnityEngine.Object;
 
 public partial class City_part2 : uScriptLogic

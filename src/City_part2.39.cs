@@ -1,6 +1,4 @@
-using System;
 
-using UnityEngine;
 
 public partial class City_part2 : uScriptLogic
 {

@@ -1,8 +1,5 @@
-using System;
 
-using System.Xml.Serialization;
 
-using UnityEngine;
 
 
 public partial class City_part2 : uScriptLogic

@@ -1,5 +1,3 @@
-using UnityEngine;
-using System;
 
 using Object = UnityEngine.Object;
 

@@ -1,6 +1,3 @@
-using System;
-using System.Linq;
-using UnityEngine;
 
 
 #pragma warning disable 0219
@@ -9,9 +6,6 @@ using UnityEngine;
 /// <summary>
 /// Auto-generated Logic Graph Class.  WARNING: Modifying this file could cause unexpected behavior and loss of data!
 /// </summary>
-[global::System.Serializable]
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
 public partial class City_part2 : uScriptLogic
 {
 

@@ -1,6 +1,3 @@
-using System;
-using System.Xml.Serialization;
-using UnityEngine;
 
 
 public partial class City_part2 : uScriptLogic

@@ -29,6 +29,7 @@ public partial class City_part2 : uScriptLogic
     /// because none of them has an initializer.
     /// </summary>
     private bool m_RegisteredForEvents;
+    private delegate void ContinueExecution();
     private ContinueExecution m_ContinueExecution;
     private bool m_Breakpoint;
     /// <summary>

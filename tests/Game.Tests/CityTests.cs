@@ -1,0 +1,115 @@
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+
+/// <summary>
+/// The City world's graphs (City and City_part2) as the player joins them: the scene's master
+/// object runs them, and spawned characters are tapped through the game's input.
+/// </summary>
+public class CityTests : SceneTest
+{
+    private readonly Player m_player = new Player();
+
+    public CityTests()
+    {
+        Scenes.Register();
+    }
+
+    /// <summary>
+    /// Loads the City, spawns the characters and starts the graphs again, so that they find the
+    /// spawned characters by name as they do at a scene's start.
+    /// </summary>
+    private void LoadWith(params string[] characters)
+    {
+        Run("load City");
+        foreach (string name in characters)
+        {
+            Run("spawn " + name);
+        }
+        Run("send _uScript Start");
+    }
+
+    private void Run(params string[] lines)
+    {
+        foreach (string line in lines)
+        {
+            m_player.Execute(line);
+        }
+    }
+
+    private string[] Anims(string name)
+    {
+        return Regex.Matches(Output.ToString(), "^anim " + name + " (\\S+)", RegexOptions.Multiline)
+            .Select(m => m.Groups[1].Value).ToArray();
+    }
+
+    [Fact]
+    public void TappingTheOldWomanPlaysHerComplaintFromTheCityGraph()
+    {
+        LoadWith("16_AlteFrau");
+
+        Run("tap 16_AlteFrau");
+
+        Assert.Contains("anim 16_AlteFrau BeschwertSich_1", Output.ToString());
+    }
+
+    [Fact]
+    public void TappingASheepMakesItHopFromTheSecondCityGraph()
+    {
+        LoadWith("29a_Schafe1");
+
+        Run("tap 29a_Schafe1");
+
+        Assert.Contains(Anims("29a_Schafe1"), a => a.StartsWith("Hopsen_"));
+    }
+
+    [Fact]
+    public void ACharacterIgnoresTapsUntilItsSequenceHasEnded()
+    {
+        LoadWith("16_AlteFrau", "11_Haendler_rot");
+
+        Run("tap 16_AlteFrau", "wait 0.5", "tap 16_AlteFrau");
+        Assert.Equal(new[] { "BeschwertSich_1" }, Anims("16_AlteFrau").Where(a => a.StartsWith("Beschwert")));
+
+        Run("wait 5", "tap 16_AlteFrau");
+        Assert.Equal(new[] { "BeschwertSich_1", "BeschwertSich_2" }, Anims("16_AlteFrau").Where(a => a.StartsWith("Beschwert")));
+    }
+
+    [Fact]
+    public void TheTraderApologisesOnlyOnceTheComplaintHasPlayedInGameTime()
+    {
+        LoadWith("16_AlteFrau", "11_Haendler_rot");
+
+        Run("tap 16_AlteFrau", "wait 0.5");
+        Assert.DoesNotContain("ZucktEntschuldigend_1", Anims("11_Haendler_rot"));
+
+        Run("wait 1");
+        Assert.Contains("ZucktEntschuldigend_1", Anims("11_Haendler_rot"));
+    }
+
+    [Fact]
+    public void TheSheepsHopsStayAmongTheirThreeNames()
+    {
+        LoadWith("29a_Schafe1");
+
+        for (int i = 0; i < 8; i++)
+        {
+            Run("tap 29a_Schafe1", "wait 3");
+        }
+
+        string[] hops = Anims("29a_Schafe1").Where(a => a != "Idle").ToArray();
+        Assert.Equal(8, hops.Length);
+        Assert.All(hops, a => Assert.Contains(a, new[] { "Hopsen_A", "Hopsen_B", "Hopsen_C" }));
+    }
+
+    [Fact]
+    public void ASignalSentByAnotherGraphReachesTheCityGraph()
+    {
+        LoadWith("19_Kran");
+        int before = Anims("19_Kran").Count(a => a == "Interaktion_Idle");
+
+        new uScriptAct_SendSignal().SendSignal(null, "Kran_Idle");
+
+        Assert.Equal(before + 1, Anims("19_Kran").Count(a => a == "Interaktion_Idle"));
+    }
+}
