@@ -116,6 +116,7 @@ public static partial class Scenes
     {
         AddWorldCamera();
         AddMaster();
+        AddCityGraphs();
         AddInGameMenu();
         AddCameraRig();
         AddWorldSound("City");
