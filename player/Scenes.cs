@@ -11,6 +11,8 @@ public static partial class Scenes
         EngineLoop.RegisterScene("MainMenu", MainMenu);
         EngineLoop.RegisterScene("City", City);
         EngineLoop.RegisterScene("Cave", Cave);
+        EngineLoop.RegisterScene("Cave_Test", CaveTest);
+        EngineLoop.RegisterScene("Draderio_test", DraderioTest);
     }
 
     /// <summary>
@@ -114,6 +116,7 @@ public static partial class Scenes
     {
         AddWorldCamera();
         AddMaster();
+        AddFishMagicScripts();
         AddInGameMenu();
         AddGame();
     }

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using Random = System.Random;
-using uScriptRuntime;
 
 
 public partial class Cave_Test : uScriptLogic

@@ -4,9 +4,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using UnityEngine;
 
-[System.Serializable]
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Untitled", "")]
 public partial class Cave_Test : uScriptLogic
 {
     /// <summary>

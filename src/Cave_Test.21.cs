@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using Object = UnityEngine.Object;
-using uScriptRuntime;
 
 public partial class Cave_Test : uScriptLogic
 {

@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-[NodePath("Graphs")]
-[FriendlyName("Untitled", "")]
-[Serializable]
 public partial class Cave_Test : uScriptLogic
 {
     /// <summary>

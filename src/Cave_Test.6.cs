@@ -328,4 +328,88 @@ logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_277.Update();
       }
 
     }
+
+    /// <summary>
+    /// Breakpoints are set in the editor; the running game sets none, so a node stops only while
+    /// the graph already waits at one (m_Breakpoint) until Update resumes it.
+    /// </summary>
+    private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+    {
+      return m_Breakpoint;
+    }
+
+    /// <summary>
+    /// Sends every graph variable to the latest master component under its "Cave_Test.uscript:"
+    /// key, so the values the editor shows stay current.
+    /// </summary>
+    private void UpdateEditorValues()
+    {
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:16", local_16_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:22", local_22_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:44", local_44_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:52", local_52_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:60", local_60_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:61", local_61_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:62", local_62_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:64", local_64_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:65", local_65_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:66", local_66_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:67", local_67_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:68", local_68_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:91", local_91_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:94", local_94_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:99", local_99_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:102", local_102_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:103", local_103_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:106", local_106_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:109", local_109_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:112", local_112_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:131", local_131_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:139", local_139_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:147", local_147_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:159", local_159_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:160", local_160_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:168", local_168_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:178", local_178_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:186", local_186_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:187", local_187_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:195", local_195_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:196", local_196_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:199", local_199_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:248", local_248_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:249", local_249_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:250", local_250_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:251", local_251_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:252", local_252_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:280", local_280_UnityEngine_Vector3);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:281", local_281_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:283", local_283_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:285", local_285_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Count_Rats_Collected", local_Count_Rats_Collected_System_Int32);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Gold_links", local_Gold_links_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Gold_rechts", local_Gold_rechts_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:GrosserRaeuber_Reached_Gold", local_GrosserRaeuber_Reached_Gold_System_Boolean);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:GrosserRaeuber_ReadyToTouch", local_GrosserRaeuber_ReadyToTouch_System_Boolean);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Hauptmann", local_Hauptmann_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Hauptmann_Reached_Gold", local_Hauptmann_Reached_Gold_System_Boolean);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Hauptmann_ReadyToTouch", local_Hauptmann_ReadyToTouch_System_Boolean);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:KleinerRaeuber", local_KleinerRaeuber_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:KleinerRaeuber_Juwel", local_KleinerRaeuber_Juwel_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:KleinerRaeuber_ReadyToTouch", local_KleinerRaeuber_ReadyToTouch_System_Boolean);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:MainCamera", local_MainCamera_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Maus", local_Maus_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:MausGhost_Beaengstigen", local_MausGhost_Beaengstigen_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Maus_Beaengstigen_Aktiv", local_Maus_Beaengstigen_Aktiv_System_Boolean);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Maus_ReadyToTouch", local_Maus_ReadyToTouch_System_Boolean);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:MiniGame_Complete_Effect", local_MiniGame_Complete_Effect_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Rat_01", local_Rat_01_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Rat_02", local_Rat_02_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Rat_03", local_Rat_03_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Rattenfaenger", local_Rattenfaenger_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Rattenfaenger_Cam_Pos", local_Rattenfaenger_Cam_Pos_UnityEngine_Vector3);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Rattenfaenger_ReadyToTouch", local_Rattenfaenger_ReadyToTouch_System_Boolean);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Schattenspiel_Dog", local_Schattenspiel_Dog_UnityEngine_GameObject);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Time_Before_Shocked", local_Time_Before_Shocked_System_Single);
+      uScript_MasterComponent.LatestMasterComponent.UpdateNodeValue("Cave_Test.uscript:Time_Till_Putzen", local_Time_Till_Putzen_System_Single);
+    }
 }

@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
-
-[System.SerializableAttribute()]
 public partial class Cave_Test : uScriptLogic
 {
 

@@ -36,21 +36,11 @@ using UnityEngine;
 		private bool m_RegisteredForEvents = false;
 		
 		/// <summary>
-		/// Undefined comes first, so it is the enum's zero value and what
-		/// default(ContinueExecution) returns. The field below is set to Run explicitly, so an
-		/// uninitialized state is never the starting state.
+		/// The relay to resume after a breakpoint; null while none waits.
 		/// </summary>
-		public enum ContinueExecution
-		{
-			Undefined,
-			Run,
-			Break
-		}
+		private delegate void ContinueExecution();
 		
-		/// <summary>
-		/// Starts at Run rather than at the enum default of Undefined.
-		/// </summary>
-		ContinueExecution m_ContinueExecution = ContinueExecution.Run;
+		private ContinueExecution m_ContinueExecution;
 		
 		/// <summary>
 		/// No initializer, so this is false until set.
@@ -713,17 +703,11 @@ using UnityEngine;
 		
 		private bool logic_uScriptAct_Delay_DrivenDelay_211 = (bool)true;
 		
-		private UnityEngine.GameObject logic_uScriptAct_PlayCustomAnimation_target_215 = default(UnityEngine.GameObject);
-		
 		private bool logic_uScriptAct_SetBool_Target_217 = (bool)false;
 		
 		private int logic_uScriptCon_IntCounter_A_227 = (int)1;
 		
 		private int logic_uScriptCon_IntCounter_currentValue_227 = 0;
-		
-		private UnityEngine.GameObject logic_uScriptAct_PlayCustomAnimation_target_229 = default(UnityEngine.GameObject);
-		
-		private UnityEngine.GameObject logic_uScriptAct_PlayCustomAnimation_target_231 = default(UnityEngine.GameObject);
 		
 		private UnityEngine.GameObject logic_uScriptAct_SetClickable_target_232 = default(UnityEngine.GameObject);
 		

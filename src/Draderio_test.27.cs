@@ -30,7 +30,7 @@ public partial class Draderio_test : uScriptLogic
     // Post-increment, so the count goes up on every call, even past the limit. If the count starts
     // at 0 and the limit is 1000, calls 1 to 1000 run and call 1001 only logs. Every relay in this
     // graph shares this one counter.
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       // When a breakpoint halts here, the hand-off to the next node is skipped for this call. The
       // count has already gone up.
@@ -49,7 +49,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Stopped_146()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "b7f5dc9f-d21a-4f45-a212-3882c62c0668", "Play Custom Animation", Relay_Stopped_146) ) { return; }
     }
@@ -65,7 +65,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Play_146()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "b7f5dc9f-d21a-4f45-a212-3882c62c0668", "Play Custom Animation", Relay_Play_146) ) { return; }
       // Rewire only when the target object changed or events are not registered yet. If
@@ -143,7 +143,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Stop_146()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "b7f5dc9f-d21a-4f45-a212-3882c62c0668", "Play Custom Animation", Relay_Stop_146) ) { return; }
       if ( this.local_151_UnityEngine_GameObject_previous != this.local_151_UnityEngine_GameObject || !m_RegisteredForEvents )
@@ -206,7 +206,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Completed_147()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "e606691a-7d7a-4b23-9299-2bd574021ded", "Play Custom Animation", Relay_Completed_147) ) { return; }
     }
@@ -221,7 +221,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Stopped_147()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "e606691a-7d7a-4b23-9299-2bd574021ded", "Play Custom Animation", Relay_Stopped_147) ) { return; }
     }
@@ -237,7 +237,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Play_147()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "e606691a-7d7a-4b23-9299-2bd574021ded", "Play Custom Animation", Relay_Play_147) ) { return; }
       if ( this.local_151_UnityEngine_GameObject_previous != this.local_151_UnityEngine_GameObject || !m_RegisteredForEvents )
@@ -310,7 +310,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Stop_147()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "e606691a-7d7a-4b23-9299-2bd574021ded", "Play Custom Animation", Relay_Stop_147) ) { return; }
       if ( this.local_151_UnityEngine_GameObject_previous != this.local_151_UnityEngine_GameObject || !m_RegisteredForEvents )
@@ -381,7 +381,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Completed_148()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "eb71b07b-e634-4b4a-955a-28a93aa17115", "Move along path", Relay_Completed_148) ) { return; }
     }
@@ -396,7 +396,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Reversed_148()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "eb71b07b-e634-4b4a-955a-28a93aa17115", "Move along path", Relay_Reversed_148) ) { return; }
     }
@@ -411,7 +411,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Canceled_148()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "eb71b07b-e634-4b4a-955a-28a93aa17115", "Move along path", Relay_Canceled_148) ) { return; }
     }
@@ -427,7 +427,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Move_148()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "eb71b07b-e634-4b4a-955a-28a93aa17115", "Move along path", Relay_Move_148) ) { return; }
       if ( this.local_151_UnityEngine_GameObject_previous != this.local_151_UnityEngine_GameObject || !m_RegisteredForEvents )
@@ -492,7 +492,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Stop_148()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "eb71b07b-e634-4b4a-955a-28a93aa17115", "Move along path", Relay_Stop_148) ) { return; }
       if ( this.local_151_UnityEngine_GameObject_previous != this.local_151_UnityEngine_GameObject || !m_RegisteredForEvents )
@@ -556,7 +556,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Completed_149()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "3eacae71-2319-4dd8-b878-906bf9c8ed8e", "Play Custom Animation", Relay_Completed_149) ) { return; }
       Relay_Play_149();
@@ -572,7 +572,7 @@ public partial class Draderio_test : uScriptLogic
   /// </summary>
   private void Relay_Stopped_149()
   {
-    if ( this.relayCallCount++ < this.MaxRelayCallCount )
+    if ( this.relayCallCount++ < MaxRelayCallCount )
     {
       if ( CheckDebugBreak( "3eacae71-2319-4dd8-b878-906bf9c8ed8e", "Play Custom Animation", Relay_Stopped_149) ) { return; }
     }

@@ -1,6 +1,4 @@
 using UnityEngine;
-using MessageType = uScript_MessageType;
-using CustomEvent = uScript_MessageDelegate;
 
 public partial class Draderio_test : uScriptLogic
 {
@@ -178,5 +176,14 @@ public partial class Draderio_test : uScriptLogic
       {
         Relay_DrivenDelay_79();
       }
+   }
+
+   /// <summary>
+   /// Breakpoints are set in the editor; the running game sets none, so a node stops only while
+   /// the graph already waits at one (m_Breakpoint) until Update resumes it.
+   /// </summary>
+   private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
+   {
+      return m_Breakpoint;
    }
 }

@@ -21,10 +21,10 @@ public partial class Draderio_test : uScriptLogic
     private bool m_RegisteredForEvents = false;
 
     /// <summary>
-    /// Execution starts in the Idle state, and the breakpoint flag below starts false, on every new
-    /// instance.
+    /// No relay waits to resume on a new instance, and the breakpoint flag below starts false.
     /// </summary>
-    private ContinueExecution m_ContinueExecution = ContinueExecution.Idle;
+    private delegate void ContinueExecution();
+    private ContinueExecution m_ContinueExecution = null;
 
     private bool m_Breakpoint = false;
     private int relayCallCount = 0;

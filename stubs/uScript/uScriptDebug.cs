@@ -7,12 +7,13 @@ public static class uScriptDebug
     {
         Message,
         Warning,
-        Error
+        Error,
+        Severe
     }
 
     public static void Log(string message, Type type)
     {
-        if (type == Type.Error)
+        if (type == Type.Error || type == Type.Severe)
         {
             Debug.LogError(message);
         }

@@ -1,4 +1,4 @@
-// Stand-in for the visual-scripting runtime's global events: a graph start once the scene has started and one frame later.
+// Stand-in for the visual-scripting runtime's global events: a graph start once the scene has started, then the late start.
 using System;
 using UnityEngine;
 
@@ -11,19 +11,19 @@ public class uScript_Global : uScriptEvent
 
     private bool m_LateStarted;
 
-    private void Start()
-    {
-        if (uScriptStart != null)
-        {
-            uScriptStart(this, new EventArgs());
-        }
-    }
-
+    /// <summary>
+    /// The start comes in the first Update, after every Start of the scene, so the graphs have
+    /// looked up their objects (in their own Start) before it reaches them.
+    /// </summary>
     private void Update()
     {
         if (!m_LateStarted)
         {
             m_LateStarted = true;
+            if (uScriptStart != null)
+            {
+                uScriptStart(this, new EventArgs());
+            }
             if (uScriptLateStart != null)
             {
                 uScriptLateStart(this, new EventArgs());
