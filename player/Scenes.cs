@@ -12,6 +12,8 @@ public static partial class Scenes
         EngineLoop.RegisterScene("City", City);
         EngineLoop.RegisterScene("Cave", Cave);
         EngineLoop.RegisterScene("AudioTest", AudioTest);
+        EngineLoop.RegisterScene("Cave_Test", CaveTest);
+        EngineLoop.RegisterScene("Draderio_test", DraderioTest);
     }
 
     /// <summary>
@@ -117,6 +119,7 @@ public static partial class Scenes
         AddWorldCamera();
         AddMaster();
         AddCityGraphs();
+        AddFishMagicScripts();
         AddInGameMenu();
         AddCameraRig();
         AddWorldSound("City");

@@ -16,18 +16,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
 
    private bool m_RegisteredForEvents = false;
 
-   private delegate void ContinueExecution();
-
    private ContinueExecution m_ContinueExecution;
-
-   /// <summary>
-   /// True while a debug break holds the graph; the relay passed in resumes it at the next Update.
-   /// Breakpoints are set in the editor, and none is set at run time, so no new break is taken.
-   /// </summary>
-   private bool CheckDebugBreak(string guid, string title, ContinueExecution method)
-   {
-      return m_Breakpoint;
-   }
 
    private bool m_Breakpoint;
 

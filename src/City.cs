@@ -3,7 +3,6 @@ using UnityEngine;
 public partial class City : uScriptLogic
 {
     private int MaxRelayCallCount = 1000;
-    private delegate void ContinueExecution();
     private GameObject parentGameObject;
     private bool m_RegisteredForEvents;
     private ContinueExecution m_ContinueExecution;
@@ -3202,14 +3201,5 @@ public partial class City : uScriptLogic
     /// </summary>
     public City()
     {
-    }
-
-    /// <summary>
-    /// A node stops here while a debug break is pending, and the break's continuation resumes it
-    /// from Update. The stand-in runtime sets no breakpoints, so no break is ever taken.
-    /// </summary>
-    private bool CheckDebugBreak(string guid, string name, ContinueExecution method)
-    {
-        return m_Breakpoint;
     }
 }

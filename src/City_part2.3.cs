@@ -547,13 +547,4 @@ touched.Dragged += Instance_Dragged_348;
 }
 }
 }
-
-/// <summary>
-/// A node stops here while a debug break is pending, and the break's continuation resumes it from
-/// Update. The stand-in runtime sets no breakpoints, so no break is ever taken.
-/// </summary>
-bool CheckDebugBreak(string guid, string name, ContinueExecution method)
-{
-return m_Breakpoint;
-}
 }

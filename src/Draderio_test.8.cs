@@ -1,6 +1,4 @@
 using UnityEngine;
-using MessageType = uScript_MessageType;
-using CustomEvent = uScript_MessageDelegate;
 
 public partial class Draderio_test : uScriptLogic
 {

@@ -1,4 +1,4 @@
-// Stand-in for the visual-scripting runtime's global events: a graph start once the scene has started and one frame later.
+// Stand-in for the visual-scripting runtime's global events: a graph start once the scene has started, then the late start.
 using System;
 using UnityEngine;
 
@@ -9,26 +9,21 @@ public class uScript_Global : uScriptEvent
     public event uScriptEventHandler uScriptStart;
     public event uScriptEventHandler uScriptLateStart;
 
-    private bool m_Started;
     private bool m_LateStarted;
 
     /// <summary>
-    /// The start comes at the first update, once every script of the scene has started (the graphs
-    /// have found their objects by name); the late start one frame later.
+    /// The start comes in the first Update, after every Start of the scene, so the graphs have
+    /// looked up their objects (in their own Start) before it reaches them.
     /// </summary>
     private void Update()
     {
-        if (!m_Started)
+        if (!m_LateStarted)
         {
-            m_Started = true;
+            m_LateStarted = true;
             if (uScriptStart != null)
             {
                 uScriptStart(this, new EventArgs());
             }
-        }
-        else if (!m_LateStarted)
-        {
-            m_LateStarted = true;
             if (uScriptLateStart != null)
             {
                 uScriptLateStart(this, new EventArgs());
