@@ -13,8 +13,8 @@ public static partial class Scenes
     /// <summary>
     /// On the camera: the intro flight down to its start, the culling of skeletons out of view and
     /// the side limits that follow parallax layer 4. The parallax layers, with the sky "BG_Sky" on
-    /// the farthest; and under the UI root the cinema bars, a top and a bottom bar anchored to the
-    /// screen's edges that grow inwards.
+    /// the farthest; and under the UI root the cinema bars (AddCinemaBars), a top and a bottom bar
+    /// anchored to the screen's edges that grow inwards.
     /// </summary>
     private static void AddCameraRig()
     {
@@ -40,7 +40,11 @@ public static partial class Scenes
         Child(layers[0].gameObject, "BG_Sky");
         Set(parallax.AddComponent<ParallaxScrolling>(), "m_layers", layers, "m_factors", s_parallaxFactors);
         parallax.SetActive(true);
+        AddCinemaBars();
+    }
 
+    private static void AddCinemaBars()
+    {
         GameObject root = GameObject.Find("UI Root");
         GameObject bars = Child(root, "CinemaBars");
         bars.AddComponent<UIWidget>().height = root.GetComponent<UIRoot>().activeHeight;

@@ -3,8 +3,8 @@ using UnityEngine;
 public static partial class Scenes
 {
     /// <summary>
-    /// The Cave world's two graphs, each through its component on the scene's uScript master
-    /// object, and the paths their characters walk and fly along: one straight path across the
+    /// The Cave world's two graphs and AudioTest (a sheep's sound), each through its component on
+    /// the scene's uScript master object, and the paths their characters walk and fly along: one straight path across the
     /// view each, named as the graphs' path nodes ask for it.
     /// </summary>
     private static void AddCaveGraphs()
@@ -18,9 +18,20 @@ public static partial class Scenes
         AddCavePath("Path_72_Sindbad_zumbeginn", "Path_72_Sindbad_zumbeginn");
         AddCavePath("Path_49_Beduinenjunge", "Path_49_Beduinenjunge");
 
+        // The points whose distances Cave_part2's start measures for the turtle's and the third
+        // robber's walks.
+        for (int i = 1; i <= 3; i++)
+        {
+            new GameObject("28_Schildkroete_" + i + "_Begin").transform.position = new Vector3(-6f, -i, 0f);
+            new GameObject("28_Schildkroete_" + i + "_End").transform.position = new Vector3(6f, -i, 0f);
+        }
+        new GameObject("56_Raeuber3_Start").transform.position = new Vector3(-8f, -4f, 0f);
+        new GameObject("56_Raeuber3_End").transform.position = new Vector3(8f, -4f, 0f);
+
         GameObject master = GameObject.Find("_uScript");
         master.AddComponent<Cave_Component>();
         master.AddComponent<Cave_part2_Component>();
+        master.AddComponent<AudioTest_Component>();
     }
 
     private static void AddCavePath(string name, params string[] pathNames)

@@ -3,12 +3,14 @@ using UnityEngine;
 public static partial class Scenes
 {
     /// <summary>
-    /// The City world's two graphs run through their components on the scene's master object.
+    /// The City world's two graphs and FishMagicScripts (the fishes' flip) run through their
+    /// components on the scene's master object.
     /// </summary>
     private static void AddCityGraphs()
     {
         GameObject master = GameObject.Find("_uScript");
         master.AddComponent<City_Component>();
         master.AddComponent<City_part2_Component>();
+        master.AddComponent<FishMagicScripts_Component>();
     }
 }

@@ -1,22 +1,10 @@
 using UnityEngine;
 
 /// <summary>
-/// The scenes' sound objects: the music and, in the worlds, a positional ambient sound; and the
-/// scene of the AudioTest graph.
+/// The scenes' sound objects: the music and, in the worlds, a positional ambient sound.
 /// </summary>
 public static partial class Scenes
 {
-    /// <summary>
-    /// The AudioTest graph's scene: a world camera, the master object with the graph's component,
-    /// and the Game object. The graph starts nothing on its own.
-    /// </summary>
-    private static void AudioTest()
-    {
-        AddWorldCamera();
-        AddMaster().AddComponent<AudioTest_Component>();
-        AddGame();
-    }
-
     /// <summary>
     /// The object "Music": a MusicControler with a blank placeholder clip named after the scene's
     /// music. Made before the Game object, so that the music has its source when GameAudio fades it

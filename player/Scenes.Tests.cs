@@ -25,6 +25,7 @@ public static partial class Scenes
         AddMaster().AddComponent<Cave_Test_Component>();
         new GameObject("AnimCurves").AddComponent<AnimCurves>();
         AddInGameMenu();
+        AddCinemaBars();
         AddGame();
     }
 
@@ -47,14 +48,6 @@ public static partial class Scenes
         AddMaster().AddComponent<Draderio_test_Component>();
         AddInGameMenu();
         AddGame();
-    }
-
-    /// <summary>
-    /// The graph FishMagicScripts (the fishes' "flip") goes on the City's master object.
-    /// </summary>
-    private static void AddFishMagicScripts()
-    {
-        GameObject.Find("_uScript").AddComponent<FishMagicScripts_Component>();
     }
 
     /// <summary>

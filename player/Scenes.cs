@@ -11,7 +11,6 @@ public static partial class Scenes
         EngineLoop.RegisterScene("MainMenu", MainMenu);
         EngineLoop.RegisterScene("City", City);
         EngineLoop.RegisterScene("Cave", Cave);
-        EngineLoop.RegisterScene("AudioTest", AudioTest);
         EngineLoop.RegisterScene("Cave_Test", CaveTest);
         EngineLoop.RegisterScene("Draderio_test", DraderioTest);
     }
@@ -119,7 +118,6 @@ public static partial class Scenes
         AddWorldCamera();
         AddMaster();
         AddCityGraphs();
-        AddFishMagicScripts();
         AddInGameMenu();
         AddCameraRig();
         AddWorldSound("City");
