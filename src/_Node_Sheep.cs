@@ -28,7 +28,7 @@ public class _Node_Sheep : uScriptLogic
 
    private uScriptAct_AudioPlayerControl logic_uScriptAct_AudioPlayerControl_uScriptAct_AudioPlayerControl_2 = new uScriptAct_AudioPlayerControl( );
    private uScriptAct_PlayCustomAnimation logic_uScriptAct_PlayCustomAnimation_uScriptAct_PlayCustomAnimation_3 = new uScriptAct_PlayCustomAnimation( );
-   private System.String logic_uScriptAct_PlayCustomAnimation_animName_3 = "Singen";
+   protected System.String logic_uScriptAct_PlayCustomAnimation_animName_3 = "Singen";
    private uScriptAct_PlayCustomAnimation logic_uScriptAct_PlayCustomAnimation_uScriptAct_PlayCustomAnimation_4 = new uScriptAct_PlayCustomAnimation( );
    private System.String logic_uScriptAct_PlayCustomAnimation_animName_4 = "Idle";
 
