@@ -163,31 +163,13 @@ public class Player
                 }
                 Vector3 position = camera.ScreenToWorldPoint(spot);
                 position.z = 0f;
-                GameObject go = new GameObject(name);
-                if (tag != null)
-                {
-                    go.tag = tag;
-                }
-                go.transform.position = position;
-                go.AddComponent<BoxCollider2D>();
-                AddGameComponents(go);
+                GameObject go = Scenes.Figure(name, position, tag);
                 Scenes.AddMinigameParts(go);
                 Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "spawned {0} at ({1:F2}, {2:F2})", name, position.x, position.y));
                 return;
             }
         }
         Console.WriteLine("no free spot for " + name);
-    }
-
-    /// <summary>
-    /// The game's Interactor goes on every spawned object, so a tap reaches the graphs through
-    /// GameInput, and the Spine render technique, so the graphs' animations play on it.
-    /// </summary>
-    private static void AddGameComponents(GameObject go)
-    {
-        go.AddComponent<Interactor>();
-        go.AddComponent<SkeletonAnimation>();
-        go.AddComponent<RenderTechniqueSpine>();
     }
 
     /// <summary>

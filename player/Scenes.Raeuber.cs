@@ -30,45 +30,32 @@ public static partial class Scenes
     {
         GameObject.Find("_uScript").AddComponent<Cave_Raeuber_Movement_Logic_Component>();
 
-        Path("Path_Generic_EntranceToTrapdoor", s_entrance, s_trapdoor);
-        Path("Path_Generic_EntranceToMouse", s_entrance, s_mouse);
-        Path("Path_Generic_EntranceToSpider", s_entrance, s_spider);
-        Path("Path_Generic_EntranceToSkeleton", s_entrance, s_skeleton);
-        Path("Path_Generic_InnerCaveToSpider", s_innerCave, s_spider);
-        Path("Path_Generic_InnerCaveToSkeleton", s_innerCave, s_skeleton);
-        Path("Path_Generic_InnerCaveTurn", s_innerCave, s_turn);
-        Path("Path_Generic_TurnToMouse", s_turn, s_mouse);
-        Path("Path_Generic_TurnToTrapdoor", s_turn, s_trapdoor);
+        foreach ((string path, Vector3 from, Vector3 to) in new[]
+        {
+            ("Path_Generic_EntranceToTrapdoor", s_entrance, s_trapdoor),
+            ("Path_Generic_EntranceToMouse", s_entrance, s_mouse),
+            ("Path_Generic_EntranceToSpider", s_entrance, s_spider),
+            ("Path_Generic_EntranceToSkeleton", s_entrance, s_skeleton),
+            ("Path_Generic_InnerCaveToSpider", s_innerCave, s_spider),
+            ("Path_Generic_InnerCaveToSkeleton", s_innerCave, s_skeleton),
+            ("Path_Generic_InnerCaveTurn", s_innerCave, s_turn),
+            ("Path_Generic_TurnToMouse", s_turn, s_mouse),
+            ("Path_Generic_TurnToTrapdoor", s_turn, s_trapdoor),
+        })
+        {
+            Path(path, path, from, to);
+        }
 
-        Touchable("19_Raeuber1", s_spider);
-        Touchable("20_Raeuber2", s_skeleton).transform.localScale = new Vector3(-1f, 1f, 1f);
-        Touchable("22_RaeuberHauptmann", s_mouse);
+        Figure("19_Raeuber1", s_spider);
+        Figure("20_Raeuber2", s_skeleton).transform.localScale = new Vector3(-1f, 1f, 1f);
+        Figure("22_RaeuberHauptmann", s_mouse);
         Vector3 beside = new Vector3(1.5f, 0f, 0f);
-        Touchable("68_Spinne", s_spider + beside);
-        Touchable("67_SkelettausTruhe", s_skeleton + beside);
-        Touchable("17_Maus", s_mouse + beside);
-        Touchable("18_MausGhost", s_mouse - beside);
-        Touchable("SchwertSchalter", s_trapdoor + beside);
+        Figure("68_Spinne", s_spider + beside);
+        Figure("67_SkelettausTruhe", s_skeleton + beside);
+        Figure("17_Maus", s_mouse + beside);
+        Figure("18_MausGhost", s_mouse - beside);
+        Figure("SchwertSchalter", s_trapdoor + beside);
         new GameObject("Cave_Layer6_0_Cave_FalltuerZu").transform.position = s_trapdoor;
         new GameObject("SwordSparkle_01").AddComponent<ParticleSystem>();
-    }
-
-    private static void Path(string name, Vector3 from, Vector3 to)
-    {
-        iTweenPath path = new GameObject(name).AddComponent<iTweenPath>();
-        path.pathName = name;
-        path.nodes.Add(from);
-        path.nodes.Add(to);
-    }
-
-    private static GameObject Touchable(string name, Vector3 position)
-    {
-        GameObject go = new GameObject(name);
-        go.transform.position = position;
-        go.AddComponent<BoxCollider2D>();
-        go.AddComponent<Interactor>();
-        go.AddComponent<SkeletonAnimation>();
-        go.AddComponent<RenderTechniqueSpine>();
-        return go;
     }
 }

@@ -58,12 +58,7 @@ public static partial class Scenes
     {
         for (int i = 0; i < names.Length; i++)
         {
-            GameObject go = new GameObject(names[i]);
-            go.transform.position = new Vector3(-5.25f + 1.5f * (i % 8), 3.75f - 1.5f * (i / 8), 0f);
-            go.AddComponent<BoxCollider2D>();
-            go.AddComponent<Interactor>();
-            go.AddComponent<SkeletonAnimation>();
-            go.AddComponent<RenderTechniqueSpine>();
+            Figure(names[i], new Vector3(-5.25f + 1.5f * (i % 8), 3.75f - 1.5f * (i / 8), 0f));
         }
     }
 

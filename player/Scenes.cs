@@ -158,6 +158,26 @@ public static partial class Scenes
         go.SetActive(true);
     }
 
+    /// <summary>
+    /// An object as `spawn` makes it: a 2D box collider and the game's Interactor, so a tap reaches
+    /// the graphs through GameInput, and the Spine render technique, so the graphs' animations play
+    /// on it.
+    /// </summary>
+    public static GameObject Figure(string name, Vector3 position, string tag = null)
+    {
+        GameObject go = new GameObject(name);
+        if (tag != null)
+        {
+            go.tag = tag;
+        }
+        go.transform.position = position;
+        go.AddComponent<BoxCollider2D>();
+        go.AddComponent<Interactor>();
+        go.AddComponent<SkeletonAnimation>();
+        go.AddComponent<RenderTechniqueSpine>();
+        return go;
+    }
+
     private static GameObject Child(GameObject parent, string name)
     {
         GameObject go = new GameObject(name);
