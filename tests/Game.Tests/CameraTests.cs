@@ -12,21 +12,10 @@ public class CameraTests : SceneTest
     /// </summary>
     private const string c_waitForIntro = "wait 8.1";
 
-    private readonly Player m_player = new Player();
-
     public CameraTests()
     {
-        Scenes.Register();
         Run("load City");
         Frames(1);
-    }
-
-    private void Run(params string[] lines)
-    {
-        foreach (string line in lines)
-        {
-            m_player.Execute(line);
-        }
     }
 
     private void AfterIntro(params string[] lines)

@@ -8,29 +8,18 @@ using Xunit;
 /// </summary>
 public class CaveTests : SceneTest
 {
-    private readonly Player m_player = new Player();
-
     /// <summary>
     /// Builds the Cave scene with the named objects standing in it when its graphs start (they
     /// find their objects by name then), and runs its first second.
     /// </summary>
     private void Load(params string[] names)
     {
-        Scenes.Register();
         Application.LoadLevel("Cave");
         foreach (string name in names)
         {
-            m_player.Execute("spawn " + name);
+            Run("spawn " + name);
         }
         Frames(60);
-    }
-
-    private void Run(params string[] lines)
-    {
-        foreach (string line in lines)
-        {
-            m_player.Execute(line);
-        }
     }
 
     private string[] Lines(string start)
@@ -77,11 +66,10 @@ public class CaveTests : SceneTest
     [Fact]
     public void TheCaravansCamelsSetOffFourSecondsApartAndTheFirstWalksThirtySeconds()
     {
-        Scenes.Register();
         Application.LoadLevel("Cave");
         foreach (string camel in new[] { "A", "B", "C", "D" })
         {
-            m_player.Execute("spawn 12_Kamelkarawane_" + camel);
+            Run("spawn 12_Kamelkarawane_" + camel);
         }
         GameObject first = GameObject.Find("12_Kamelkarawane_A");
         Frames(1);

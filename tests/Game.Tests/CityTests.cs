@@ -9,13 +9,6 @@ using Xunit;
 /// </summary>
 public class CityTests : SceneTest
 {
-    private readonly Player m_player = new Player();
-
-    public CityTests()
-    {
-        Scenes.Register();
-    }
-
     /// <summary>
     /// Loads the City and spawns the characters before its first frame, so that the graphs find
     /// them by name as they start.
@@ -28,14 +21,6 @@ public class CityTests : SceneTest
             Run("spawn " + name);
         }
         Frames(1);
-    }
-
-    private void Run(params string[] lines)
-    {
-        foreach (string line in lines)
-        {
-            m_player.Execute(line);
-        }
     }
 
     private string[] Anims(string name)

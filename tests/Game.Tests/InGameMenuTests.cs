@@ -6,21 +6,10 @@ using Xunit;
 /// </summary>
 public class InGameMenuTests : SceneTest
 {
-    private readonly Player m_player = new Player();
-
     public InGameMenuTests()
     {
-        Scenes.Register();
         Run("load City");
         Frames(1);
-    }
-
-    private void Run(params string[] lines)
-    {
-        foreach (string line in lines)
-        {
-            m_player.Execute(line);
-        }
     }
 
     private static bool Shown(string name)

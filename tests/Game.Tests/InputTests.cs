@@ -7,7 +7,6 @@ using Xunit;
 /// </summary>
 public class InputTests : SceneTest
 {
-    private readonly Player m_player = new Player();
     private readonly List<string> m_heard = new List<string>();
 
     /// <summary>
@@ -34,10 +33,10 @@ public class InputTests : SceneTest
     [Fact]
     public void ATapOnASpawnedObjectReachesItsTouchedEvent()
     {
-        m_player.Execute("spawn Box");
+        Run("spawn Box");
         Listen("Box");
 
-        m_player.Execute("tap Box");
+        Run("tap Box");
 
         Assert.Equal(new[] { "Box Pressed", "Box Released" }, m_heard);
     }
@@ -45,8 +44,8 @@ public class InputTests : SceneTest
     [Fact]
     public void AReleaseOverAnotherObjectIsNoTouch()
     {
-        m_player.Execute("spawn A");
-        m_player.Execute("spawn B");
+        Run("spawn A");
+        Run("spawn B");
         Listen("A");
         Listen("B");
 
@@ -69,7 +68,7 @@ public class InputTests : SceneTest
         List<bool> results = new List<bool>();
         Game.Instance.m_GameInput.SetUnlockSwipeCheck(GameInput.UnlockSwipe.Right, results.Add);
 
-        m_player.Execute("drag 500 384 " + end);
+        Run("drag 500 384 " + end);
 
         Assert.Equal(new[] { unlocked }, results);
     }

@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using Xunit;
 
@@ -10,15 +9,10 @@ public class MainMenuTests : SceneTest
     private const string SwipeLeft = "drag 800 400 200 400";
     private const string SwipeRight = "drag 200 400 800 400";
 
-    private readonly Player m_player = new Player();
-
     public MainMenuTests()
     {
-        Scenes.Register();
         Run("load MainMenu", "wait 1");
     }
-
-    private void Run(params string[] lines) => Array.ForEach(lines, m_player.Execute);
 
     private static bool Shown(string name) => GameObject.Find(name) != null;
 

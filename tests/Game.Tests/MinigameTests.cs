@@ -14,7 +14,6 @@ using Xunit;
 /// </summary>
 public class MinigameTests : SceneTest
 {
-    private readonly Player m_player = new Player();
     private readonly uScriptAct_Minigame_Handler m_handler = new uScriptAct_Minigame_Handler();
     private GameObject m_minigame;
     private int m_started;
@@ -22,16 +21,7 @@ public class MinigameTests : SceneTest
 
     public MinigameTests()
     {
-        Scenes.Register();
         m_handler.OnStart += (sender, args) => m_started++;
-    }
-
-    private void Run(params string[] lines)
-    {
-        foreach (string line in lines)
-        {
-            m_player.Execute(line);
-        }
     }
 
     private T Start<T>(string scene, string minigame, string tag, string name, int count) where T : MinigameBase

@@ -21,22 +21,19 @@ public class RaeuberTests : SceneTest
     [Fact]
     public void TappingTheSpiderSendsOnlyItsRobberFacingHisWayToTheFreeTrapdoor()
     {
-        Player player = new Player();
-        Scenes.Register();
-        player.Execute("load Cave");
-        player.Execute("wait 1");
+        Run("load Cave", "wait 1");
         Vector3 spider = Position("19_Raeuber1");
         Vector3 skeleton = Position("20_Raeuber2");
         List<Vector3> entranceToSpider = GameObject.Find("Path_Generic_EntranceToSpider").GetComponent<iTweenPath>().nodes;
         List<Vector3> entranceToTrapdoor = GameObject.Find("Path_Generic_EntranceToTrapdoor").GetComponent<iTweenPath>().nodes;
 
-        player.Execute("tap 68_Spinne");
-        player.Execute("wait 2.5");
+        Run("tap 68_Spinne");
+        Run("wait 2.5");
         Transform robber = GameObject.Find("19_Raeuber1").transform;
         Assert.True(robber.position.x < spider.x && robber.position.x > entranceToSpider[0].x);
         Assert.True(robber.localScale.x < 0f);
 
-        player.Execute("wait 12");
+        Run("wait 12");
         Near(entranceToTrapdoor[1], robber.position);
         Assert.True(robber.localScale.x > 0f);
         Assert.Contains("anim 19_Raeuber1 Laufen", Output.ToString());

@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using Xunit;
 
@@ -8,19 +7,14 @@ using Xunit;
 /// </summary>
 public class SoundTests : SceneTest
 {
-    private readonly Player m_player = new Player();
-
     public SoundTests()
     {
-        Scenes.Register();
         // The switch is static: a test that failed with the audio off must not leave it off.
         if (!GameAudio.GlobalAudioState)
         {
             GameAudio.ToggleGlobalAudioState();
         }
     }
-
-    private void Run(params string[] lines) => Array.ForEach(lines, m_player.Execute);
 
     private static AudioSource Source(string name) => GameObject.Find(name).GetComponent<AudioSource>();
 

@@ -6,13 +6,6 @@ using Xunit;
 /// </summary>
 public class TestSceneTests : SceneTest
 {
-    private readonly Player m_player = new Player();
-
-    public TestSceneTests()
-    {
-        Scenes.Register();
-    }
-
     /// <summary>
     /// Loads the scene and runs its first frame, in which its graphs start.
     /// </summary>
@@ -20,14 +13,6 @@ public class TestSceneTests : SceneTest
     {
         Run("load " + scene);
         Frames(1);
-    }
-
-    private void Run(params string[] lines)
-    {
-        foreach (string line in lines)
-        {
-            m_player.Execute(line);
-        }
     }
 
     /// <summary>
