@@ -32,6 +32,7 @@ public static partial class Scenes
         master.AddComponent<Cave_Component>();
         master.AddComponent<Cave_part2_Component>();
         master.AddComponent<AudioTest_Component>();
+        master.AddComponent<Minigames_Core_Component>();
     }
 
     private static void AddCavePath(string name, params string[] pathNames)

@@ -12,5 +12,6 @@ public static partial class Scenes
         master.AddComponent<City_Component>();
         master.AddComponent<City_part2_Component>();
         master.AddComponent<FishMagicScripts_Component>();
+        master.AddComponent<Minigames_Core_Component>();
     }
 }

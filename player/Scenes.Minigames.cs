@@ -4,7 +4,8 @@ using UnityEngine;
 /// The worlds' minigames: each minigame object with its script as its prefab sets it, the minigame
 /// GUI container with the slot rows, and "uScriptClickBridge", which passes taps during a minigame
 /// on to the graphs. The interactors come from `spawn NAME TAG` under the minigame's tag, and spawn
-/// gives them the parts their minigame uses (AddMinigameParts).
+/// gives them the parts their minigame uses (AddMinigameParts); a starter (`spawn NAME_Starter`)
+/// gets the anchors the camera and the speech bubble go to.
 /// </summary>
 public static partial class Scenes
 {
@@ -39,7 +40,9 @@ public static partial class Scenes
 
     /// <summary>
     /// The container (tagged for the GUI node, with its cancel button) holds one row of slots per
-    /// minigame kind, named after the kind and tagged as its script looks for it.
+    /// minigame kind, tagged as its script looks for it and named as the graph's GUI nodes name the
+    /// kind ("SearchSlots", "ShuffleSlots"). "Minigames" holds the minigames and receives the
+    /// graphs' MINIGAME_ signals; the speech bubble waits in the UI.
     /// </summary>
     private static void AddMinigameGui(params string[] rowTags)
     {
@@ -49,7 +52,7 @@ public static partial class Scenes
         Child(container, "MinigameCancelButton").AddComponent<BoxCollider>();
         foreach (string rowTag in rowTags)
         {
-            GameObject row = Child(container, rowTag.Substring(rowTag.LastIndexOf('_') + 1));
+            GameObject row = Child(container, rowTag.Substring(rowTag.LastIndexOf('_') + 1) + "Slots");
             row.tag = rowTag;
             for (int i = 1; i <= c_slots; i++)
             {
@@ -58,6 +61,11 @@ public static partial class Scenes
                 slot.AddComponent<TweenScale>().enabled = false;
             }
         }
+
+        new GameObject("Minigames");
+        GameObject bubble = Child(GameObject.Find("UI Root"), "SpeechBubble");
+        bubble.tag = "SpeechBubble";
+        Child(bubble, "SpeechBubbleText").AddComponent<UILabel>();
 
         GameObject bridge = new GameObject("uScriptClickBridge");
         bridge.AddComponent<TouchDuringMinigameObject>();
@@ -70,7 +78,7 @@ public static partial class Scenes
     /// </summary>
     private static T AddMinigame<T>(string name, string interactorTag) where T : MinigameBase
     {
-        T minigame = new GameObject(name).AddComponent<T>();
+        T minigame = Child(GameObject.Find("Minigames"), name).AddComponent<T>();
         minigame.InteractorTag = interactorTag;
         minigame.Interactors = new GameObject[0];
         Search search = minigame as Search;
@@ -109,6 +117,16 @@ public static partial class Scenes
     /// </summary>
     public static void AddMinigameParts(GameObject go)
     {
+        if (go.name.EndsWith("_Starter"))
+        {
+            // A minigame's starter: the camera moves to its focus anchor, whose CinemaSetup holds
+            // the zooms, and the speech bubble sits at its bubble anchor.
+            Interactor interactor = go.GetComponent<Interactor>();
+            interactor.ReleasedFocusAnchor = Child(go, "FocusAnchor");
+            interactor.ReleasedFocusAnchor.AddComponent<CinemaSetup>();
+            interactor.ReleasedBubbleAnchor = Child(go, "BubbleAnchor");
+            return;
+        }
         switch (go.tag)
         {
             case "Minigame_Apes":

@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 using UnityEngine;
 using Object = UnityEngine.Object;
 using LogType = uScriptDebug.Type;
-[FriendlyName("Minigames_Core", "")]
-[NodePath("Graphs")]
-[System.SerializableAttribute()]
 public partial class Minigames_Core : uScriptLogic
 {
     /// <summary>

@@ -3,9 +3,6 @@ using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[Serializable]
-[FriendlyName("Minigames_Core","")]
-[NodePath("Graphs")]
 public partial class Minigames_Core : uScriptLogic
 {
     /// <summary>

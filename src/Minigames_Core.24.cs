@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using UnityEngine;
-using UnityEngine.Serialization;
 using Object = UnityEngine.Object;
 
 public partial class Minigames_Core : uScriptLogic

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using Fabric;
 using UnityEngine;
 
 public partial class Minigames_Core : uScriptLogic

@@ -3,9 +3,6 @@ using System.Diagnostics;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
 
-[FriendlyName("Minigames_Core", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class Minigames_Core : uScriptLogic
 {
     /// <summary>
@@ -348,5 +345,75 @@ public partial class Minigames_Core : uScriptLogic
         logic_uScriptAct_Minigame_Check_uScriptAct_Minigame_Check_385.OnNotRunning += new uScriptAct_Minigame_Check.uScriptEventHandler(uScriptAct_Minigame_Check_OnNotRunning_385);
         logic_uScriptAct_Minigame_Check_uScriptAct_Minigame_Check_385.OnEnabled += new uScriptAct_Minigame_Check.uScriptEventHandler(uScriptAct_Minigame_Check_OnEnabled_385);
         logic_uScriptAct_Minigame_Check_uScriptAct_Minigame_Check_385.OnDisabled += new uScriptAct_Minigame_Check.uScriptEventHandler(uScriptAct_Minigame_Check_OnDisabled_385);
+    }
+
+    public void Start()
+    {
+        SyncUnityHooks();
+        m_RegisteredForEvents = true;
+        // The speech bubble node finds the scene's bubble at the graph's start.
+        logic_uScriptAct_Minigame_Speechbubble_uScriptAct_Minigame_Speechbubble_155.Start();
+    }
+
+    public void OnEnable()
+    {
+        RegisterForUnityHooks();
+        m_RegisteredForEvents = true;
+    }
+
+    public void OnDisable()
+    {
+        UnregisterEventListeners();
+        m_RegisteredForEvents = false;
+    }
+
+    public void Update()
+    {
+        // reset the relay count for this frame
+        if (relayCallCount < MaxRelayCallCount)
+        {
+            relayCallCount = 0;
+        }
+        // continue execution if we previously stopped at a breakpoint
+        if (m_ContinueExecution != null)
+        {
+            ContinueExecution continueExecution = m_ContinueExecution;
+            m_ContinueExecution = null;
+            m_Breakpoint = false;
+            continueExecution();
+            return;
+        }
+        SyncEventListeners();
+        logic_uScriptAct_FocusCameraOn_uScriptAct_FocusCameraOn_39.Update();
+        logic_uScriptAct_Minigame_Speechbubble_uScriptAct_Minigame_Speechbubble_155.Update();
+
+        if (logic_uScriptAct_Delay_DrivenDelay_219)
+        {
+            Relay_DrivenDelay_219();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_220)
+        {
+            Relay_DrivenDelay_220();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_224)
+        {
+            Relay_DrivenDelay_224();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_376)
+        {
+            Relay_DrivenDelay_376();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_377)
+        {
+            Relay_DrivenDelay_377();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_379)
+        {
+            Relay_DrivenDelay_379();
+        }
+        if (logic_uScriptAct_Delay_DrivenDelay_384)
+        {
+            Relay_DrivenDelay_384();
+        }
     }
 }

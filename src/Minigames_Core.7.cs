@@ -1,6 +1,4 @@
 using System;
-using SytalixUScript;
-using SytalixStuff;
 using UnityEngine;
 using Random = UnityEngine.Random;
 using Object = UnityEngine.Object;

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [NodePath("Teldarix/Actions/Minigames")]
-[FriendlyName("Enable Minigame", "Makes the minigame of a starter the current one, or ends it")]
+[FriendlyName("Enable Minigame", "Makes the minigame of a starter the current one")]
 
 public class uScriptAct_EnableMinigame : uScriptLogic
 {
@@ -18,19 +18,12 @@ public class uScriptAct_EnableMinigame : uScriptLogic
     }
 
     /// <summary>
-    /// bEnable makes the minigame the current one; false ends it if it is current. The starter
-    /// (target) is a node socket only.
+    /// Makes the minigame the current one. The graph starts the city's minigames with bEnable true
+    /// and the cave's with false, both to run them, so the starter (target) and bEnable are node
+    /// sockets only.
     /// </summary>
     public void In(GameObject target, GameObject minigame, bool bEnable)
     {
-        MinigameManager manager = Game.Instance.m_MinigameManager;
-        if (bEnable)
-        {
-            manager.CurrentMinigame = minigame;
-        }
-        else if (manager.CurrentMinigame == minigame)
-        {
-            manager.CurrentMinigame = null;
-        }
+        Game.Instance.m_MinigameManager.CurrentMinigame = minigame;
     }
 }

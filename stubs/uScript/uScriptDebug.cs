@@ -8,7 +8,8 @@ public static class uScriptDebug
         Message,
         Warning,
         Error,
-        Severe
+        Severe,
+        Debug
     }
 
     public static void Log(string message, Type type)
