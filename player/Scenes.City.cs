@@ -3,8 +3,8 @@ using UnityEngine;
 public static partial class Scenes
 {
     /// <summary>
-    /// The City world's two graphs and FishMagicScripts (the fishes' flip) run through their
-    /// components on the scene's master object.
+    /// The City world's two graphs, FishMagicScripts (the fishes' flip) and the graph of the
+    /// characters around the minigames run through their components on the scene's master object.
     /// </summary>
     private static void AddCityGraphs()
     {
@@ -12,5 +12,6 @@ public static partial class Scenes
         master.AddComponent<City_Component>();
         master.AddComponent<City_part2_Component>();
         master.AddComponent<FishMagicScripts_Component>();
+        master.AddComponent<Minigames_City_Interactors_Component>();
     }
 }

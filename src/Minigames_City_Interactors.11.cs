@@ -1,9 +1,47 @@
-using UnityEngine;
 using System;
 
 public partial class Minigames_City_Interactors : uScriptLogic
 {
    #pragma warning disable 108
+   private void uScriptAct_PlayCustomAnimation_Completed_1( object o, EventArgs e ) { Relay_Completed_1(); }
+   private void uScriptAct_PlayCustomAnimation_Stopped_1( object o, EventArgs e ) { Relay_Stopped_1(); }
+   private void uScriptAct_Loop_Loop_4( object o, EventArgs e ) { Relay_Loop_4(); }
+   private void uScriptAct_Loop_End_4( object o, EventArgs e ) { Relay_End_4(); }
+   private void uScriptAct_PlayCustomAnimation_Completed_6( object o, EventArgs e ) { Relay_Completed_6(); }
+   private void uScriptAct_PlayCustomAnimation_Stopped_6( object o, EventArgs e ) { Relay_Stopped_6(); }
+   private void uScriptAct_PlayCustomAnimation_Completed_7( object o, EventArgs e ) { Relay_Completed_7(); }
+   private void uScriptAct_PlayCustomAnimation_Stopped_7( object o, EventArgs e ) { Relay_Stopped_7(); }
+   private void uScriptAct_PlayCustomAnimation_Completed_9( object o, EventArgs e ) { Relay_Completed_9(); }
+   private void uScriptAct_PlayCustomAnimation_Stopped_9( object o, EventArgs e ) { Relay_Stopped_9(); }
+   private void uScriptAct_PlayCustomAnimation_Completed_15( object o, EventArgs e ) { Relay_Completed_15(); }
+   private void uScriptAct_PlayCustomAnimation_Stopped_15( object o, EventArgs e ) { Relay_Stopped_15(); }
+   private void uScriptAct_PlayCustomAnimation_Completed_16( object o, EventArgs e ) { Relay_Completed_16(); }
+   private void uScriptAct_PlayCustomAnimation_Stopped_16( object o, EventArgs e ) { Relay_Stopped_16(); }
+   private void uScriptAct_PlayCustomAnimation_Completed_17( object o, EventArgs e ) { Relay_Completed_17(); }
+   private void uScriptAct_PlayCustomAnimation_Stopped_17( object o, EventArgs e ) { Relay_Stopped_17(); }
+   private void uScriptAct_PlayCustomAnimation_Completed_18( object o, EventArgs e ) { Relay_Completed_18(); }
+   private void uScriptAct_PlayCustomAnimation_Stopped_18( object o, EventArgs e ) { Relay_Stopped_18(); }
+   private void uScriptAct_PlayCustomAnimation_Completed_21( object o, EventArgs e ) { Relay_Completed_21(); }
+   private void uScriptAct_PlayCustomAnimation_Stopped_21( object o, EventArgs e ) { Relay_Stopped_21(); }
+   private void uScriptAct_PlayCustomAnimation_Completed_23( object o, EventArgs e ) { Relay_Completed_23(); }
+   private void uScriptAct_PlayCustomAnimation_Stopped_23( object o, EventArgs e ) { Relay_Stopped_23(); }
+   private void uScriptAct_PlayCustomAnimation_Completed_24( object o, EventArgs e ) { Relay_Completed_24(); }
+   private void uScriptAct_PlayCustomAnimation_Stopped_24( object o, EventArgs e ) { Relay_Stopped_24(); }
+   private void uScriptAct_DelayedAdapter_DelayedOut_25( object o, EventArgs e ) { Relay_DelayedOut_25(); }
+   private void uScriptAct_PlayCustomAnimation_Completed_37( object o, EventArgs e ) { Relay_Completed_37(); }
+   private void uScriptAct_PlayCustomAnimation_Stopped_37( object o, EventArgs e ) { Relay_Stopped_37(); }
+   private void uScriptAct_Minigame_Check_OnActive_43( object o, EventArgs e ) { Relay_OnActive_43(); }
+   private void uScriptAct_Minigame_Check_OnNotActive_43( object o, EventArgs e ) { Relay_OnNotActive_43(); }
+   private void uScriptAct_Minigame_Check_OnRunning_43( object o, EventArgs e ) { Relay_OnRunning_43(); }
+   private void uScriptAct_Minigame_Check_OnNotRunning_43( object o, EventArgs e ) { Relay_OnNotRunning_43(); }
+   private void uScriptAct_Minigame_Check_OnEnabled_43( object o, EventArgs e ) { Relay_OnEnabled_43(); }
+   private void uScriptAct_Minigame_Check_OnDisabled_43( object o, EventArgs e ) { Relay_OnDisabled_43(); }
+   private void uScriptAct_Minigame_Check_OnActive_44( object o, EventArgs e ) { Relay_OnActive_44(); }
+   private void uScriptAct_Minigame_Check_OnNotActive_44( object o, EventArgs e ) { Relay_OnNotActive_44(); }
+   private void uScriptAct_Minigame_Check_OnRunning_44( object o, EventArgs e ) { Relay_OnRunning_44(); }
+   private void uScriptAct_Minigame_Check_OnNotRunning_44( object o, EventArgs e ) { Relay_OnNotRunning_44(); }
+   private void uScriptAct_Minigame_Check_OnEnabled_44( object o, EventArgs e ) { Relay_OnEnabled_44(); }
+   private void uScriptAct_Minigame_Check_OnDisabled_44( object o, EventArgs e ) { Relay_OnDisabled_44(); }
    private void uScriptAct_Minigame_Check_OnActive_45( object o, EventArgs e ) { Relay_OnActive_45(); }
    private void uScriptAct_Minigame_Check_OnNotActive_45( object o, EventArgs e ) { Relay_OnNotActive_45(); }
    private void uScriptAct_Minigame_Check_OnRunning_45( object o, EventArgs e ) { Relay_OnRunning_45(); }
@@ -273,4 +311,130 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private void _Node_Fish_Touch_Accepted_455(object o, _Node_Fish.LogicEventArgs e) { Relay_Touch_Accepted_455(); }
    private void _Node_Fish_Touch_Declined_455(object o, _Node_Fish.LogicEventArgs e) { Relay_Touch_Declined_455(); }
    #pragma warning restore 108
+   /// <summary>
+   /// The Instance_ handlers are the graph's entry points from the scene's events (start, update,
+   /// touches, received signals). Each clears the relay count while it is below MaxRelayCallCount
+   /// and runs the relay of its own number; a received signal's name is kept before its relay reads it.
+   /// </summary>
+   private void Instance_Pressed_0( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_0(); }
+   private void Instance_Released_0( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_0(); }
+   private void Instance_Dragged_0( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_0(); }
+   private void Instance_uScriptStart_5( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_5(); }
+   private void Instance_uScriptLateStart_5( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_5(); }
+   private void Instance_OnReceiveSignal_29( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_29 = e.Signal; Relay_OnReceiveSignal_29(); }
+   private void Instance_OnReceiveSignal_41( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_41 = e.Signal; Relay_OnReceiveSignal_41(); }
+   private void Instance_OnReceiveSignal_48( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_48 = e.Signal; Relay_OnReceiveSignal_48(); }
+   private void Instance_OnReceiveSignal_53( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_53 = e.Signal; Relay_OnReceiveSignal_53(); }
+   private void Instance_OnReceiveSignal_60( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_60 = e.Signal; Relay_OnReceiveSignal_60(); }
+   private void Instance_OnReceiveSignal_73( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_73 = e.Signal; Relay_OnReceiveSignal_73(); }
+   private void Instance_Pressed_78( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_78(); }
+   private void Instance_Released_78( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_78(); }
+   private void Instance_Dragged_78( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_78(); }
+   private void Instance_Pressed_95( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_95(); }
+   private void Instance_Released_95( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_95(); }
+   private void Instance_Dragged_95( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_95(); }
+   private void Instance_OnReceiveSignal_101( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_101 = e.Signal; Relay_OnReceiveSignal_101(); }
+   private void Instance_uScriptStart_109( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_109(); }
+   private void Instance_uScriptLateStart_109( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_109(); }
+   private void Instance_uScriptStart_122( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_122(); }
+   private void Instance_uScriptLateStart_122( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_122(); }
+   private void Instance_OnReceiveSignal_130( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_130 = e.Signal; Relay_OnReceiveSignal_130(); }
+   private void Instance_Pressed_152( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_152(); }
+   private void Instance_Released_152( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_152(); }
+   private void Instance_Dragged_152( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_152(); }
+   private void Instance_OnReceiveSignal_157( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_157 = e.Signal; Relay_OnReceiveSignal_157(); }
+   private void Instance_OnReceiveSignal_166( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_166 = e.Signal; Relay_OnReceiveSignal_166(); }
+   private void Instance_uScriptStart_191( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_191(); }
+   private void Instance_uScriptLateStart_191( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_191(); }
+   private void Instance_Pressed_205( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_205(); }
+   private void Instance_Released_205( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_205(); }
+   private void Instance_Dragged_205( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_205(); }
+   private void Instance_uScriptStart_207( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_207(); }
+   private void Instance_uScriptLateStart_207( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_207(); }
+   private void Instance_OnReceiveSignal_220( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_220 = e.Signal; Relay_OnReceiveSignal_220(); }
+   private void Instance_OnReceiveSignal_232( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_232 = e.Signal; Relay_OnReceiveSignal_232(); }
+   private void Instance_OnReceiveSignal_234( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_234 = e.Signal; Relay_OnReceiveSignal_234(); }
+   private void Instance_OnReceiveSignal_245( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_245 = e.Signal; Relay_OnReceiveSignal_245(); }
+   private void Instance_OnReceiveSignal_251( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_251 = e.Signal; Relay_OnReceiveSignal_251(); }
+   private void Instance_OnReceiveSignal_264( object o, uScript_ReceiveSignal.ReceiveSignalEventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; event_UnityEngine_GameObject_Signal_264 = e.Signal; Relay_OnReceiveSignal_264(); }
+   private void Instance_Pressed_307( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_307(); }
+   private void Instance_Released_307( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_307(); }
+   private void Instance_Dragged_307( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_307(); }
+   private void Instance_Pressed_317( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_317(); }
+   private void Instance_Released_317( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_317(); }
+   private void Instance_Dragged_317( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_317(); }
+   private void Instance_Pressed_324( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_324(); }
+   private void Instance_Released_324( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_324(); }
+   private void Instance_Dragged_324( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_324(); }
+   private void Instance_Pressed_331( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_331(); }
+   private void Instance_Released_331( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_331(); }
+   private void Instance_Dragged_331( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_331(); }
+   private void Instance_Pressed_338( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_338(); }
+   private void Instance_Released_338( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_338(); }
+   private void Instance_Dragged_338( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_338(); }
+   private void Instance_uScriptStart_342( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_342(); }
+   private void Instance_uScriptLateStart_342( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_342(); }
+   private void Instance_uScriptStart_343( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_343(); }
+   private void Instance_uScriptLateStart_343( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_343(); }
+   private void Instance_uScriptStart_344( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_344(); }
+   private void Instance_uScriptLateStart_344( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_344(); }
+   private void Instance_uScriptStart_345( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_345(); }
+   private void Instance_uScriptLateStart_345( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_345(); }
+   private void Instance_uScriptStart_346( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_346(); }
+   private void Instance_uScriptLateStart_346( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_346(); }
+   private void Instance_OnUpdate_379( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_OnUpdate_379(); }
+   private void Instance_OnLateUpdate_379( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_OnLateUpdate_379(); }
+   private void Instance_OnFixedUpdate_379( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_OnFixedUpdate_379(); }
+   private void Instance_uScriptStart_449( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_449(); }
+   private void Instance_uScriptLateStart_449( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_449(); }
+   private void Instance_Pressed_482( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_482(); }
+   private void Instance_Released_482( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_482(); }
+   private void Instance_Dragged_482( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_482(); }
+   private void Instance_Pressed_483( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_483(); }
+   private void Instance_Released_483( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_483(); }
+   private void Instance_Dragged_483( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_483(); }
+   private void Instance_Pressed_484( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_484(); }
+   private void Instance_Released_484( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_484(); }
+   private void Instance_Dragged_484( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_484(); }
+   private void Instance_Pressed_485( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_485(); }
+   private void Instance_Released_485( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_485(); }
+   private void Instance_Dragged_485( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_485(); }
+   private void Instance_Pressed_486( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_486(); }
+   private void Instance_Released_486( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_486(); }
+   private void Instance_Dragged_486( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_486(); }
+   private void Instance_Pressed_487( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_487(); }
+   private void Instance_Released_487( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_487(); }
+   private void Instance_Dragged_487( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_487(); }
+   private void Instance_Pressed_488( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_488(); }
+   private void Instance_Released_488( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_488(); }
+   private void Instance_Dragged_488( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_488(); }
+   private void Instance_Pressed_489( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_489(); }
+   private void Instance_Released_489( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_489(); }
+   private void Instance_Dragged_489( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_489(); }
+   private void Instance_Pressed_490( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_490(); }
+   private void Instance_Released_490( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_490(); }
+   private void Instance_Dragged_490( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_490(); }
+   private void Instance_Pressed_491( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_491(); }
+   private void Instance_Released_491( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_491(); }
+   private void Instance_Dragged_491( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_491(); }
+   private void Instance_uScriptStart_492( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_492(); }
+   private void Instance_uScriptLateStart_492( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_492(); }
+   private void Instance_uScriptStart_493( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_493(); }
+   private void Instance_uScriptLateStart_493( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_493(); }
+   private void Instance_uScriptStart_494( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_494(); }
+   private void Instance_uScriptLateStart_494( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_494(); }
+   private void Instance_uScriptStart_495( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_495(); }
+   private void Instance_uScriptLateStart_495( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_495(); }
+   private void Instance_uScriptStart_496( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_496(); }
+   private void Instance_uScriptLateStart_496( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_496(); }
+   private void Instance_uScriptStart_508( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_508(); }
+   private void Instance_uScriptLateStart_508( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_508(); }
+   private void Instance_uScriptStart_519( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptStart_519(); }
+   private void Instance_uScriptLateStart_519( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_uScriptLateStart_519(); }
+   private void Instance_Pressed_526( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_526(); }
+   private void Instance_Released_526( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_526(); }
+   private void Instance_Dragged_526( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_526(); }
+   private void Instance_Pressed_530( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Pressed_530(); }
+   private void Instance_Released_530( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Released_530(); }
+   private void Instance_Dragged_530( object o, EventArgs e ) { if ( relayCallCount < MaxRelayCallCount ) relayCallCount = 0; Relay_Dragged_530(); }
 }

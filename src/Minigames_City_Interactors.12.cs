@@ -1,7 +1,5 @@
-using UnityEngine;
 using System;
 
-using System.Xml.Serialization;
 
 public partial class Minigames_City_Interactors : uScriptLogic
 {

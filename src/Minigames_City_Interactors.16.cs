@@ -1,6 +1,3 @@
-using System;
-using UnityEngine;
-
 public partial class Minigames_City_Interactors : uScriptLogic
 {
     private void Relay_Play_65()

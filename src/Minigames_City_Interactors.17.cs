@@ -1,5 +1,3 @@
-using System;
-
 public partial class Minigames_City_Interactors : uScriptLogic
 {
     void Relay_Play_82()

@@ -1,7 +1,3 @@
-using System;
-using UnityEngine;
-using Object = UnityEngine.Object;
-
 public partial class Minigames_City_Interactors : uScriptLogic
 {
 

@@ -1,9 +1,3 @@
-using UnityEngine;
-
-
-[System.Serializable]
-[FriendlyNameAttribute("City_Interactors", "")]
-[NodePath("Graphs")]
 public partial class Minigames_City_Interactors : uScriptLogic
 {
    private void Relay_Play_145()

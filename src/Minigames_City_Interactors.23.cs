@@ -1,8 +1,3 @@
-using System;
-using System.Xml.Serialization;
-using UnityEngine;
-using Object = UnityEngine.Object;
-
 public partial class Minigames_City_Interactors : uScriptLogic
 {
     /// <summary>

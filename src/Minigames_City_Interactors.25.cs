@@ -1,4 +1,3 @@
-using System;
 public partial class Minigames_City_Interactors : uScriptLogic
 {
    private void Relay_Stop_210()

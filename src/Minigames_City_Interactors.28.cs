@@ -1,15 +1,3 @@
-using System;
-
-using System.Xml.Serialization;
-
-
-
-
-
-
-
-using UnityEngine;
-
 public partial class Minigames_City_Interactors : uScriptLogic
 {
    void Relay_SendSignal_229()

@@ -1,5 +1,4 @@
 #pragma warning disable 162,219,414
-using System;
 public partial class Minigames_City_Interactors : uScriptLogic
 {   
     void Relay_Stop_263()

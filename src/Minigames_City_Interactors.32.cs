@@ -1,5 +1,3 @@
-using UnityEngine;
-
 public partial class Minigames_City_Interactors : uScriptLogic
 {
    /// <summary>

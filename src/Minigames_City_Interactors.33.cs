@@ -53,7 +53,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
                 }
             }
             // setup refs to incoming nodes 
-            logic_uScriptAct_SetNegativeScale_target_285 = local_01_AffeObst1_UnityEngine_GameObject as UnityEngine.Object;
+            logic_uScriptAct_SetNegativeScale_target_285 = local_01_AffeObst1_UnityEngine_GameObject;
             
             // branch on an input testing method
             // input pin event was dispatched, execute the node
@@ -122,7 +122,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
                 }
             }
             // setup refs to incoming nodes 
-            logic_uScriptAct_SetNegativeScale_target_286 = local_01_AffeObst2_UnityEngine_GameObject as UnityEngine.Object;
+            logic_uScriptAct_SetNegativeScale_target_286 = local_01_AffeObst2_UnityEngine_GameObject;
             
             // branch on an input testing method
             // input pin event was dispatched, execute the node
@@ -188,7 +188,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
                 }
             }
             // setup refs to incoming nodes 
-            logic_uScriptAct_SetNegativeScale_target_287 = local_01_AffeObst1_UnityEngine_GameObject as UnityEngine.Object;
+            logic_uScriptAct_SetNegativeScale_target_287 = local_01_AffeObst1_UnityEngine_GameObject;
             
             // branch on an input testing method
             // input pin event was dispatched, execute the node
@@ -251,7 +251,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
                 }
             }
             // setup refs to incoming nodes 
-            logic_uScriptAct_SetNegativeScale_target_288 = local_01_AffeObst2_UnityEngine_GameObject as UnityEngine.Object;
+            logic_uScriptAct_SetNegativeScale_target_288 = local_01_AffeObst2_UnityEngine_GameObject;
             
             // branch on an input testing method
             // input pin event was dispatched, execute the node
@@ -314,7 +314,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
                 }
             }
             // setup refs to incoming nodes 
-            logic_uScriptAct_SetNegativeScale_target_289 = local_01_AffeObst1_UnityEngine_GameObject as UnityEngine.Object;
+            logic_uScriptAct_SetNegativeScale_target_289 = local_01_AffeObst1_UnityEngine_GameObject;
             
             // branch on an input testing method
             // input pin event was dispatched, execute the node
@@ -380,7 +380,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
                 }
             }
             // setup refs to incoming nodes 
-            logic_uScriptAct_SetNegativeScale_target_290 = local_01_AffeObst2_UnityEngine_GameObject as UnityEngine.Object;
+            logic_uScriptAct_SetNegativeScale_target_290 = local_01_AffeObst2_UnityEngine_GameObject;
             
             // branch on an input testing method
             // input pin event was dispatched, execute the node
@@ -445,7 +445,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
                 }
             }
             // setup refs to incoming nodes 
-            logic_uScriptAct_CollisionComponent2D_target_291 = local_26_Haendler_klein_UnityEngine_GameObject as UnityEngine.Object;
+            logic_uScriptAct_CollisionComponent2D_target_291 = local_26_Haendler_klein_UnityEngine_GameObject;
             
             // branch on an input testing method
             // input pin event was dispatched, execute the node
@@ -499,7 +499,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
                 }
             }
             // setup refs to incoming nodes 
-            logic_uScriptAct_CollisionComponent2D_target_291 = local_26_Haendler_klein_UnityEngine_GameObject as UnityEngine.Object;
+            logic_uScriptAct_CollisionComponent2D_target_291 = local_26_Haendler_klein_UnityEngine_GameObject;
             
             // branch on an input testing method
             // input pin event was dispatched, execute the node
@@ -554,7 +554,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
                 }
             }
             // setup refs to incoming nodes 
-            logic_uScriptAct_CollisionComponent2D_target_292 = local_01_AffeObst2_UnityEngine_GameObject as UnityEngine.Object;
+            logic_uScriptAct_CollisionComponent2D_target_292 = local_01_AffeObst2_UnityEngine_GameObject;
             
             // branch on an input testing method
             // input pin event was dispatched, execute the node
@@ -609,7 +609,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
                 }
             }
             // setup refs to incoming nodes 
-            logic_uScriptAct_CollisionComponent2D_target_292 = local_01_AffeObst2_UnityEngine_GameObject as UnityEngine.Object;
+            logic_uScriptAct_CollisionComponent2D_target_292 = local_01_AffeObst2_UnityEngine_GameObject;
             
             // branch on an input testing method
             // input pin event was dispatched, execute the node

@@ -1,5 +1,3 @@
-using UnityEngine;
-using System;
 public partial class Minigames_City_Interactors : uScriptLogic
 {
    /// <summary>

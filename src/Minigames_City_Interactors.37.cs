@@ -1,6 +1,3 @@
-using System;
-using System.Xml.Serialization;
-
 public partial class Minigames_City_Interactors : uScriptLogic
 {
 private void Relay_Stopped_329()

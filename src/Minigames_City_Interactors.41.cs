@@ -1,7 +1,3 @@
-using System;
-using System.Xml.Serialization;
-using UnityEngine;
-
 public partial class Minigames_City_Interactors : uScriptLogic
 {
    private void Relay_In_378()

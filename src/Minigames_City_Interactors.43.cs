@@ -1,9 +1,3 @@
-using System;
-using System.Xml.Serialization;
-using System.Xml.XPath;
-using Index = System.Int32;
-using UnityEngine;
-
 public partial class Minigames_City_Interactors : uScriptLogic
 {
    private void Relay_SendSignal_423()

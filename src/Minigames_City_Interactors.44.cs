@@ -1,12 +1,3 @@
-using System;
-using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.Events;
-using UnityEngine.AI;
-using UnityEngine.Playables;
-using Object=UnityEngine.Object;
-using Random=UnityEngine.Random;
-
 	public partial class Minigames_City_Interactors : uScriptLogic
 	{
 		void Relay_SendSignal_442()

@@ -1,9 +1,3 @@
-using System;
-using UnityEngine;
-[FriendlyNameAttribute("City_Interactors", "")]
-[NodePath("Graphs")]
-
-[System.Serializable]
 public partial class Minigames_City_Interactors : uScriptLogic
 {
 /// <summary>

@@ -1,7 +1,6 @@
 #pragma warning disable 109
 
 
-using UnityEngine;
 
 public partial class Minigames_City_Interactors : uScriptLogic
 {

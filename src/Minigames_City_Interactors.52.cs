@@ -1,9 +1,3 @@
-using System;
-
-using UnityEngine;
-[System.Serializable]
-[FriendlyNameAttribute("City_Interactors", "")]
-[NodePath("Graphs")]
 public partial class Minigames_City_Interactors : uScriptLogic {
    /// <summary>
    /// Pushes the current value of every graph variable to the editor so it can be inspected while

@@ -1,6 +1,3 @@
-using System;
-using UnityEngine;
-using Object = UnityEngine.Object;using System.Linq;
 public partial class Minigames_City_Interactors : uScriptLogic
 {
     

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 public partial class Minigames_City_Interactors : uScriptLogic {
    /// <summary>
    /// Unity calls Awake once per instance, before Start and before the first Update. It runs even

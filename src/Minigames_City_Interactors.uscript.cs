@@ -1,7 +1,3 @@
-using UnityEngine;
-using System;
-using System.Xml.Serialization;
-
 public partial class Minigames_City_Interactors : uScriptLogic
 {
     void Relay_Enable_431()
