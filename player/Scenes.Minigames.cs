@@ -4,12 +4,15 @@ using UnityEngine;
 /// The worlds' minigames: each minigame object with its script as its prefab sets it, the minigame
 /// GUI container with the slot rows, and "uScriptClickBridge", which passes taps during a minigame
 /// on to the graphs. The interactors come from `spawn NAME TAG` under the minigame's tag, and spawn
-/// gives them the parts their minigame uses (AddMinigameParts); a starter (`spawn NAME_Starter`)
+/// gives them the parts their minigame uses (AddMinigameParts); a starter (s_starters)
 /// gets the anchors the camera and the speech bubble go to.
 /// </summary>
 public static partial class Scenes
 {
     private const int c_slots = 5;
+
+    /// <summary>The objects the interactor graphs hand to the core as the six minigames' starters.</summary>
+    private static readonly string[] s_starters = { "01_AffeObst2", "23_Aladin_Minigame_Vase", "04_Fishes_Starter", "MG_Collider", "Wackamole_Starter", "Shuffle_Starter" };
 
     private static void AddCityMinigames()
     {
@@ -19,7 +22,7 @@ public static partial class Scenes
         Search_Fishes fishes = AddMinigame<Search_Fishes>("Fishes", "Minigame_Fishes");
         for (int i = 1; i <= c_slots; i++)
         {
-            AddFishAnim(fishes.gameObject, i + "_FishStart", "Minigame_Fishes_ANIM_START").AddComponent<uScriptEvt_Touched>();
+            AddFishAnim(fishes.gameObject, i + "_Fishes_Start", "Minigame_Fishes_ANIM_START").AddComponent<uScriptEvt_Touched>();
             AddFishAnim(fishes.gameObject, i + "_FishFinish", "Minigame_Fishes_ANIM_FINISH").AddComponent<RenderTechniqueSpine>();
         }
     }
@@ -117,7 +120,7 @@ public static partial class Scenes
     /// </summary>
     public static void AddMinigameParts(GameObject go)
     {
-        if (go.name.EndsWith("_Starter"))
+        if (System.Array.IndexOf(s_starters, go.name) >= 0)
         {
             // A minigame's starter: the camera moves to its focus anchor, whose CinemaSetup holds
             // the zooms, and the speech bubble sits at its bubble anchor.

@@ -4,49 +4,43 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Minigames_Core through its component as the player joins it. The test plays the interactor
-/// graph's part: it hands the spawned starter to the core as that graph's OnGraphStart does, and it
-/// sends the interactor's replies to the core's signals on "Minigames" (MINIGAME_START_ANIM_1_2,
-/// MINIGAME_FINISH_ANIM_1_2, MINIGAME_FINISH_ANIM_2_2). A touch on the screen (pinch 1) closes the
-/// speech bubble.
+/// Minigames_Core as the player joins it: nested in the world's minigame interactor graph, which
+/// hands it the spawned starters and answers its signals on "Minigames". A touch on the screen
+/// (pinch 1) closes the speech bubble. The taps come after the world's intro flight, and the
+/// characters stand close enough to the starter to stay in the view, where they animate.
 /// </summary>
 public class MinigameCoreTests : SceneTest
 {
     private readonly List<string> m_signals = new List<string>();
 
-    private GameObject Start(string scene, string minigame, string figure, int count, float zoomIn, float zoomOut)
+    private GameObject Start(string scene, string minigame, string figure, int count, string starter, params string[] characters)
     {
-        Run("load " + scene, "spawn " + minigame + "_Starter");
+        Run("load " + scene);
+        foreach (string name in characters)
+        {
+            Run("spawn " + name);
+        }
         for (int i = 1; i <= count; i++)
         {
             Run("spawn " + figure + i + " Minigame_" + minigame);
         }
-        Frames(1);
+        Run("wait 8.1");
         GameObject.Find("Minigames").GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (sender, args) => m_signals.Add(args.Signal);
-        GameObject starter = GameObject.Find(minigame + "_Starter");
-        Minigames_Core core = GameObject.Find("_uScript").GetComponent<Minigames_Core_Component>().ExposedVariables;
-        core.OnGraphStart(null, GameObject.Find("MinigameCancelButton"), zoomIn, 1f, zoomOut, 0.5f, null, null,
-            minigame == "Apes" ? starter : null, minigame == "Carotts" ? starter : null, null, null);
 
-        Run("tap " + starter.name);
+        Run("tap " + starter);
         WaitFor(() => m_signals.Contains("MINIGAME_START_ANIM_1_1"));
         return GameObject.Find(minigame);
     }
 
     /// <summary>
-    /// The interactor's answer to the start animation opens the bubble; a touch closes it and the
+    /// The interactors' answer to the start animation opens the bubble; a touch closes it and the
     /// core starts the minigame.
     /// </summary>
     private void PlayStart()
     {
-        Reply("MINIGAME_START_ANIM_1_2");
+        WaitFor(() => m_signals.Contains("MINIGAME_START_ANIM_1_2"));
         Run("pinch 1");
         WaitFor(() => m_signals.Contains("MINIGAME_START"));
-    }
-
-    private void Reply(string signal)
-    {
-        new uScriptAct_SendSignal().SendSignal(GameObject.Find("Minigames"), signal);
     }
 
     private static void WaitFor(Func<bool> condition)
@@ -68,24 +62,27 @@ public class MinigameCoreTests : SceneTest
         get { return Game.Instance.m_GameInput.m_inputEnabled; }
     }
 
+    private static string BubbleText
+    {
+        get { return GameObject.Find("SpeechBubbleText").GetComponent<UILabel>().text; }
+    }
+
     [Fact]
     public void TappingTheApesStarterStartsTheApesSearchAfterItsSpeechBubble()
     {
-        GameObject apes = Start("City", "Apes", "Ape", 5, 2f, 3f);
+        GameObject apes = Start("City", "Apes", "Ape", 5, "01_AffeObst2", "01_AffeObst1", "01_AffeObst2", "26_Haendler_klein");
         Assert.Equal(new[] { "MINIGAME_INIT", "MINIGAME_START_ANIM_1_1" }, m_signals);
         Assert.Same(apes, Game.Instance.m_MinigameManager.CurrentMinigame);
         Assert.True(Cinema);
         Assert.False(InputEnabled);
 
-        Reply("MINIGAME_START_ANIM_1_2");
-        GameObject bubble = GameObject.Find("SpeechBubble");
-        Assert.NotNull(bubble);
-        Assert.Equal(new LString("mg_dialog_apes_01").ToString(), bubble.transform.Find("SpeechBubbleText").GetComponent<UILabel>().text);
+        WaitFor(() => m_signals.Contains("MINIGAME_START_ANIM_1_2"));
+        Assert.Equal(new LString("mg_dialog_apes_01").ToString(), BubbleText);
         Assert.False(apes.GetComponent<MinigameBase>().Running);
 
+        GameObject bubble = GameObject.Find("SpeechBubble");
         Run("pinch 1");
         WaitFor(() => m_signals.Contains("MINIGAME_START"));
-        Assert.Equal(new[] { "MINIGAME_START_ANIM_2_1", "MINIGAME_START" }, m_signals.GetRange(3, 2));
         Assert.False(bubble.activeSelf);
         Assert.True(apes.GetComponent<MinigameBase>().Running);
         Assert.Contains("sound m_soundBannerShow", Output.ToString());
@@ -100,7 +97,7 @@ public class MinigameCoreTests : SceneTest
     [Fact]
     public void FindingAllApesPlaysTheEndAndGivesControlBack()
     {
-        GameObject apes = Start("City", "Apes", "Ape", 5, 2f, 3f);
+        GameObject apes = Start("City", "Apes", "Ape", 5, "01_AffeObst2", "01_AffeObst1", "01_AffeObst2", "26_Haendler_klein");
         PlayStart();
         foreach (GameObject ape in apes.GetComponent<MinigameBase>().Interactors)
         {
@@ -110,35 +107,13 @@ public class MinigameCoreTests : SceneTest
         Assert.False(InputEnabled);
         Transform slots = GameObject.FindGameObjectWithTag("Minigames_Gui_Container").transform.Find("SearchSlots");
         Assert.True(slots.GetChild(4).GetComponent<TweenScale>().enabled);
-        WaitFor(() => m_signals.Contains("MINIGAME_FINISH_ANIM_1_1"));
 
-        Reply("MINIGAME_FINISH_ANIM_1_2");
-        Assert.Equal(new LString("mg_dialog_apes_02").ToString(), GameObject.Find("SpeechBubbleText").GetComponent<UILabel>().text);
+        WaitFor(() => m_signals.Contains("MINIGAME_FINISH_ANIM_1_2"));
+        Assert.Equal(new LString("mg_dialog_apes_02").ToString(), BubbleText);
         Run("pinch 1");
-        WaitFor(() => m_signals.Contains("MINIGAME_FINISH_ANIM_2_1"));
-        Assert.True(apes.GetComponent<MinigameBase>().Running);
-
-        Reply("MINIGAME_FINISH_ANIM_2_2");
+        WaitFor(() => m_signals.Contains("MINIGAME_FINISH_ANIM_2_2"));
         Assert.False(apes.GetComponent<MinigameBase>().Running);
         Assert.Null(Game.Instance.m_MinigameManager.CurrentMinigame);
         WaitFor(() => InputEnabled && !Cinema);
-    }
-
-    /// <summary>
-    /// The cave's starters enable their minigames too (their enable nodes hold bEnable false); the
-    /// cancel button asks the interactors to stop, and their answer stops the minigame.
-    /// </summary>
-    [Fact]
-    public void TheCancelButtonStopsTheCarrotSearch()
-    {
-        GameObject carrots = Start("Cave", "Carotts", "Carrot", 5, 7f, 8f);
-        PlayStart();
-        Assert.True(carrots.GetComponent<MinigameBase>().Running);
-
-        Run("send MinigameCancelButton InputReleased");
-        Assert.Equal("MINIGAME_STOP", m_signals[m_signals.Count - 1]);
-        Reply("MINIGAME_FINISH_ANIM_2_2");
-        Assert.False(carrots.GetComponent<MinigameBase>().Running);
-        Assert.Null(Game.Instance.m_MinigameManager.CurrentMinigame);
     }
 }

@@ -1,12 +1,13 @@
 using UnityEngine;
 
 /// <summary>
-/// The scene component that runs the Minigames_Core graph: it makes the graph, hands it its object
-/// and forwards the engine's messages that the graph has.
+/// The scene component that runs the Minigames_City_Interactors graph (the City's characters
+/// around the minigames): it makes the graph, hands it its object and forwards the engine's
+/// messages that the graph has.
 /// </summary>
-public class Minigames_Core_Component : uScriptCode
+public class Minigames_City_Interactors_Component : uScriptCode
 {
-    public Minigames_Core ExposedVariables = new Minigames_Core();
+    public Minigames_City_Interactors ExposedVariables = new Minigames_City_Interactors();
 
     void Awake()
     {
