@@ -3,8 +3,8 @@ using UnityEngine;
 public static partial class Scenes
 {
     /// <summary>
-    /// The Cave world's two graphs and AudioTest (a sheep's sound), each through its component on
-    /// the scene's uScript master object, and the paths their characters walk and fly along: one straight path across the
+    /// The Cave world's two graphs, its minigame characters' graph and AudioTest (a sheep's sound),
+    /// each through its component on the scene's uScript master object, and the paths their characters walk and fly along: one straight path across the
     /// view each, named as the graphs' path nodes ask for it.
     /// </summary>
     private static void AddCaveGraphs()
@@ -29,6 +29,7 @@ public static partial class Scenes
         new GameObject("56_Raeuber3_End").transform.position = new Vector3(8f, -4f, 0f);
 
         GameObject master = GameObject.Find("_uScript");
+        master.AddComponent<Minigames_Cave_Interactors_Component>();
         master.AddComponent<Cave_Component>();
         master.AddComponent<Cave_part2_Component>();
         master.AddComponent<AudioTest_Component>();

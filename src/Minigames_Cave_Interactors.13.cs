@@ -2,10 +2,6 @@ using UnityEngine;
 using System;
 using System.Xml.Serialization;
 
-using uScriptAct;
-using GameBaseSystems;
-using uScriptCon;
-using uScript;
 
 public partial class Minigames_Cave_Interactors : uScriptLogic
 {

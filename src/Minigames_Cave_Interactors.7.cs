@@ -1,6 +1,5 @@
 using System.Reflection.Emit;
 using UnityEngine;
-using uScriptConditionEvaluator;
 
 public partial class Minigames_Cave_Interactors : uScriptLogic
 {

@@ -135,7 +135,7 @@ public partial class Minigames_Cave_Interactors : uScriptLogic
     /// unregistered on each load.
     /// </summary>
     private bool m_RegisteredForEvents = false;
-    private ContinueExecution m_ContinueExecution = ContinueExecution.Always;
+    private ContinueExecution m_ContinueExecution;
     private bool m_Breakpoint;
     /// <summary>
     ///  Carotts_Starter
