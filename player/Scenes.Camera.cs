@@ -6,9 +6,9 @@ using UnityEngine;
 public static partial class Scenes
 {
     /// <summary>
-    /// The parallax layers' factors, far to near: the graphs place their objects on layers 3 to 6.
+    /// The parallax layers' factors, far to near: the graphs place their objects on layers 3 to 9.
     /// </summary>
-    private static readonly float[] s_parallaxFactors = { 0.9f, 0.7f, 0.5f, 0.35f, 0.2f, 0.1f, 0.05f };
+    private static readonly float[] s_parallaxFactors = { 0.9f, 0.7f, 0.5f, 0.35f, 0.2f, 0.1f, 0.05f, 0.03f, 0.01f, 0f };
 
     /// <summary>
     /// On the camera: the intro flight down to its start, the culling of skeletons out of view and

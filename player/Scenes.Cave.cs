@@ -18,8 +18,8 @@ public static partial class Scenes
         AddCavePath("Path_72_Sindbad_zumbeginn", "Path_72_Sindbad_zumbeginn");
         AddCavePath("Path_49_Beduinenjunge", "Path_49_Beduinenjunge");
 
-        // The points whose distances Cave_part2's start measures for the turtle's and the third
-        // robber's walks.
+        // The third robber and the points whose distances Cave_part2's start measures for the
+        // turtle's and his walks; the carrot boy's points on the mountain.
         for (int i = 1; i <= 3; i++)
         {
             new GameObject("28_Schildkroete_" + i + "_Begin").transform.position = new Vector3(-6f, -i, 0f);
@@ -27,6 +27,10 @@ public static partial class Scenes
         }
         new GameObject("56_Raeuber3_Start").transform.position = new Vector3(-8f, -4f, 0f);
         new GameObject("56_Raeuber3_End").transform.position = new Vector3(8f, -4f, 0f);
+        Figure("56_Raeuber3", new Vector3(-8f, -4f, 0f));
+        new GameObject("MountainTop_Start").transform.position = new Vector3(-4f, 3f, 0f);
+        new GameObject("MountainTop_Mid").transform.position = new Vector3(0f, 4f, 0f);
+        new GameObject("MountainTop_End").transform.position = new Vector3(4f, 3f, 0f);
 
         GameObject master = GameObject.Find("_uScript");
         master.AddComponent<Minigames_Cave_Interactors_Component>();

@@ -11,6 +11,9 @@ public static partial class Scenes
 {
     private const int c_slots = 5;
 
+    /// <summary>Which of the two meerkats sits in each hole, in the order the holes are spawned, as the Cave's graph names them ("08_Erdmaennchen1_0").</summary>
+    private const string c_meerkatKinds = "12122112";
+
     /// <summary>The objects the interactor graphs hand to the core as the six minigames' starters.</summary>
     private static readonly string[] s_starters = { "01_AffeObst2", "23_Aladin_Minigame_Vase", "04_Fishes_Starter", "MG_Collider", "Wackamole_Starter", "Shuffle_Starter" };
 
@@ -150,7 +153,9 @@ public static partial class Scenes
                 break;
             case "Minigame_Wackamole":
                 go.AddComponent<StrictModeVars>();
-                GameObject meerkat = Child(go, "Erdmaennchen" + (GameObject.FindGameObjectsWithTag(go.tag).Length % 2 + 1));
+                int hole = GameObject.FindGameObjectsWithTag(go.tag).Length - 1;
+                int kind = c_meerkatKinds[hole % c_meerkatKinds.Length] - '0';
+                GameObject meerkat = Child(go, "0" + (7 + kind) + "_Erdmaennchen" + kind + "_" + hole);
                 meerkat.AddComponent<SkeletonAnimation>();
                 meerkat.AddComponent<RenderTechniqueSpine>();
                 meerkat.AddComponent<AudioPlayer>();

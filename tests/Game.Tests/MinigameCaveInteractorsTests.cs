@@ -11,16 +11,13 @@ using Xunit;
 public class MinigameCaveInteractorsTests : SceneTest
 {
     /// <summary>
-    /// Builds the Cave with the named objects standing in it when the graph starts, and runs its
-    /// first second.
+    /// Builds the Cave with the first hole of whack-a-meerkat, and its meerkat, standing in it when
+    /// the graph starts, and runs its first second.
     /// </summary>
-    private void Load(params string[] names)
+    private void Load()
     {
         Application.LoadLevel("Cave");
-        foreach (string name in names)
-        {
-            Run("spawn " + name);
-        }
+        Run("spawn Erdloch_0 Minigame_Wackamole");
         Frames(60);
     }
 
@@ -32,7 +29,7 @@ public class MinigameCaveInteractorsTests : SceneTest
     [Fact]
     public void ATapOnAHoleBringsItsMeerkatOutToReactAndHideAgain()
     {
-        Load("Erdloch_0", "08_Erdmaennchen1_0");
+        Load();
 
         Run("tap Erdloch_0", "wait 3");
 
@@ -45,7 +42,7 @@ public class MinigameCaveInteractorsTests : SceneTest
     [Fact]
     public void AHoleHearsNoTapWhileItsMeerkatIsOut()
     {
-        Load("Erdloch_0", "08_Erdmaennchen1_0");
+        Load();
 
         Run("tap Erdloch_0", "tap Erdloch_0", "wait 3", "tap Erdloch_0", "wait 0.1");
 
@@ -55,7 +52,7 @@ public class MinigameCaveInteractorsTests : SceneTest
     [Fact]
     public void AHoleHearsNoTapWhileWhackAMeerkatRuns()
     {
-        Load("Erdloch_0", "08_Erdmaennchen1_0");
+        Load();
         StartWackamole();
 
         Run("tap Erdloch_0", "wait 0.1");
@@ -70,7 +67,7 @@ public class MinigameCaveInteractorsTests : SceneTest
     [Fact]
     public void TheEndOfWhackAMeerkatBringsTheMeerkatsOutToDanceAndIsAnswered()
     {
-        Load("Minigames", "Erdloch_0", "08_Erdmaennchen1_0");
+        Load();
         List<string> signals = StartWackamole();
 
         new uScriptAct_SendSignal().SendSignal(GameObject.Find("Minigames"), "MINIGAME_FINISH_ANIM_1_1");
@@ -92,11 +89,7 @@ public class MinigameCaveInteractorsTests : SceneTest
         Game.Instance.m_MinigameManager.CurrentMinigame = wackamole;
         wackamole.GetComponent<MinigameBase>().Running = true;
         List<string> signals = new List<string>();
-        GameObject container = GameObject.Find("Minigames");
-        if (container != null)
-        {
-            container.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (sender, args) => signals.Add(args.Signal);
-        }
+        GameObject.Find("Minigames").GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (sender, args) => signals.Add(args.Signal);
         return signals;
     }
 }

@@ -116,4 +116,22 @@ public class MinigameCoreTests : SceneTest
         Assert.Null(Game.Instance.m_MinigameManager.CurrentMinigame);
         WaitFor(() => InputEnabled && !Cinema);
     }
+
+    /// <summary>
+    /// The cave's starters make their minigames current too (their enable nodes hold bEnable
+    /// false); the cancel button asks the interactors to stop, and their answer stops the game.
+    /// </summary>
+    [Fact]
+    public void TheCancelButtonStopsTheCarrotSearch()
+    {
+        GameObject carrots = Start("Cave", "Carotts", "Carrot", 5, "MG_Collider", "13_KarottenJungeMitEsel", "MG_Collider", "13_Karottenjunge_Versteck");
+        PlayStart();
+        Assert.True(carrots.GetComponent<MinigameBase>().Running);
+
+        Run("send MinigameCancelButton InputReleased");
+        Assert.Equal("MINIGAME_STOP", m_signals[m_signals.Count - 1]);
+        WaitFor(() => m_signals.Contains("MINIGAME_FINISH_ANIM_2_2"));
+        Assert.False(carrots.GetComponent<MinigameBase>().Running);
+        Assert.Null(Game.Instance.m_MinigameManager.CurrentMinigame);
+    }
 }

@@ -4,7 +4,7 @@ using Xunit;
 
 /// <summary>
 /// The nested graphs Minigames_Start_Signals and Minigames_End_Signals in the loaded Cave, made as
-/// an interactor graph makes them: the core's signals sent to the container "Minigames" reach the
+/// an interactor graph makes them, with the Cave's own minigame graph taken out: the core's signals sent to the container "Minigames" reach the
 /// start graph of the minigame they are meant for, and the end graph's inputs answer there.
 /// </summary>
 public class MinigameSignalsTests : SceneTest
@@ -16,7 +16,9 @@ public class MinigameSignalsTests : SceneTest
     {
         Run("load Cave");
         Frames(1);
-        m_container = GameObject.Find("Minigames") ?? new GameObject("Minigames");
+        Object.Destroy(GameObject.Find("_uScript").GetComponent<Minigames_Cave_Interactors_Component>());
+        Frames(1);
+        m_container = GameObject.Find("Minigames");
     }
 
     private Minigames_Start_Signals StartSignals(string minigame)

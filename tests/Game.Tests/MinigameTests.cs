@@ -7,8 +7,8 @@ using Xunit;
 
 /// <summary>
 /// The six minigames of the worlds as the player builds them, their interactors made by spawn and
-/// tapped through the game's input. The test plays the minigame graph's part when a starter is
-/// touched: the enable node makes the minigame current, the handler node inits and starts it, the
+/// tapped through the game's input. The test takes the world's minigame graph out and plays its
+/// part when a starter is touched: the enable node makes the minigame current, the handler node inits and starts it, the
 /// bridge's release reaches the touch node, and a finish pops the slots, plays the finish animation
 /// and stops it.
 /// </summary>
@@ -27,6 +27,8 @@ public class MinigameTests : SceneTest
     private T Start<T>(string scene, string minigame, string tag, string name, int count) where T : MinigameBase
     {
         Run("load " + scene, "wait 1");
+        GameObject master = GameObject.Find("_uScript");
+        UnityEngine.Object.Destroy(master.GetComponent<Minigames_City_Interactors_Component>() ?? (uScriptCode)master.GetComponent<Minigames_Cave_Interactors_Component>());
         for (int i = 1; i <= count; i++)
         {
             Run("spawn " + name + i + " " + tag);
@@ -37,7 +39,7 @@ public class MinigameTests : SceneTest
         touch.OnFinished += (sender, args) =>
         {
             m_finished++;
-            new uScriptAct_Minigame_Gui().FancyMagic(m_minigame.GetComponent<Shuffle>() != null ? "Shuffle" : "Search");
+            new uScriptAct_Minigame_Gui().FancyMagic(m_minigame.GetComponent<Shuffle>() != null ? "ShuffleSlots" : "SearchSlots");
             new uScriptAct_Minigame_Animations().PlayFinishAnim(m_minigame);
             m_handler.StopGame(m_minigame);
         };
@@ -52,7 +54,7 @@ public class MinigameTests : SceneTest
 
     private static string[] Slots(string row)
     {
-        Transform slots = GameObject.FindGameObjectWithTag("Minigames_Gui_Container").transform.Find(row);
+        Transform slots = GameObject.FindGameObjectWithTag("Minigames_Gui_Container").transform.Find(row + "Slots");
         return Enumerable.Range(0, slots.childCount).Select(i => slots.GetChild(i).GetComponent<UISprite>().spriteName).ToArray();
     }
 
@@ -179,7 +181,7 @@ public class MinigameTests : SceneTest
         }
 
         Finished(wackamole);
-        Assert.Contains("anim Erdmaennchen1 Lachen", Output.ToString());
+        Assert.Matches("anim 08_Erdmaennchen1_. Lachen", Output.ToString());
     }
 
     private static GameObject[] Up(Search_Wackamole wackamole)
