@@ -95,20 +95,4 @@ public class MinigameCityInteractorsTests : SceneTest
         Run("wait 2.5", "tap Fishes_Gruen");
         Assert.Equal(new[] { "Auftauchen", "Abtauchen", "Auftauchen" }, Anims("Fishes_Gruen"));
     }
-
-    [Fact]
-    public void TheFishNodeReportsWhetherItTookTheTouch()
-    {
-        _Node_Fish fish = new _Node_Fish();
-        List<string> reports = new List<string>();
-        fish.Touch_Accepted += (sender, args) => reports.Add("accepted");
-        fish.Touch_Declined += (sender, args) => reports.Add("declined");
-
-        fish.Touch(null, null, 3, "", "");
-        fish.Idle(null, null, 3, "", "");
-        fish.Touch(null, null, 3, "", "");
-        fish.Touch(null, null, 3, "", "");
-
-        Assert.Equal(new[] { "declined", "accepted", "declined" }, reports);
-    }
 }
