@@ -238,11 +238,11 @@ public class Player
         Frames(1);
         for (int i = 1; i <= c_moveFrames; i++)
         {
-            float spread = c_pinchStart / 2f * (1f + (factor - 1f) * i / c_moveFrames);
+            float spread = half * (1f + (factor - 1f) * i / c_moveFrames);
             PlaceTouches(touches, centre, spread, TouchPhase.Moved);
             Frames(1);
         }
-        PlaceTouches(touches, centre, c_pinchStart / 2f * factor, TouchPhase.Ended);
+        PlaceTouches(touches, centre, half * factor, TouchPhase.Ended);
         Frames(1);
         Input.SetTouches(new Touch[0]);
     }

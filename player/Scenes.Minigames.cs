@@ -4,14 +4,17 @@ using UnityEngine;
 /// The worlds' minigames: each minigame object with its script as its prefab sets it, the minigame
 /// GUI container with the slot rows, and "uScriptClickBridge", which passes taps during a minigame
 /// on to the graphs. The interactors come from `spawn NAME TAG` under the minigame's tag, and spawn
-/// gives them the parts their minigame uses (AddMinigameParts); a starter (s_starters)
-/// gets the anchors the camera and the speech bubble go to.
+/// gives them the parts their minigame uses (AddMinigameParts); a starter (s_starters) gets the
+/// anchors the camera and the speech bubble go to.
 /// </summary>
 public static partial class Scenes
 {
     private const int c_slots = 5;
 
-    /// <summary>Which of the two meerkats sits in each hole, in the order the holes are spawned, as the Cave's graph names them ("08_Erdmaennchen1_0").</summary>
+    /// <summary>
+    /// Which of the two meerkats sits in each hole, in the order the holes are spawned, as the
+    /// Cave's graph names them ("08_Erdmaennchen1_0").
+    /// </summary>
     private const string c_meerkatKinds = "12122112";
 
     /// <summary>The objects the interactor graphs hand to the core as the six minigames' starters.</summary>
