@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -21,12 +20,6 @@ public class CityTests : SceneTest
             Run("spawn " + name);
         }
         Frames(1);
-    }
-
-    private string[] Anims(string name)
-    {
-        return Regex.Matches(Output.ToString(), "^anim " + name + " (\\S+)", RegexOptions.Multiline)
-            .Select(m => m.Groups[1].Value).ToArray();
     }
 
     [Fact]

@@ -21,11 +21,6 @@ public class MinigameCaveInteractorsTests : SceneTest
         Frames(60);
     }
 
-    private string[] Lines(string start)
-    {
-        return Output.ToString().Split('\n').Select(line => line.Trim()).Where(line => line.StartsWith(start)).ToArray();
-    }
-
     [Fact]
     public void ATapOnAHoleBringsItsMeerkatOutToReactAndHideAgain()
     {

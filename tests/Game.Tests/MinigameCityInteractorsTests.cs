@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
-using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -36,12 +34,6 @@ public class MinigameCityInteractorsTests : SceneTest
     {
         new uScriptAct_EnableMinigame().In(null, GameObject.Find(minigame), true);
         new uScriptAct_SendSignal().SendSignal(GameObject.Find("Minigames"), "MINIGAME_START_ANIM_1_1");
-    }
-
-    private string[] Anims(string name)
-    {
-        return Regex.Matches(Output.ToString(), "^anim " + name + " (\\S+)", RegexOptions.Multiline)
-            .Select(m => m.Groups[1].Value).ToArray();
     }
 
     [Fact]

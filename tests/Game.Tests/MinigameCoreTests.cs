@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
@@ -28,7 +27,7 @@ public class MinigameCoreTests : SceneTest
         GameObject.Find("Minigames").GetComponent<uScript_ReceiveSignal>().OnReceiveSignal += (sender, args) => m_signals.Add(args.Signal);
 
         Run("tap " + starter);
-        WaitFor(() => m_signals.Contains("MINIGAME_START_ANIM_1_1"));
+        WaitUntil(() => m_signals.Contains("MINIGAME_START_ANIM_1_1"));
         return GameObject.Find(minigame);
     }
 
@@ -38,18 +37,9 @@ public class MinigameCoreTests : SceneTest
     /// </summary>
     private void PlayStart()
     {
-        WaitFor(() => m_signals.Contains("MINIGAME_START_ANIM_1_2"));
+        WaitUntil(() => m_signals.Contains("MINIGAME_START_ANIM_1_2"));
         Run("pinch 1");
-        WaitFor(() => m_signals.Contains("MINIGAME_START"));
-    }
-
-    private static void WaitFor(Func<bool> condition)
-    {
-        for (int frame = 0; frame < 600 && !condition(); frame++)
-        {
-            Frames(1);
-        }
-        Assert.True(condition());
+        WaitUntil(() => m_signals.Contains("MINIGAME_START"));
     }
 
     private static bool Cinema
@@ -76,13 +66,13 @@ public class MinigameCoreTests : SceneTest
         Assert.True(Cinema);
         Assert.False(InputEnabled);
 
-        WaitFor(() => m_signals.Contains("MINIGAME_START_ANIM_1_2"));
+        WaitUntil(() => m_signals.Contains("MINIGAME_START_ANIM_1_2"));
         Assert.Equal(new LString("mg_dialog_apes_01").ToString(), BubbleText);
         Assert.False(apes.GetComponent<MinigameBase>().Running);
 
         GameObject bubble = GameObject.Find("SpeechBubble");
         Run("pinch 1");
-        WaitFor(() => m_signals.Contains("MINIGAME_START"));
+        WaitUntil(() => m_signals.Contains("MINIGAME_START"));
         Assert.False(bubble.activeSelf);
         Assert.True(apes.GetComponent<MinigameBase>().Running);
         Assert.Contains("sound m_soundBannerShow", Output.ToString());
@@ -108,13 +98,13 @@ public class MinigameCoreTests : SceneTest
         Transform slots = GameObject.FindGameObjectWithTag("Minigames_Gui_Container").transform.Find("SearchSlots");
         Assert.True(slots.GetChild(4).GetComponent<TweenScale>().enabled);
 
-        WaitFor(() => m_signals.Contains("MINIGAME_FINISH_ANIM_1_2"));
+        WaitUntil(() => m_signals.Contains("MINIGAME_FINISH_ANIM_1_2"));
         Assert.Equal(new LString("mg_dialog_apes_02").ToString(), BubbleText);
         Run("pinch 1");
-        WaitFor(() => m_signals.Contains("MINIGAME_FINISH_ANIM_2_2"));
+        WaitUntil(() => m_signals.Contains("MINIGAME_FINISH_ANIM_2_2"));
         Assert.False(apes.GetComponent<MinigameBase>().Running);
         Assert.Null(Game.Instance.m_MinigameManager.CurrentMinigame);
-        WaitFor(() => InputEnabled && !Cinema);
+        WaitUntil(() => InputEnabled && !Cinema);
     }
 
     /// <summary>
@@ -130,7 +120,7 @@ public class MinigameCoreTests : SceneTest
 
         Run("send MinigameCancelButton InputReleased");
         Assert.Equal("MINIGAME_STOP", m_signals[m_signals.Count - 1]);
-        WaitFor(() => m_signals.Contains("MINIGAME_FINISH_ANIM_2_2"));
+        WaitUntil(() => m_signals.Contains("MINIGAME_FINISH_ANIM_2_2"));
         Assert.False(carrots.GetComponent<MinigameBase>().Running);
         Assert.Null(Game.Instance.m_MinigameManager.CurrentMinigame);
     }

@@ -66,15 +66,6 @@ public class MinigameTests : SceneTest
         return Enumerable.Range(0, 5).Select(i => i < found ? foundSprite : openSprite).ToArray();
     }
 
-    private static void WaitUntil(Func<bool> condition)
-    {
-        for (int frame = 0; frame < 60 * 20 && !condition(); frame++)
-        {
-            Frames(1);
-        }
-        Assert.True(condition());
-    }
-
     private int Count(string text)
     {
         return Regex.Matches(Output.ToString(), Regex.Escape(text)).Count;

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -34,6 +36,35 @@ public abstract class SceneTest : IDisposable
         {
             EngineLoop.Step();
         }
+    }
+
+    /// <summary>
+    /// The lines of the output that start with the text, trimmed.
+    /// </summary>
+    protected string[] Lines(string start)
+    {
+        return Output.ToString().Split('\n').Select(line => line.Trim()).Where(line => line.StartsWith(start)).ToArray();
+    }
+
+    /// <summary>
+    /// The names of the animations the object has played, in order.
+    /// </summary>
+    protected string[] Anims(string name)
+    {
+        return Regex.Matches(Output.ToString(), "^anim " + name + " (\\S+)", RegexOptions.Multiline)
+            .Select(m => m.Groups[1].Value).ToArray();
+    }
+
+    /// <summary>
+    /// Runs frames until the condition holds, for ten seconds of game time at the most.
+    /// </summary>
+    protected static void WaitUntil(Func<bool> condition)
+    {
+        for (int frame = 0; frame < 600 && !condition(); frame++)
+        {
+            Frames(1);
+        }
+        Assert.True(condition());
     }
 
     public void Dispose()
