@@ -20,16 +20,20 @@ public static partial class Scenes
     /// <summary>The objects the interactor graphs hand to the core as the six minigames' starters.</summary>
     private static readonly string[] s_starters = { "01_AffeObst2", "23_Aladin_Minigame_Vase", "04_Fishes_Starter", "MG_Collider", "Wackamole_Starter", "Shuffle_Starter" };
 
+    /// <summary>
+    /// The fishes' search keeps its fishes in the scene, where their own graph goes on with them.
+    /// </summary>
     private static void AddCityMinigames()
     {
         AddMinigameGui(Search.guiTag);
         AddMinigame<Search_Apes>("Apes", "Minigame_Apes");
         AddMinigame<Search_Vases>("Vases", "Minigame_Vases").StrictMode = true;
         Search_Fishes fishes = AddMinigame<Search_Fishes>("Fishes", "Minigame_Fishes");
+        fishes.DisableInteractorsOnGameStart = false;
         for (int i = 1; i <= c_slots; i++)
         {
             AddFishAnim(fishes.gameObject, i + "_Fishes_Start", "Minigame_Fishes_ANIM_START").AddComponent<uScriptEvt_Touched>();
-            AddFishAnim(fishes.gameObject, i + "_FishFinish", "Minigame_Fishes_ANIM_FINISH").AddComponent<RenderTechniqueSpine>();
+            AddFishAnim(fishes.gameObject, i + "_FishFinish", "Minigame_Fishes_ANIM_FINISH");
         }
     }
 
@@ -106,14 +110,15 @@ public static partial class Scenes
     }
 
     /// <summary>
-    /// A fish of the start or finish show: its name's first digit is its slot, and its particles
-    /// are named after it.
+    /// A fish of the start or finish show, played through the game's Spine render technique: its
+    /// name's first digit is its slot, and its particles are named after it.
     /// </summary>
     private static GameObject AddFishAnim(GameObject minigame, string name, string tag)
     {
         GameObject fish = Child(minigame, name);
         fish.tag = tag;
         fish.AddComponent<SkeletonAnimation>();
+        fish.AddComponent<RenderTechniqueSpine>();
         GameObject particles = Child(fish, "Particle_" + name);
         particles.AddComponent<ParticleSystem>();
         particles.AddComponent<LinkToSpineBone>();

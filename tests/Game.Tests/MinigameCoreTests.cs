@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -123,5 +124,26 @@ public class MinigameCoreTests : SceneTest
         WaitUntil(() => m_signals.Contains("MINIGAME_FINISH_ANIM_2_2"));
         Assert.False(carrots.GetComponent<MinigameBase>().Running);
         Assert.Null(Game.Instance.m_MinigameManager.CurrentMinigame);
+    }
+
+    /// <summary>
+    /// The start fishes play the start show; the search's fishes stay in the scene, and after a
+    /// cancel a tap while one waits under water brings it up through its own graph.
+    /// </summary>
+    [Fact]
+    public void TheFishSearchPlaysItsStartFishesAndACancelLeavesTheFishesToTheirGraph()
+    {
+        Start("City", "Fishes", "Fish", 4, "04_Fishes_Starter", "04_Eseljunge", "04_Fishes_Starter", "Fishes_Gruen Minigame_Fishes");
+        PlayStart();
+        Assert.Contains("look_start", Anims("1_Fishes_Start"));
+
+        Run("send MinigameCancelButton InputReleased");
+        int dived = Anims("Fishes_Gruen").Count(anim => anim == "Abtauchen");
+        WaitUntil(() => m_signals.Contains("MINIGAME_FINISH_ANIM_2_2") && Anims("Fishes_Gruen").Count(anim => anim == "Abtauchen") > dived);
+        Run("wait 1.1");
+        int surfaced = Anims("Fishes_Gruen").Count(anim => anim == "Auftauchen");
+        Run("tap Fishes_Gruen");
+        Assert.Equal(surfaced + 1, Anims("Fishes_Gruen").Count(anim => anim == "Auftauchen"));
+        Assert.Empty(Lines("error: Coroutine"));
     }
 }
