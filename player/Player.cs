@@ -103,6 +103,14 @@ public class Player
                 GUI.Click(line.Substring(command.Length).Trim());
                 Frames(1);
                 break;
+            case "look":
+                if (argCount < 1)
+                {
+                    Usage("look NAME");
+                    return;
+                }
+                Look(line.Substring(command.Length).Trim());
+                break;
             case "send":
                 if (argCount != 2)
                 {
@@ -271,8 +279,7 @@ public class Player
             Console.WriteLine("no camera");
             return;
         }
-        Vector3 position = camera.transform.position;
-        string line = string.Format(CultureInfo.InvariantCulture, "camera at ({0:F2}, {1:F2}) size {2:F2}", position.x, position.y, camera.orthographicSize);
+        string line = string.Format(CultureInfo.InvariantCulture, "camera at {0} size {1:F2}", Position(camera.transform.position), camera.orthographicSize);
         foreach (Transform child in camera.transform)
         {
             if (child.gameObject.activeSelf && child.localScale.y > 0f && child.name.StartsWith(c_rubberBorder))
@@ -281,6 +288,49 @@ public class Player
             }
         }
         Console.WriteLine(line);
+    }
+
+    /// <summary>
+    /// The object with this name, shown or not, and each of its children, indented: whether it is
+    /// shown, where it stands and what its label or sprite shows, since nothing is drawn.
+    /// </summary>
+    private static void Look(string name)
+    {
+        GameObject go = EngineLoop.FindAny(name);
+        if (go == null)
+        {
+            Console.WriteLine("no object " + name);
+            return;
+        }
+        PrintLook(go, "");
+        foreach (Transform child in go.transform)
+        {
+            PrintLook(child.gameObject, "  ");
+        }
+    }
+
+    private static void PrintLook(GameObject go, string indent)
+    {
+        string line = indent + go.name + (go.activeInHierarchy ? " shown at " : " hidden at ") + Position(go.transform.position);
+        UILabel label = go.GetComponent<UILabel>();
+        if (label != null)
+        {
+            line += " text \"" + label.text + "\"";
+        }
+        UISprite sprite = go.GetComponent<UISprite>();
+        if (sprite != null && !string.IsNullOrEmpty(sprite.spriteName))
+        {
+            line += " sprite " + sprite.spriteName;
+        }
+        Console.WriteLine(line);
+    }
+
+    /// <summary>
+    /// A world position as the player prints it: "(X, Y)", two decimals.
+    /// </summary>
+    private static string Position(Vector3 position)
+    {
+        return string.Format(CultureInfo.InvariantCulture, "({0:F2}, {1:F2})", position.x, position.y);
     }
 
     private static float[] Numbers(string[] words, int start, int count)

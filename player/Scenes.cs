@@ -49,6 +49,8 @@ public static partial class Scenes
         credits.enabled = false;
         TweenPosition creditsRoll = Tween(creditsContainer.gameObject, "CreditsRoll");
         creditsRoll.duration = 10f;
+        // The roll's travel, a screen height up, is a placeholder for the credits' length in the scene.
+        creditsRoll.to = new Vector3(0f, Screen.height, 0f);
         Set(credits, "m_creditsScrollTween", creditsRoll);
 
         GameObject options = Child(menu, "OptionsDialog");

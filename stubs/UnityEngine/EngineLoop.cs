@@ -53,8 +53,13 @@ namespace UnityEngine
             }
             s_coroutines.RemoveAll(c => c.m_done);
             CallOnAll("LateUpdate");
-            CallOnAll("OnGUI");
-            GUI.EndPass();
+            // OnGUI runs for each GUI event, as in the engine: the input's, where a button takes
+            // its click, then the repaint, which shows what the click changed.
+            for (int pass = 0; pass < 2; pass++)
+            {
+                CallOnAll("OnGUI");
+                GUI.EndPass();
+            }
             foreach (Coroutine c in s_coroutines.ToArray())
             {
                 c.ResumeAtEndOfFrame();
@@ -77,6 +82,14 @@ namespace UnityEngine
                 s_pendingLoad = null;
                 LoadNow(name);
             }
+        }
+
+        /// <summary>
+        /// The first scene object with this name, active or not, or null: what the player looks at.
+        /// </summary>
+        public static GameObject FindAny(string name)
+        {
+            return Objects.Find(go => go.name == name);
         }
 
         internal static void Register(GameObject go)

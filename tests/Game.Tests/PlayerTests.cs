@@ -17,4 +17,41 @@ public class PlayerTests : SceneTest
         Assert.Equal(frame + 1 + 60, Time.frameCount);
         Assert.NotNull(Camera.main);
     }
+
+    [Fact]
+    public void LookFindsAnObjectShownOrNotAndTellsItsChildrenTextsAndSprites()
+    {
+        GameObject bubble = new GameObject("Bubble");
+        bubble.transform.position = new Vector3(1.5f, -2f, 0f);
+        bubble.AddComponent<UISprite>();
+        GameObject text = new GameObject("Text");
+        text.transform.SetParent(bubble.transform, false);
+        text.AddComponent<UILabel>().text = "Hello";
+        GameObject slot = new GameObject("Slot");
+        slot.transform.SetParent(bubble.transform, false);
+        slot.AddComponent<UISprite>().spriteName = "Quest_Box";
+        slot.SetActive(false);
+
+        Run("look Bubble", "look Slot", "look Nobody");
+
+        Assert.Equal(new[]
+        {
+            "Bubble shown at (1.50, -2.00)",
+            "  Text shown at (1.50, -2.00) text \"Hello\"",
+            "  Slot hidden at (1.50, -2.00) sprite Quest_Box",
+            "Slot hidden at (1.50, -2.00) sprite Quest_Box",
+            "no object Nobody",
+            "",
+        }, Output.ToString().Split(Environment.NewLine));
+    }
+
+    [Fact]
+    public void TheGuiBoxPrintsItsTextWhenItChangesEvenInTheFrameOfTheClick()
+    {
+        DeviceSelector.s_qualityLevel = DeviceSelector.QualityLevel.HD;
+
+        Run("load MainMenu", "send MainMenu ShowQualitySelection", "wait 0.1", "gui HD", "gui SD");
+
+        Assert.Equal(new[] { "box Quality: HD", "box Quality: SD" }, Lines("box "));
+    }
 }
