@@ -87,7 +87,8 @@ public static partial class Scenes
 
     /// <summary>
     /// The lists a scene file leaves empty are empty arrays; a search gets as many spots as it has
-    /// objects to find, which its random pick asks for.
+    /// objects to find, which its random pick asks for, and a placeholder name of the sprite that
+    /// its found slots show.
     /// </summary>
     private static T AddMinigame<T>(string name, string interactorTag) where T : MinigameBase
     {
@@ -100,6 +101,7 @@ public static partial class Scenes
             search.RandomObjects = new int[0];
             search.StartAnimObjects = new GameObject[0];
             search.FinishAnimObjects = new GameObject[0];
+            search.guiSlotFound = name + "_Found";
             search.RandomPositions = new GameObject[search.ObjectsToFind];
             for (int i = 0; i < search.ObjectsToFind; i++)
             {
