@@ -38,7 +38,7 @@ namespace Spine
             {
                 m_tracks.Add(null);
             }
-            m_tracks[trackIndex] = new TrackEntry(animationName, loop);
+            m_tracks[trackIndex] = new TrackEntry(loop);
             Console.WriteLine("anim " + m_owner.name + " " + animationName);
         }
 

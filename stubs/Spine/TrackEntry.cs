@@ -6,13 +6,10 @@ namespace Spine
         internal float m_time;
         internal int m_loopCount;
 
-        internal TrackEntry(string animationName, bool loop)
+        internal TrackEntry(bool loop)
         {
-            AnimationName = animationName;
             Loop = loop;
         }
-
-        public string AnimationName { get; }
 
         public bool Loop { get; }
     }

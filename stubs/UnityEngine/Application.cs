@@ -40,8 +40,8 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Drops the scene's objects, except those kept with DontDestroyOnLoad, and builds the
-        /// named scene; during a frame this happens at the frame's end.
+        /// Drops the scene's objects and builds the named scene; during a frame this happens at
+        /// the frame's end.
         /// </summary>
         public static void LoadLevel(string name)
         {

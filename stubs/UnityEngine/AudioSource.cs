@@ -65,10 +65,5 @@ namespace UnityEngine
         {
             Console.WriteLine("sound " + clip.name);
         }
-
-        public void PlayOneShot(AudioClip clip, float volumeScale)
-        {
-            PlayOneShot(clip);
-        }
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for the engine's Coroutine: a routine that the frame loop resumes after each yield.
 using System.Collections;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {
@@ -10,14 +9,12 @@ namespace UnityEngine
 
     public sealed class Coroutine : YieldInstruction
     {
-        private readonly Stack<IEnumerator> m_stack = new Stack<IEnumerator>();
+        private readonly IEnumerator m_routine;
         private float m_waitUntil;
         private int m_yieldFrame;
-        private Coroutine m_waitFor;
         private bool m_atEndOfFrame;
 
         internal readonly MonoBehaviour m_owner;
-        internal readonly IEnumerator m_routine;
         internal string m_methodName;
         internal bool m_done;
 
@@ -25,7 +22,6 @@ namespace UnityEngine
         {
             m_owner = owner;
             m_routine = routine;
-            m_stack.Push(routine);
             m_yieldFrame = -1;
         }
 
@@ -35,48 +31,30 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Steps the routine until its next yield: null waits a frame, WaitForSeconds game time, an
-        /// IEnumerator runs nested, a Coroutine is waited for, WaitForEndOfFrame waits for
-        /// ResumeAtEndOfFrame.
+        /// Steps the routine until its next yield: null waits a frame, WaitForSeconds game time,
+        /// WaitForEndOfFrame waits for ResumeAtEndOfFrame.
         /// </summary>
         internal void Resume()
         {
-            if (m_done || m_atEndOfFrame || m_yieldFrame == Time.frameCount || Time.time < m_waitUntil
-                || (m_waitFor != null && !m_waitFor.m_done))
+            if (m_done || m_atEndOfFrame || m_yieldFrame == Time.frameCount || Time.time < m_waitUntil)
             {
                 return;
             }
-            m_waitFor = null;
-            while (!m_done)
+            if (!m_routine.MoveNext())
             {
-                IEnumerator top = m_stack.Peek();
-                if (!top.MoveNext())
-                {
-                    m_stack.Pop();
-                    m_done = m_stack.Count == 0;
-                    continue;
-                }
-                object current = top.Current;
-                if (current is IEnumerator nested)
-                {
-                    m_stack.Push(nested);
-                    continue;
-                }
-                if (current is Coroutine other && !other.m_done)
-                {
-                    m_waitFor = other;
-                }
-                else if (current is WaitForSeconds wait)
-                {
-                    m_waitUntil = Time.time + wait.m_seconds;
-                }
-                else if (current is WaitForEndOfFrame)
-                {
-                    m_atEndOfFrame = true;
-                }
-                m_yieldFrame = Time.frameCount;
+                m_done = true;
                 return;
             }
+            object current = m_routine.Current;
+            if (current is WaitForSeconds wait)
+            {
+                m_waitUntil = Time.time + wait.m_seconds;
+            }
+            else if (current is WaitForEndOfFrame)
+            {
+                m_atEndOfFrame = true;
+            }
+            m_yieldFrame = Time.frameCount;
         }
 
         /// <summary>

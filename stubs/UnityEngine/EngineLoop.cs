@@ -13,7 +13,6 @@ namespace UnityEngine
         private static readonly Dictionary<string, Action> s_sceneBuilders = new Dictionary<string, Action>();
         private static readonly Dictionary<(Type, string), MethodInfo[]> s_methods = new Dictionary<(Type, string), MethodInfo[]>();
         private static readonly List<Coroutine> s_coroutines = new List<Coroutine>();
-        private static readonly List<(MonoBehaviour owner, string method, float at)> s_invokes = new List<(MonoBehaviour, string, float)>();
         private static readonly List<(Object target, float at)> s_destroys = new List<(Object, float)>();
         private static string s_pendingLoad;
         private static bool s_inFrame;
@@ -29,7 +28,7 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// One frame: time, Start, Update, delayed calls and coroutines, LateUpdate, OnGUI, the
+        /// One frame: time, Start, Update, coroutines, LateUpdate, OnGUI, the
         /// coroutines waiting for the end of the frame, then the destroys and the scene load that
         /// the frame asked for.
         /// </summary>
@@ -46,7 +45,6 @@ namespace UnityEngine
                 }
             }
             CallOnAll("Update");
-            RunInvokes();
             foreach (Coroutine c in s_coroutines.ToArray())
             {
                 c.Resume();
@@ -105,7 +103,7 @@ namespace UnityEngine
             }
             foreach (GameObject go in Objects.ToArray())
             {
-                if (go.transform.parent == null && !go.m_keepOnLoad)
+                if (go.transform.parent == null)
                 {
                     DestroyNow(go);
                 }
@@ -164,7 +162,6 @@ namespace UnityEngine
                     Call(mb, "OnDestroy");
                 }
                 StopCoroutines(mb, null);
-                s_invokes.RemoveAll(i => i.owner == mb);
             }
             c.m_destroyed = true;
         }
@@ -251,26 +248,6 @@ namespace UnityEngine
                 if (c.m_owner == owner && (match == null || match(c)))
                 {
                     c.Stop();
-                }
-            }
-        }
-
-        internal static void AddInvoke(MonoBehaviour owner, string method, float at)
-        {
-            s_invokes.Add((owner, method, at));
-        }
-
-        private static void RunInvokes()
-        {
-            foreach ((MonoBehaviour owner, string method, float at) invoke in s_invokes.ToArray())
-            {
-                if (invoke.at <= Time.time)
-                {
-                    s_invokes.Remove(invoke);
-                    if (invoke.owner != null)
-                    {
-                        Call(invoke.owner, invoke.method);
-                    }
                 }
             }
         }

@@ -7,13 +7,8 @@ namespace UnityEngine
     public sealed class GameObject : Object
     {
         internal readonly List<Component> m_components = new List<Component>();
-        internal bool m_keepOnLoad;
         private bool m_activeSelf = true;
         private string m_tag = "Untagged";
-
-        public GameObject() : this("New Game Object")
-        {
-        }
 
         public GameObject(string name) : this(name, true)
         {

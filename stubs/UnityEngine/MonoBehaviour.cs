@@ -1,4 +1,4 @@
-// Stand-in for the engine's MonoBehaviour: a script component with coroutines and delayed calls.
+// Stand-in for the engine's MonoBehaviour: a script component with coroutines.
 using System.Collections;
 
 namespace UnityEngine
@@ -42,11 +42,6 @@ namespace UnityEngine
             return coroutine;
         }
 
-        public void StopCoroutine(IEnumerator routine)
-        {
-            EngineLoop.StopCoroutines(this, c => c.m_routine == routine);
-        }
-
         /// <summary>
         /// Stops every coroutine of this script started by that method name.
         /// </summary>
@@ -55,25 +50,9 @@ namespace UnityEngine
             EngineLoop.StopCoroutines(this, c => c.m_methodName == methodName);
         }
 
-        public void StopCoroutine(Coroutine routine)
-        {
-            if (routine != null)
-            {
-                routine.Stop();
-            }
-        }
-
         public void StopAllCoroutines()
         {
             EngineLoop.StopCoroutines(this, null);
-        }
-
-        /// <summary>
-        /// Calls the named method of this script once the delay in game time has passed.
-        /// </summary>
-        public void Invoke(string methodName, float time)
-        {
-            EngineLoop.AddInvoke(this, methodName, Time.time + time);
         }
     }
 }

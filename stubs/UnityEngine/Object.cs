@@ -74,15 +74,6 @@ namespace UnityEngine
             return copy;
         }
 
-        public static void DontDestroyOnLoad(Object target)
-        {
-            GameObject go = target as GameObject ?? (target as Component)?.gameObject;
-            if (go != null)
-            {
-                go.transform.root.gameObject.m_keepOnLoad = true;
-            }
-        }
-
         public static Object FindObjectOfType(Type type)
         {
             Object[] found = FindObjectsOfType(type);

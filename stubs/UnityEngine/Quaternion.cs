@@ -36,11 +36,6 @@ namespace UnityEngine
             return qy * qx * qz;
         }
 
-        public static Quaternion Euler(Vector3 euler)
-        {
-            return Euler(euler.x, euler.y, euler.z);
-        }
-
         public static Quaternion Inverse(Quaternion q)
         {
             float norm = q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w;

@@ -115,18 +115,6 @@ namespace UnityEngine
             get { return m_parent == null ? localScale : Vector3.Scale(m_parent.lossyScale, localScale); }
         }
 
-        public Vector3 eulerAngles
-        {
-            get { return rotation.eulerAngles; }
-            set { rotation = Quaternion.Euler(value); }
-        }
-
-        public Vector3 localEulerAngles
-        {
-            get { return localRotation.eulerAngles; }
-            set { localRotation = Quaternion.Euler(value); }
-        }
-
         /// <summary>
         /// A point in this transform's space, in world space.
         /// </summary>

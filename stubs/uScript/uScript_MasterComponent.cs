@@ -1,5 +1,4 @@
-// Stand-in for the visual-scripting runtime's master component: the scene's one uScript object, which keeps the graphs' node values.
-using System.Collections.Generic;
+// Stand-in for the visual-scripting runtime's master component: the scene's one uScript object (nothing reads the node values the graphs send it).
 using UnityEngine;
 
 public class uScript_MasterComponent : MonoBehaviour
@@ -17,8 +16,6 @@ public class uScript_MasterComponent : MonoBehaviour
 
     public static uScript_MasterComponent LatestMasterComponent { get; private set; }
 
-    private readonly Dictionary<string, object> m_NodeValues = new Dictionary<string, object>();
-
     private void Awake()
     {
         LatestMasterComponent = this;
@@ -26,6 +23,5 @@ public class uScript_MasterComponent : MonoBehaviour
 
     public void UpdateNodeValue(string guid, object value)
     {
-        m_NodeValues[guid] = value;
     }
 }
