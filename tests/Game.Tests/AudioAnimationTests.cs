@@ -1,21 +1,10 @@
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
 public class AudioAnimationTests : SceneTest
 {
-    /// <summary>
-    /// The Game object's audio part: GameAudio and a UISoundsDB whose click is a placeholder.
-    /// </summary>
-    private static void AddGameAudio()
-    {
-        GameObject game = new GameObject("Game");
-        game.AddComponent<GameAudio>();
-        game.AddComponent<UISoundsDB>().m_soundClick = new AudioClip("Click");
-    }
-
     /// <summary>
     /// An object drawn by a Spine skeleton, as the player's spawn makes it.
     /// </summary>
@@ -25,34 +14,6 @@ public class AudioAnimationTests : SceneTest
         go.AddComponent<SkeletonAnimation>();
         go.AddComponent<RenderTechniqueSpine>();
         return go;
-    }
-
-    [Fact]
-    public void SoundButtonTogglesTheAudioStateAndItsClickIsHeardOnlyWhenTurningAudioOn()
-    {
-        AddGameAudio();
-        if (!GameAudio.GlobalAudioState)
-        {
-            GameAudio.ToggleGlobalAudioState();
-        }
-        GameObject on = new GameObject("AudioOn");
-        GameObject off = new GameObject("AudioOff");
-        GameObject go = new GameObject("SoundButton");
-        SoundButton button = go.AddComponent<SoundButton>();
-        typeof(SoundButton).GetField("m_buttonAudioOn", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(button, on);
-        typeof(SoundButton).GetField("m_buttonAudioOff", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(button, off);
-        Frames(1);
-
-        go.SendMessage("ToggleAudioState");
-        Assert.False(GameAudio.GlobalAudioState);
-        Assert.Equal(0f, GameAudio.GlobalAudioVolume);
-        Assert.True(off.activeSelf && !on.activeSelf);
-        Assert.DoesNotContain("sound", Output.ToString());
-
-        go.SendMessage("ToggleAudioState");
-        Assert.True(GameAudio.GlobalAudioState);
-        Assert.True(on.activeSelf && !off.activeSelf);
-        Assert.Equal("sound Click", Output.ToString().Trim());
     }
 
     [Fact]

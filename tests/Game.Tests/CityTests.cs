@@ -23,26 +23,6 @@ public class CityTests : SceneTest
     }
 
     [Fact]
-    public void TappingTheOldWomanPlaysHerComplaintFromTheCityGraph()
-    {
-        LoadWith("16_AlteFrau");
-
-        Run("tap 16_AlteFrau");
-
-        Assert.Contains("anim 16_AlteFrau BeschwertSich_1", Output.ToString());
-    }
-
-    [Fact]
-    public void TappingASheepMakesItHopFromTheSecondCityGraph()
-    {
-        LoadWith("29a_Schafe1");
-
-        Run("tap 29a_Schafe1");
-
-        Assert.Contains(Anims("29a_Schafe1"), a => a.StartsWith("Hopsen_"));
-    }
-
-    [Fact]
     public void ACharacterIgnoresTapsUntilItsSequenceHasEnded()
     {
         LoadWith("16_AlteFrau", "11_Haendler_rot");

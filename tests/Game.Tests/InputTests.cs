@@ -59,20 +59,6 @@ public class InputTests : SceneTest
         Assert.Equal(new[] { "A Pressed" }, m_heard);
     }
 
-    [Theory]
-    [InlineData("700 384", true)]
-    [InlineData("300 384", false)]
-    [InlineData("700 600", false)]
-    public void TheUnlockSwipeCallsBackWhetherItWentRight(string end, bool unlocked)
-    {
-        List<bool> results = new List<bool>();
-        Game.Instance.m_GameInput.SetUnlockSwipeCheck(GameInput.UnlockSwipe.Right, results.Add);
-
-        Run("drag 500 384 " + end);
-
-        Assert.Equal(new[] { unlocked }, results);
-    }
-
     /// <summary>
     /// The event node on the object, as a graph puts it there, noting what it hears.
     /// </summary>

@@ -108,10 +108,12 @@ public class MainMenuTests : SceneTest
         Assert.False(Shown("ChildProtectionWindow"));
     }
 
-    [Fact]
-    public void AWrongSwipeClosesTheGateAndALaterRightOneOpensNothing()
+    [Theory]
+    [InlineData(SwipeRight)]
+    [InlineData("drag 800 400 500 600")]
+    public void AWrongOrSlantedSwipeClosesTheGateAndALaterRightOneOpensNothing(string wrongSwipe)
     {
-        Run("send MainMenu OnMoreGamesButtonPressed", SwipeRight);
+        Run("send MainMenu OnMoreGamesButtonPressed", wrongSwipe);
         Assert.False(Shown("ChildProtectionWindow"));
 
         Run(SwipeLeft);

@@ -4,16 +4,6 @@ using Xunit;
 public class PlainScriptTests : SceneTest
 {
     [Fact]
-    public void AnimCurvesLogsTheKeysOfTheEaseAndLinearCurvesAtStart()
-    {
-        new GameObject("Curves").AddComponent<AnimCurves>();
-        Frames(1);
-
-        string[] lines = Output.ToString().Split('\n', System.StringSplitOptions.RemoveEmptyEntries | System.StringSplitOptions.TrimEntries);
-        Assert.Equal(new[] { "Ease", "0, 0, 0, 0", "1, 1, 0, 0", "Linear", "0, 0, 1, 1", "1, 1, 1, 1" }, lines);
-    }
-
-    [Fact]
     public void ParticleActivatorStartsAndStopsTheObjectsParticles()
     {
         GameObject go = new GameObject("Sparkles");

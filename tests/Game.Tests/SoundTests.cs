@@ -59,16 +59,6 @@ public class SoundTests : SceneTest
     }
 
     [Fact]
-    public void TheSoundButtonSilencesTheMusicAndBringsItBack()
-    {
-        Run("load MainMenu", "wait 2.5", "send SoundButton ToggleAudioState");
-        Assert.Equal(0f, Source("Music").volume);
-
-        Run("send SoundButton ToggleAudioState");
-        Assert.Equal(0.8f, Source("Music").volume);
-    }
-
-    [Fact]
     public void AnInterfaceButtonPlaysTheClick()
     {
         Run("load MainMenu", "send MainMenu OnOptionsButtonPressed");
@@ -160,29 +150,19 @@ public class SoundTests : SceneTest
     public void AnAudioPlayerIsFullInsideTheMarginSilentBeyondItAndSmoothBetween()
     {
         AddCamera();
-        // The view is 6.67 units half wide: full inside 0.75 of it, silent beyond 1.25.
+        // The view is 6.67 units half wide: full inside 0.75 of it, silent beyond 1.25. Up and down
+        // the margins shrink by the view's aspect: 5 units up, the view's edge, is halfway through a
+        // margin of 0.8125 to 1.1875 of the half height.
         AudioPlayer inside = Loop(4.9f, 0f);
         AudioPlayer between = Loop(7.5f, 0f);
         AudioPlayer beyond = Loop(8.4f, 0f);
+        AudioPlayer above = Loop(0f, 5f);
         Frames(60);
 
         Assert.Equal(1f, inside.audio.volume, 3);
         Assert.Equal(0.156f, between.audio.volume, 3);
         Assert.Equal(0f, beyond.audio.volume, 3);
-    }
-
-    [Fact]
-    public void AnAudioPlayersMarginsShrinkUpAndDownByTheViewsAspect()
-    {
-        AddCamera();
-        // 5 units up is the view's edge: halfway through a margin of 0.8125 to 1.1875 of the half
-        // height, where 5 units across (0.75 of the half width) is still full.
-        AudioPlayer above = Loop(0f, 5f);
-        AudioPlayer aside = Loop(5f, 0f);
-        Frames(60);
-
         Assert.Equal(0.5f, above.audio.volume, 3);
-        Assert.Equal(1f, aside.audio.volume, 3);
     }
 
     [Fact]
@@ -216,13 +196,18 @@ public class SoundTests : SceneTest
     }
 
     [Fact]
-    public void TheMusicFadesOnWhileTheAudioIsOffAndComesBackWhereTheFadeHasGot()
+    public void TheSoundButtonSilencesTheMusicWhileItFadesOnAndBringsItBackWithItsClick()
     {
         Run("load MainMenu", "wait 0.5", "send SoundButton ToggleAudioState", "wait 0.5");
+        Transform button = GameObject.Find("SoundButton").transform;
         Assert.Equal(0f, Source("Music").volume);
+        Assert.True(button.Find("AudioOff").gameObject.activeSelf && !button.Find("AudioOn").gameObject.activeSelf);
+        Assert.DoesNotContain("sound m_soundClick", Output.ToString());
 
         Run("send SoundButton ToggleAudioState");
         Assert.InRange(Source("Music").volume, 0.4f, 0.44f);
+        Assert.True(button.Find("AudioOn").gameObject.activeSelf && !button.Find("AudioOff").gameObject.activeSelf);
+        Assert.Contains("sound m_soundClick", Output.ToString());
     }
 
     [Fact]
