@@ -3,7 +3,7 @@ using UnityEngine;
 public static partial class Scenes
 {
     /// <summary>
-    /// The Cave world's two graphs, its minigame characters' graph and AudioTest (a sheep's sound),
+    /// The Cave world's two graphs, its minigame characters' graph and AudioTest (it does nothing),
     /// each through its component on the scene's uScript master object, and the paths their characters walk and fly along: one straight path across the
     /// view each, named as the graphs' path nodes ask for it.
     /// </summary>

@@ -3,8 +3,9 @@ using UnityEngine;
 public static partial class Scenes
 {
     /// <summary>
-    /// The City world's two graphs, FishMagicScripts (the fishes' flip) and the graph of the
-    /// characters around the minigames run through their components on the scene's master object.
+    /// The City world's two graphs, FishMagicScripts (its lifecycle methods are empty: it does
+    /// nothing) and the graph of the characters around the minigames run through their components
+    /// on the scene's master object.
     /// </summary>
     private static void AddCityGraphs()
     {
