@@ -161,7 +161,8 @@ public static partial class Scenes
     /// <summary>
     /// An object as `spawn` makes it: a 2D box collider and the game's Interactor, so a tap reaches
     /// the graphs through GameInput, and the Spine render technique, so the graphs' animations play
-    /// on it.
+    /// on it. Its skeleton comes from a blank skeleton file with one skin, "default", which a graph
+    /// can read and put on.
     /// </summary>
     public static GameObject Figure(string name, Vector3 position, string tag = null)
     {
@@ -173,7 +174,9 @@ public static partial class Scenes
         go.transform.position = position;
         go.AddComponent<BoxCollider2D>();
         go.AddComponent<Interactor>();
-        go.AddComponent<SkeletonAnimation>();
+        SkeletonAnimation skeleton = go.AddComponent<SkeletonAnimation>();
+        skeleton.skeletonDataAsset = new SkeletonDataAsset(name, "default");
+        skeleton.Reset();
         go.AddComponent<RenderTechniqueSpine>();
         return go;
     }

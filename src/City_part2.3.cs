@@ -289,6 +289,232 @@ if (null == local_55_UnityEngine_GameObject || !m_RegisteredForEvents)
 {
 local_55_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
 }
+// The graph's other objects, by the name each one's use tells: the Taubenfrau's separate
+// variables walk her paths, play her sounds and her walk's animations, turn her round and get her
+// signal; Jasmin's songs play on Jasmin; a pigeon's path is on the object of the path's name. No
+// use tells a name for the rest (the two places where the pigeon changes hands, the pigeons and
+// their wing sounds, the flock's bleating and signal object), so they stay null.
+if (null == local_0_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_0_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_3_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_3_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_11_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_11_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_22_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_22_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_23_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_23_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_31_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_31_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_38_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_38_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_51_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_51_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_56_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_56_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_69_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_69_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_70_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_70_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_79_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_79_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_80_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_80_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_86_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_86_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_88_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_88_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_102_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_102_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_121_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_121_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_125_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_125_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_130_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_130_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_136_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_136_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_144_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_144_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_157_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_157_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_162_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_162_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_169_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_169_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_184_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_184_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_187_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_187_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_194_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_194_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_205_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_205_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_207_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_207_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_208_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_208_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_211_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_211_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_217_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_217_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_226_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_226_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_231_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_231_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_235_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_235_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_241_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_241_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_250_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_250_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_257_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_257_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_258_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_258_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_273_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_273_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_297_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_297_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_302_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_302_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_315_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_315_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_316_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_316_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
+}
+if (null == local_36_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_36_UnityEngine_GameObject = GameObject.Find("10_Jasmin");
+}
+if (null == local_18_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_18_UnityEngine_GameObject = GameObject.Find("Taube_fliegt_Links");
+}
+if (null == local_289_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_289_UnityEngine_GameObject = GameObject.Find("Taube_fliegt_Rechts");
+}
+// The walks' Move Along Path nodes find their paths by the path names they give.
+if (null == logic_uScriptAct_MoveAlongPath_path_65 || !m_RegisteredForEvents)
+{
+logic_uScriptAct_MoveAlongPath_path_65 = GameObject.Find("Jasmin_laeuft_links");
+}
+if (null == logic_uScriptAct_MoveAlongPath_path_305 || !m_RegisteredForEvents)
+{
+logic_uScriptAct_MoveAlongPath_path_305 = GameObject.Find("Jasmin_laeuft_links");
+}
+if (null == logic_uScriptAct_MoveAlongPath_path_247 || !m_RegisteredForEvents)
+{
+logic_uScriptAct_MoveAlongPath_path_247 = GameObject.Find("Jasmin_laeuft_rechts");
+}
+if (null == logic_uScriptAct_MoveAlongPath_path_314 || !m_RegisteredForEvents)
+{
+logic_uScriptAct_MoveAlongPath_path_314 = GameObject.Find("Jasmin_laeuft_rechts");
+}
+if (null == logic_uScriptAct_MoveAlongPath_path_72 || !m_RegisteredForEvents)
+{
+logic_uScriptAct_MoveAlongPath_path_72 = GameObject.Find("Taubenfrau_laeuft_links");
+}
+if (null == logic_uScriptAct_MoveAlongPath_path_197 || !m_RegisteredForEvents)
+{
+logic_uScriptAct_MoveAlongPath_path_197 = GameObject.Find("Taubenfrau_laeuft_links");
+}
+if (null == logic_uScriptAct_MoveAlongPath_path_216 || !m_RegisteredForEvents)
+{
+logic_uScriptAct_MoveAlongPath_path_216 = GameObject.Find("Taubenfrau_laeuft_rechts");
+}
+if (null == logic_uScriptAct_MoveAlongPath_path_275 || !m_RegisteredForEvents)
+{
+logic_uScriptAct_MoveAlongPath_path_275 = GameObject.Find("Taubenfrau_laeuft_rechts");
+}
 RegisterForUnityHooks();
 }
 

@@ -91,4 +91,38 @@ public class CityTests : SceneTest
 
         Assert.Equal(before + 1, Anims("19_Kran").Count(a => a == "Interaktion_Idle"));
     }
+
+    // The City's paths, the spawned figures' skeleton data and City_part2's objects.
+
+    [Fact]
+    public void TheCranesBargeTravelsItsPathAndTheCraneCanBeTappedAgain()
+    {
+        LoadWith("19_Kran", "17_Seefahrer2");
+
+        Run("tap 19_Kran", "wait 16", "tap 19_Kran");
+
+        Assert.Equal(2, Anims("19_Kran").Count(a => a == "Intraktion_Abladen"));
+    }
+
+    [Fact]
+    public void TheScrapAnglerPutsOnASkinOfHisSkeletonAndFishes()
+    {
+        LoadWith("05_Schrottangler");
+
+        Run("tap 05_Schrottangler");
+
+        Assert.Contains(Anims("05_Schrottangler"), a => a == "Angeln_angry" || a == "Angeln_sad");
+    }
+
+    [Fact]
+    public void TappingJasminStopsTheTaubenfrausWalkAndStartsHerTowardsJasmin()
+    {
+        LoadWith("10_Jasmin", "38_Taubenfrau");
+        Run("wait 0.5");
+        int walks = Anims("38_Taubenfrau").Count(a => a == "Walk_Start");
+
+        Run("tap 10_Jasmin");
+
+        Assert.Equal(walks + 1, Anims("38_Taubenfrau").Count(a => a == "Walk_Start"));
+    }
 }
