@@ -91,7 +91,7 @@ public class MinigameTests : SceneTest
         {
             Run("tap " + shown[i].name);
             Assert.Contains("anim " + shown[i].name + " MINIGAME", Output.ToString());
-            Assert.Equal(Filled(i + 1, "", "Quest_Box"), Slots("Search"));
+            Assert.Equal(Filled(i + 1, "Apes_Found", "Quest_Box"), Slots("Search"));
         }
 
         Finished(apes);
@@ -105,11 +105,11 @@ public class MinigameTests : SceneTest
         Assert.Equal("carott_1_missing", Slots("Search")[0]);
 
         Run("tap Carrot3", "tap Carrot1");
-        Assert.Equal(new[] { "", "", "carott_3_missing", "Quest_Box", "Quest_Box" }, Slots("Search"));
+        Assert.Equal(new[] { "Carotts_Found", "Carotts_Found", "carott_3_missing", "Quest_Box", "Quest_Box" }, Slots("Search"));
         Assert.Contains("anim Carrot3 Showup", Output.ToString());
 
         Run("tap Carrot2", "tap Carrot5", "tap Carrot4");
-        Assert.Equal(Filled(5, "", "Quest_Box"), Slots("Search"));
+        Assert.Equal(Filled(5, "Carotts_Found", "Quest_Box"), Slots("Search"));
         Finished(carrots);
     }
 
@@ -123,7 +123,7 @@ public class MinigameTests : SceneTest
         {
             Run("tap Fish" + i);
         }
-        Assert.Equal(Filled(5, "", "Quest_Box"), Slots("Search"));
+        Assert.Equal(Filled(5, "Fishes_Found", "Quest_Box"), Slots("Search"));
         Finished(fishes);
         Assert.All(fishes.Interactors, fish => Assert.False(fish.transform.Find("Particle_" + fish.name).GetComponent<ParticleSystem>().isPlaying));
 
@@ -207,7 +207,7 @@ public class MinigameTests : SceneTest
         Run("tap Ape1", "tap Ape1", "tap Box");
 
         Assert.Equal(1, apes.FoundObjects);
-        Assert.Equal(Filled(1, "", "Quest_Box"), Slots("Search"));
+        Assert.Equal(Filled(1, "Apes_Found", "Quest_Box"), Slots("Search"));
     }
 
     /// <summary>
