@@ -93,7 +93,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -111,7 +111,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -125,7 +125,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -179,7 +179,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -229,7 +229,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -243,7 +243,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -257,7 +257,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -307,7 +307,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -353,7 +353,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"AudioPlayer Control"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -373,7 +373,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -387,7 +387,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -437,7 +437,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -487,7 +487,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Play Custom Animation"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -507,7 +507,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -525,7 +525,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -544,7 +544,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -559,7 +559,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -578,7 +578,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Loop"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -609,7 +609,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Delay"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Delay"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -636,7 +636,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Delay"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Delay"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     
@@ -660,7 +660,7 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
         }
         else
         {
-            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Delay"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Error);
+            uScriptDebug.Log("Possible infinite loop detected in uScript "+"Cave_Raeuber_Movement_Logic"+".uscript at "+"Delay"+".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Exception);
         }
     }
     

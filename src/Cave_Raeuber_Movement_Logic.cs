@@ -501,11 +501,11 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_PlayCustomAnimation_target_171 = default(UnityEngine.GameObject);
    System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_171 = (bool)false;
    UnityEngine.GameObject logic_uScriptAct_PlayCustomAnimation_target_172 = default(UnityEngine.GameObject);
-   System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_172 = (bool)false;
+   System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_172 = (bool)true;
    UnityEngine.GameObject logic_uScriptAct_PlayCustomAnimation_target_173 = default(UnityEngine.GameObject);
-   System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_173 = (bool)false;
+   System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_173 = (bool)true;
    UnityEngine.GameObject logic_uScriptAct_PlayCustomAnimation_target_174 = default(UnityEngine.GameObject);
-   System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_174 = (bool)false;
+   System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_174 = (bool)true;
    UnityEngine.GameObject logic_uScriptAct_PlayCustomAnimation_target_178 = default(UnityEngine.GameObject);
    System.Boolean logic_uScriptAct_PlayCustomAnimation_loop_178 = (bool)false;
    bool logic_uScriptAct_SetBool_Target_181 = (bool)false;

@@ -193,17 +193,16 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private GameObject Vases_Starter_previous;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_1 = (GameObject) null;
    /// <summary>
-   /// A PlayCustomAnimation node whose Completed output leads on plays once (loop false): a looped
-   /// animation never completes. Nodes with only a target field, such as 15, 17 and 24, declare no
-   /// loop value in this class.
+   /// Every PlayCustomAnimation node that declares a loop field starts it at true. Nodes with only
+   /// a target field, such as 15, 17 and 24, declare no loop value in this class.
    /// </summary>
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_1 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_1 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_6 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_6 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_6 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_7 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_7 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_7 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_9 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_9 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_9 = true;
    /// <summary>
    /// CompareBoolEquality A starts at true for nodes 13 and 440.
    /// </summary>
@@ -211,15 +210,15 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private bool logic_uScriptAct_SetBool_Target_14 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_15 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_16 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_16 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_16 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_17 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_18 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_18 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_18 = true;
    private bool logic_uScriptAct_SetBool_Target_19 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_21 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_21 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_21 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_23 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_23 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_23 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_24 = (GameObject) null;
    /// <summary>
    /// The DelayedAdapter Delay flags for nodes 25, 194 and 257 all start false.
@@ -230,20 +229,20 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_56 = (GameObject) null;
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_57 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_63 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_63 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_63 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_65 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_65 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_65 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_67 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_67 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_67 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_68 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_70 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_70 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_70 = true;
    private bool logic_uScriptAct_SetBool_Target_77 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_82 = (GameObject) null;
    private GameObject logic_uScriptAct_AudioPlayerControl_target_83 = (GameObject) null;
    /// <summary>
-   /// The AudioPlayerControl loop fields declared here start true, but for 375, whose end starts the
-   /// loop of 376. Node 376 declares a target but no loop field.
+   /// Every AudioPlayerControl loop field declared here starts true. Node 376 declares a target but
+   /// no loop field.
    /// </summary>
    private bool logic_uScriptAct_AudioPlayerControl_loop_83 = true;
    private bool logic_uScriptAct_SetBool_Target_86 = true;
@@ -255,7 +254,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private bool logic_uScriptAct_FlipGameObject_yAxis_87 = true;
    private bool logic_uScriptAct_FlipGameObject_zAxis_87 = false;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_88 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_88 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_88 = true;
    /// <summary>
    /// The CompareBool inputs all start true. A comparison reached before any SetBool runs sees
    /// true.
@@ -267,13 +266,13 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private bool logic_uScriptCon_CompareBool_Bool_96 = true;
    private bool logic_uScriptAct_SetBool_Target_98 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_102 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_102 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_102 = true;
    private bool logic_uScriptCon_CompareBool_Bool_103 = true;
    private bool logic_uScriptAct_SetBool_Target_104 = true;
    private bool logic_uScriptAct_SetBool_Target_110 = true;
    private bool logic_uScriptAct_SetBool_Target_112 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_114 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_114 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_114 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_115 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_116 = (GameObject) null;
    private bool logic_uScriptAct_PlayCustomAnimation_loop_116 = true;
@@ -294,22 +293,22 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_138 = (GameObject) null;
    private bool logic_uScriptAct_SetBool_Target_139 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_141 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_141 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_141 = true;
    private bool logic_uScriptAct_SetBool_Target_142 = true;
    private bool logic_uScriptAct_SetBool_Target_143 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_145 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_145 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_145 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_150 = (GameObject) null;
    private bool logic_uScriptAct_PlayCustomAnimation_loop_150 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_151 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_151 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_151 = true;
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_155 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_168 = (GameObject) null;
    private bool logic_uScriptAct_PlayCustomAnimation_loop_168 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_170 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_170 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_170 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_172 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_172 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_172 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_174 = (GameObject) null;
    private bool logic_uScriptAct_PlayCustomAnimation_loop_174 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_177 = (GameObject) null;
@@ -328,7 +327,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private bool logic_uScriptAct_MoveAlongPath_easeIn_178 = false;
    private bool logic_uScriptAct_MoveAlongPath_easeOut_178 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_181 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_181 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_181 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_183 = (GameObject) null;
    private GameObject logic_uScriptAct_MoveAlongPath_target_184 = (GameObject) null;
    private GameObject logic_uScriptAct_MoveAlongPath_path_184 = (GameObject) null;
@@ -349,7 +348,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private bool logic_uScriptAct_SetBool_Target_197 = true;
    private bool logic_uScriptAct_SetBool_Target_198 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_202 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_202 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_202 = true;
    private GameObject logic_uScriptAct_AudioPlayerControl_target_203 = (GameObject) null;
    private bool logic_uScriptAct_AudioPlayerControl_loop_203 = true;
    private bool logic_uScriptCon_CompareBool_Bool_204 = true;
@@ -359,20 +358,20 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_215 = (GameObject) null;
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_217 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_225 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_225 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_225 = true;
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_227 = (GameObject) null;
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_229 = (GameObject) null;
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_237 = (GameObject) null;
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_244 = (GameObject) null;
    private GameObject logic_uScriptAct_SendSignal_objectToSignal_247 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_254 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_254 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_254 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_256 = (GameObject) null;
    private bool logic_uScriptAct_DelayedAdapter_Delay_257 = false;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_259 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_259 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_259 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_261 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_261 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_261 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_263 = (GameObject) null;
    private GameObject logic_uScriptAct_CollisionComponent2D_target_269 = (GameObject) null;
    private GameObject logic_uScriptAct_CollisionComponent2D_target_271 = (GameObject) null;
@@ -380,9 +379,9 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_276 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_278 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_280 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_280 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_280 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_282 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_282 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_282 = true;
    private GameObject logic_uScriptAct_SetNegativeScale_target_284 = (GameObject) null;
    /// <summary>
    /// Of the SetNegativeScale nodes, only 284, 287, 289 and 353 declare an xAxis field, each set to
@@ -446,27 +445,27 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private GameObject logic_uScriptAct_CollisionComponent2D_target_300 = (GameObject) null;
    private GameObject logic_uScriptAct_CollisionComponent2D_target_302 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_303 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_303 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_303 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_305 = (GameObject) null;
    private bool logic_uScriptAct_PlayCustomAnimation_loop_305 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_311 = (GameObject) null;
    private bool logic_uScriptAct_PlayCustomAnimation_loop_311 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_312 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_312 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_312 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_315 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_315 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_315 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_316 = (GameObject) null;
    private bool logic_uScriptAct_PlayCustomAnimation_loop_316 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_322 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_322 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_322 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_323 = (GameObject) null;
    private bool logic_uScriptAct_PlayCustomAnimation_loop_323 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_329 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_329 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_329 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_330 = (GameObject) null;
    private bool logic_uScriptAct_PlayCustomAnimation_loop_330 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_336 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_336 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_336 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_337 = (GameObject) null;
    private bool logic_uScriptAct_PlayCustomAnimation_loop_337 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_348 = (GameObject) null;
@@ -474,7 +473,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_349 = (GameObject) null;
    private bool logic_uScriptAct_PlayCustomAnimation_loop_349 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_350 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_350 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_350 = true;
    private GameObject logic_uScriptAct_SetNegativeScale_target_351 = (GameObject) null;
    private bool logic_uScriptAct_SetNegativeScale_yAxis_351 = false;
    private bool logic_uScriptAct_SetNegativeScale_zAxis_351 = false;
@@ -512,7 +511,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private GameObject logic_uScriptAct_AudioPlayerControl_target_371 = (GameObject) null;
    private bool logic_uScriptAct_AudioPlayerControl_loop_371 = true;
    private GameObject logic_uScriptAct_AudioPlayerControl_target_375 = (GameObject) null;
-   private bool logic_uScriptAct_AudioPlayerControl_loop_375 = false;
+   private bool logic_uScriptAct_AudioPlayerControl_loop_375 = true;
    private GameObject logic_uScriptAct_AudioPlayerControl_target_376 = (GameObject) null;
    private GameObject logic_uScriptAct_FollowTransform_target_378 = (GameObject) null;
    private GameObject logic_uScriptAct_FollowTransform_source_378 = (GameObject) null;
@@ -573,7 +572,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_417 = (GameObject) null;
    private bool logic_uScriptAct_PlayCustomAnimation_loop_417 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_418 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_418 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_418 = true;
    private GameObject logic_uScriptAct_AudioPlayerControl_target_420 = (GameObject) null;
    private bool logic_uScriptAct_AudioPlayerControl_loop_420 = true;
    private GameObject logic_uScriptAct_AudioPlayerControl_target_421 = (GameObject) null;
@@ -619,28 +618,28 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private GameObject logic_uScriptAct_CollisionComponent2D_target_500 = (GameObject) null;
    private GameObject logic_uScriptAct_CollisionComponent2D_target_503 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_507 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_507 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_507 = true;
    private bool logic_uScriptCon_CompareBool_Bool_509 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_512 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_512 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_512 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_514 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_514 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_514 = true;
    private bool logic_uScriptAct_SetBool_Target_516 = true;
    private bool logic_uScriptCon_CompareBool_Bool_517 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_518 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_518 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_518 = true;
    private bool logic_uScriptAct_Delay_SingleFrame_521 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_521 = false;
    private bool logic_uScriptAct_SetBool_Target_523 = true;
    private bool logic_uScriptCon_CompareBool_Bool_524 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_527 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_528 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_528 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_528 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_531 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_531 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_531 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_533 = (GameObject) null;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_534 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_534 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_534 = true;
    private bool logic_uScriptAct_SetBool_Target_536 = true;
    private bool logic_uScriptAct_SetBool_Target_537 = true;
    private bool logic_uScriptAct_SetBool_Target_539 = true;
@@ -650,10 +649,10 @@ public partial class Minigames_City_Interactors : uScriptLogic
    private int logic_uScriptCon_RandomSwitch_CurrentOutput_542 = 0;
    private bool logic_uScriptAct_SetBool_Target_545 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_548 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_548 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_548 = true;
    private bool logic_uScriptAct_SetBool_Target_549 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_551 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_551 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_551 = true;
    /// <summary>
    /// Node 553 holds slots for two buttons and six starters. All start null.
    /// </summary>
@@ -678,7 +677,7 @@ public partial class Minigames_City_Interactors : uScriptLogic
    /// only identifies the node and implies no order.
    /// </summary>
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_1194 = (GameObject) null;
-   private bool logic_uScriptAct_PlayCustomAnimation_loop_1194 = false;
+   private bool logic_uScriptAct_PlayCustomAnimation_loop_1194 = true;
    private GameObject logic_uScriptAct_PlayCustomAnimation_target_1197 = (GameObject) null;
    /// <summary>
    /// Event instance fields start null. Each one holds a GameObject only after the graph assigns

@@ -1,16 +1,16 @@
 using UnityEngine;
 
 /// <summary>
-/// Plays named animations on its object, whatever draws it, and reports when an animation that
-/// does not loop has played to its end.
+/// Plays named animations on its object, whatever draws it, and reports when an animation has
+/// played to its end.
 /// </summary>
 public abstract class RenderTechniqueBase : MonoBehaviour
 {
     public delegate void EventHandler();
 
     /// <summary>
-    /// Called when the animation played last ends; a looping one never ends. Callers assign it, so
-    /// one listener at a time.
+    /// Called once when the animation played last ends, a looping one at the end of its first
+    /// cycle, and then dropped. Callers assign it, so one listener at a time.
     /// </summary>
     public EventHandler OnAnimationComplete;
 
@@ -19,4 +19,9 @@ public abstract class RenderTechniqueBase : MonoBehaviour
     /// so a listener of the animation before is dropped.
     /// </summary>
     public abstract void PlayAnimation(string animationName, bool loop, EventHandler onComplete = null);
+
+    /// <summary>
+    /// Stops the animation played last; no completion follows.
+    /// </summary>
+    public abstract void StopAnimation();
 }

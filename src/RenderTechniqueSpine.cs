@@ -20,15 +20,22 @@ public class RenderTechniqueSpine : RenderTechniqueBase
         m_skeletonAnimation.state.SetAnimation(0, animationName, loop);
     }
 
+    public override void StopAnimation()
+    {
+        m_skeletonAnimation.state.ClearTrack(0);
+    }
+
     /// <summary>
-    /// Spine reports every loop of a looping animation as complete; only an animation that ends
-    /// reaches OnAnimationComplete.
+    /// Spine reports the end of every cycle of a looping animation; the listener hears the first
+    /// and is dropped, so a later cycle reaches only a listener set again.
     /// </summary>
     private void OnComplete(int trackIndex, int loopCount)
     {
-        if (!m_skeletonAnimation.state.GetCurrent(trackIndex).Loop && OnAnimationComplete != null)
+        EventHandler onComplete = OnAnimationComplete;
+        OnAnimationComplete = null;
+        if (onComplete != null)
         {
-            OnAnimationComplete();
+            onComplete();
         }
     }
 }

@@ -43,8 +43,8 @@ public class uScriptAct_AudioPlayerControl : uScriptLogic
 	}
 
 	/// <summary>
-	/// Stops the target's AudioPlayer and reports Stopped; a clip cut off this way does not report
-	/// Completed.
+	/// Stops the target's AudioPlayer, which reports the end of its clip (Completed of the node that
+	/// played it), and reports Stopped.
 	/// </summary>
 	public void Stop(  [FriendlyName("Target", "GameObject with the AudioPlayer")]GameObject target, 
 		               [FriendlyName("Audio Clip Name", "Path of the clip, e.g. Scenes/Cave/68_Spinne_Laufen.wav")]string audioClipName,
@@ -61,7 +61,6 @@ public class uScriptAct_AudioPlayerControl : uScriptLogic
 			return;
 		}
 
-		player.OnAudioComplete = null;
 		player.Stop();
 		if ( Stopped != null )
 		{

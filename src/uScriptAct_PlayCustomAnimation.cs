@@ -47,6 +47,20 @@ public class uScriptAct_PlayCustomAnimation : uScriptLogic
 		               [FriendlyName("Animation Name", "Name of the animation")]string animName,
 		               [FriendlyName("Loop", "Loop animation?")]bool loop)
 	{
+		if ( target == null )
+		{
+			return;
+		}
+
+		RenderTechniqueBase renderTechnique = target.GetComponent<RenderTechniqueBase>();
+		if ( renderTechnique != null )
+		{
+			renderTechnique.StopAnimation();
+		}
+		if ( Stopped != null )
+		{
+			Stopped( this, new System.EventArgs() );
+		}
 	}
 
 	private void OnAnimationComplete()

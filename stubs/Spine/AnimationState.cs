@@ -43,11 +43,14 @@ namespace Spine
         }
 
         /// <summary>
-        /// The track's animation (also when it has ended), or null when none was set.
+        /// Stops the track's animation; it does not complete.
         /// </summary>
-        public TrackEntry GetCurrent(int trackIndex)
+        public void ClearTrack(int trackIndex)
         {
-            return trackIndex < m_tracks.Count ? m_tracks[trackIndex] : null;
+            if (trackIndex < m_tracks.Count)
+            {
+                m_tracks[trackIndex] = null;
+            }
         }
 
         internal void Update(float delta)

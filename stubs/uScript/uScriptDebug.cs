@@ -9,12 +9,13 @@ public static class uScriptDebug
         Warning,
         Error,
         Severe,
-        Debug
+        Debug,
+        Exception
     }
 
     public static void Log(string message, Type type)
     {
-        if (type == Type.Error || type == Type.Severe)
+        if (type == Type.Error || type == Type.Severe || type == Type.Exception)
         {
             Debug.LogError(message);
         }

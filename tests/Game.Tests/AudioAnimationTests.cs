@@ -88,20 +88,6 @@ public class AudioAnimationTests : SceneTest
     }
 
     [Fact]
-    public void ALoopingAnimationNeverCompletes()
-    {
-        GameObject mole = AddSkeleton("Mole");
-        uScriptAct_PlayCustomAnimation node = new uScriptAct_PlayCustomAnimation();
-        int completed = 0;
-        node.Completed += (sender, args) => completed++;
-
-        node.Play(mole, "Lachen", true);
-        Frames(150);
-
-        Assert.Equal(0, completed);
-    }
-
-    [Fact]
     public void RandomSequenceGivesDistinctIndicesWithinTheCount()
     {
         for (int i = 0; i < 100; i++)

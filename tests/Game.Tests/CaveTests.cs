@@ -88,6 +88,27 @@ public class CaveTests : SceneTest
         Assert.Equal(arrived, first.transform.position);
     }
 
+    /// <summary>
+    /// The last camel's arrival stops its walk; only the Stopped of that stop turns the camels off
+    /// for the rest before the way back, which camel A then walks first.
+    /// </summary>
+    [Fact]
+    public void TheCaravanRestsAfterTheLastCamelsWayAndCamelAWalksBack()
+    {
+        Load("12_Kamelkarawane_A", "12_Kamelkarawane_B", "12_Kamelkarawane_C", "12_Kamelkarawane_D");
+        GameObject first = GameObject.Find("12_Kamelkarawane_A");
+        Vector3 start = first.transform.position;
+
+        Run("wait 45");
+        Assert.False(first.activeSelf);
+        Vector3 end = first.transform.position;
+        Run("wait 15");
+
+        Assert.True(first.activeSelf);
+        Assert.Equal(new[] { "Laufen", "Laufen" }, Anims("12_Kamelkarawane_A"));
+        Assert.True((first.transform.position - start).magnitude < (end - start).magnitude);
+    }
+
     private static void Until(float time)
     {
         while (Time.time < time)

@@ -106,7 +106,7 @@ public class SoundTests : SceneTest
     }
 
     [Fact]
-    public void TheNodeLoopsAClipUntilItIsStoppedAndAStoppedClipDoesNotComplete()
+    public void TheNodeLoopsAClipUntilItIsStoppedAndAStoppedClipCompletes()
     {
         AddCamera();
         GameObject spider = new GameObject("Spider");
@@ -124,7 +124,7 @@ public class SoundTests : SceneTest
         node.Stop(spider, "Scenes/Cave/68_Spinne_Laufen.wav", true);
         Frames(3);
         Assert.False(source.isPlaying);
-        Assert.Equal(0, completed);
+        Assert.Equal(1, completed);
         Assert.Equal(1, stopped);
     }
 

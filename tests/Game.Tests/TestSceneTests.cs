@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -32,6 +33,19 @@ public class TestSceneTests : SceneTest
         Assert.InRange(robber.x, -5f, 4.5f);
         Assert.InRange(robber.y, -3.5f, -2f);
         Assert.NotEqual(-5f, robber.x);
+    }
+
+    /// <summary>
+    /// A tap in his touchable moment makes the big robber nervous; the end of the first cycle of
+    /// the looping Nervous leads his graph on, and he juggles again.
+    /// </summary>
+    [Fact]
+    public void CaveTestMakesTheTappedRobberNervousAndThenHeJugglesAgain()
+    {
+        Load("Cave_Test");
+        Run("wait 1", "tap GrosserRaeuber", "wait 3");
+
+        Assert.Equal(new[] { "Nervous", "Idle", "Juggle_Coin" }, Anims("GrosserRaeuber").SkipWhile(name => name != "Nervous").Take(3));
     }
 
     /// <summary>
