@@ -9,14 +9,14 @@ public static partial class Scenes
     /// </summary>
     private static void AddCaveGraphs()
     {
-        AddCavePath("Path_Storch", "Path_Storch_StartFlying", "Path_Storch_Landing");
-        AddCavePath("Path_12_Kamelkarawane", "12_Kamelkarawane_WalkOutOfScreen");
-        AddCavePath("Path_14_JungeTeppich_AtoB", "Path_14_JungeTeppich_AtoB");
-        AddCavePath("Path_72_Sindbad", "72_Sindbad_fahrt");
-        AddCavePath("Path_72_Sindbad_inDieHoehle", "72_Sindbad_fahrtinDieHoehle");
-        AddCavePath("Path_72_Sindbad_raus", "Path_72_Sindbad_raus");
-        AddCavePath("Path_72_Sindbad_zumbeginn", "Path_72_Sindbad_zumbeginn");
-        AddCavePath("Path_49_Beduinenjunge", "Path_49_Beduinenjunge");
+        AddStraightPaths("Path_Storch", "Path_Storch_StartFlying", "Path_Storch_Landing");
+        AddStraightPaths("Path_12_Kamelkarawane", "12_Kamelkarawane_WalkOutOfScreen");
+        AddStraightPaths("Path_14_JungeTeppich_AtoB", "Path_14_JungeTeppich_AtoB");
+        AddStraightPaths("Path_72_Sindbad", "72_Sindbad_fahrt");
+        AddStraightPaths("Path_72_Sindbad_inDieHoehle", "72_Sindbad_fahrtinDieHoehle");
+        AddStraightPaths("Path_72_Sindbad_raus", "Path_72_Sindbad_raus");
+        AddStraightPaths("Path_72_Sindbad_zumbeginn", "Path_72_Sindbad_zumbeginn");
+        AddStraightPaths("Path_49_Beduinenjunge", "Path_49_Beduinenjunge");
 
         // The third robber and the points whose distances Cave_part2's start measures for the
         // turtle's and his walks; the carrot boy's points on the mountain.
@@ -39,7 +39,10 @@ public static partial class Scenes
         master.AddComponent<AudioTest_Component>();
     }
 
-    private static void AddCavePath(string name, params string[] pathNames)
+    /// <summary>
+    /// An object holding straight placeholder paths across the view, one for each path name.
+    /// </summary>
+    private static void AddStraightPaths(string name, params string[] pathNames)
     {
         GameObject go = new GameObject(name);
         foreach (string pathName in pathNames)

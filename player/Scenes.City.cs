@@ -26,9 +26,9 @@ public static partial class Scenes
             Path(paths[i], paths[i], new Vector3(-6f, y, 0f), new Vector3(6f, y, 0f));
         }
         // Sindbad's boat trip: the object of its way out holds both ways.
-        AddCavePath("00_Sindbad_Pathboat_In", "Pathboat_In");
-        AddCavePath("00_Sindbad_Pathboat_Out", "Pathboat_Out_A", "Pathboat_Out_B");
-        AddCavePath("00_Sindbad_Pathboat_ShortIn", "Pathboat_ShortIn");
+        AddStraightPaths("00_Sindbad_Pathboat_In", "Pathboat_In");
+        AddStraightPaths("00_Sindbad_Pathboat_Out", "Pathboat_Out_A", "Pathboat_Out_B");
+        AddStraightPaths("00_Sindbad_Pathboat_ShortIn", "Pathboat_ShortIn");
 
         GameObject master = GameObject.Find("_uScript");
         master.AddComponent<City_Component>();
