@@ -61,7 +61,12 @@ public static partial class Scenes
     {
         GameObject container = new GameObject("MinigameGui");
         container.tag = "Minigames_Gui_Container";
-        container.AddComponent<TweenPosition>().enabled = false;
+        TweenPosition banner = container.AddComponent<TweenPosition>();
+        banner.enabled = false;
+        // The banner's travel, from a screen height up down to its place, is a placeholder for its
+        // place in the scene: it starts above the view, Show slides it in and Hide out again.
+        banner.from = new Vector3(0f, Screen.height, 0f);
+        container.transform.localPosition = banner.from;
         Child(container, "MinigameCancelButton").AddComponent<BoxCollider>();
         foreach (string rowTag in rowTags)
         {
