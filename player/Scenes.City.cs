@@ -29,11 +29,26 @@ public static partial class Scenes
         AddStraightPaths("00_Sindbad_Pathboat_In", "Pathboat_In");
         AddStraightPaths("00_Sindbad_Pathboat_Out", "Pathboat_Out_A", "Pathboat_Out_B");
         AddStraightPaths("00_Sindbad_Pathboat_ShortIn", "Pathboat_ShortIn");
+        AddPigeonExchange();
 
         GameObject master = GameObject.Find("_uScript");
         master.AddComponent<City_Component>();
         master.AddComponent<City_part2_Component>();
         master.AddComponent<FishMagicScripts_Component>();
         master.AddComponent<Minigames_City_Interactors_Component>();
+    }
+
+    /// <summary>
+    /// What City_part2 finds by these placeholder names, because no use in the graph tells the
+    /// scene's: the places where Jasmin and the Taubenfrau stand while the pigeon changes hands,
+    /// three units above the middle of each woman's upper path (a walk there takes the graph's
+    /// distance / 1.25 seconds), and the pigeon that flies between them, a figure as `spawn` makes
+    /// it, out of view until it flies, as far aside as the graph puts it after each landing.
+    /// </summary>
+    private static void AddPigeonExchange()
+    {
+        new GameObject("Jasmin_Pigeon_Place").transform.position = new Vector3(0f, 0f, 0f);
+        new GameObject("Taubenfrau_Pigeon_Place").transform.position = new Vector3(0f, -1f, 0f);
+        Figure("Pigeon", new Vector3(0f, 1000f, 1000f));
     }
 }

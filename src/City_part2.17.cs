@@ -603,8 +603,7 @@ public partial class City_part2 : uScriptLogic
 				return;
 			}
 
-			// Output 2 plays node 106 on Jasmin, so that branch can re-hook Jasmin's events before
-			// anything plays.
+			// Each output plays one of the three wing sounds.
 			logic_uScriptCon_Switch_uScriptCon_Switch_115.In(logic_uScriptCon_Switch_Loop_115 , logic_uScriptCon_Switch_MaxOutputUsed_115, out logic_uScriptCon_Switch_CurrentOutput_115 );
 			
 			bool test = logic_uScriptCon_Switch_uScriptCon_Switch_115.Output1;
@@ -616,7 +615,7 @@ public partial class City_part2 : uScriptLogic
 			}
 			if(test2)
 			{
-				Relay_Play_106 ();
+				Relay_Play_160 ();
 			}
 			if(test3)
 			{
@@ -642,8 +641,7 @@ public partial class City_part2 : uScriptLogic
 				return;
 			}
 
-			// Resetting this switch may fire a Play at once, including Play_106 with its event
-			// re-hooking.
+			// Resetting this switch may fire a Play at once: one of the three wing sounds.
 			logic_uScriptCon_Switch_uScriptCon_Switch_115.Reset(logic_uScriptCon_Switch_Loop_115 , logic_uScriptCon_Switch_MaxOutputUsed_115, out logic_uScriptCon_Switch_CurrentOutput_115 );
 			
 			bool test = logic_uScriptCon_Switch_uScriptCon_Switch_115.Output1;
@@ -655,7 +653,7 @@ public partial class City_part2 : uScriptLogic
 			}
 			if(test2)
 			{
-				Relay_Play_106 ();
+				Relay_Play_160 ();
 			}
 			if(test3)
 			{

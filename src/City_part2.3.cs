@@ -292,8 +292,9 @@ local_55_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
 // The graph's other objects, by the name each one's use tells: the Taubenfrau's separate
 // variables walk her paths, play her sounds and her walk's animations, turn her round and get her
 // signal; Jasmin's songs play on Jasmin; a pigeon's path is on the object of the path's name. No
-// use tells a name for the rest (the two places where the pigeon changes hands, the pigeons and
-// their wing sounds, the flock's bleating and signal object), so they stay null.
+// use tells a name for the two places where the pigeon changes hands, the pigeon and its wing
+// sounds: they are found below by the names the scene builder gives them. Nor for the rest (the
+// flock's bleating and signal object), so they stay null.
 if (null == local_0_UnityEngine_GameObject || !m_RegisteredForEvents)
 {
 local_0_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
@@ -481,6 +482,65 @@ local_18_UnityEngine_GameObject = GameObject.Find("Taube_fliegt_Links");
 if (null == local_289_UnityEngine_GameObject || !m_RegisteredForEvents)
 {
 local_289_UnityEngine_GameObject = GameObject.Find("Taube_fliegt_Rechts");
+}
+// The builder's placeholders: Jasmin's and the Taubenfrau's places; one pigeon for both flights
+// (Set Negative Scale 254 turns back what 126 turns before the other flight), which also plays the
+// wing sounds that its flaps start.
+if (null == local_59_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_59_UnityEngine_GameObject = GameObject.Find("Jasmin_Pigeon_Place");
+}
+if (null == local_293_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_293_UnityEngine_GameObject = GameObject.Find("Taubenfrau_Pigeon_Place");
+}
+if (null == local_119_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_119_UnityEngine_GameObject = GameObject.Find("Pigeon");
+}
+if (null == local_229_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_229_UnityEngine_GameObject = GameObject.Find("Pigeon");
+}
+if (null == local_249_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_249_UnityEngine_GameObject = GameObject.Find("Pigeon");
+}
+if (null == local_236_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_236_UnityEngine_GameObject = GameObject.Find("Pigeon");
+}
+if (null == local_284_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_284_UnityEngine_GameObject = GameObject.Find("Pigeon");
+}
+if (null == local_256_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_256_UnityEngine_GameObject = GameObject.Find("Pigeon");
+}
+if (null == local_7_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_7_UnityEngine_GameObject = GameObject.Find("Pigeon");
+}
+if (null == local_49_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_49_UnityEngine_GameObject = GameObject.Find("Pigeon");
+}
+if (null == local_202_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_202_UnityEngine_GameObject = GameObject.Find("Pigeon");
+}
+if (null == local_283_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_283_UnityEngine_GameObject = GameObject.Find("Pigeon");
+}
+if (null == local_10_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_10_UnityEngine_GameObject = GameObject.Find("Pigeon");
+}
+if (null == local_82_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_82_UnityEngine_GameObject = GameObject.Find("Pigeon");
 }
 // The walks' Move Along Path nodes find their paths by the path names they give.
 if (null == logic_uScriptAct_MoveAlongPath_path_65 || !m_RegisteredForEvents)

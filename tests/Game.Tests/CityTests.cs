@@ -95,7 +95,7 @@ public class CityTests : SceneTest
     }
 
     [Fact]
-    public void TappingJasminStopsTheTaubenfrausWalkAndStartsHerTowardsJasmin()
+    public void TappingJasminSendsThePigeonToTheTaubenfrauAndThenBothWalkAgain()
     {
         LoadWith("10_Jasmin", "38_Taubenfrau");
         Run("wait 0.5");
@@ -104,5 +104,12 @@ public class CityTests : SceneTest
         Run("tap 10_Jasmin");
 
         Assert.Equal(walks + 1, Anims("38_Taubenfrau").Count(a => a == "Walk_Start"));
+
+        Run("wait 20");
+
+        Assert.Contains("Fly", Anims("Pigeon"));
+        Assert.NotEmpty(Lines("sound Scenes/City/43_Taubenflug"));
+        Assert.Equal(new[] { "TaubeStarted_Ende", "walk_Start", "walk" }, Anims("10_Jasmin").SkipWhile(a => a != "TaubeStarted_Ende").Take(3));
+        Assert.Equal(new[] { "TaubeLanded", "Walk_Start", "Walk" }, Anims("38_Taubenfrau").SkipWhile(a => a != "TaubeLanded").Take(3));
     }
 }
