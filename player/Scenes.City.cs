@@ -29,11 +29,24 @@ public static partial class Scenes
         AddStraightPaths("00_Sindbad_Pathboat_In", "Pathboat_In");
         AddStraightPaths("00_Sindbad_Pathboat_Out", "Pathboat_Out_A", "Pathboat_Out_B");
         AddStraightPaths("00_Sindbad_Pathboat_ShortIn", "Pathboat_ShortIn");
+        AddFlock();
 
         GameObject master = GameObject.Find("_uScript");
         master.AddComponent<City_Component>();
         master.AddComponent<City_part2_Component>();
         master.AddComponent<FishMagicScripts_Component>();
         master.AddComponent<Minigames_City_Interactors_Component>();
+    }
+
+    /// <summary>
+    /// City_part2's flock, whose objects no use in the graph names, so the names are the builder's
+    /// placeholders: the object its idle bleats play on, in the starting view (the bleats' node
+    /// gives it its AudioPlayer), and the object the sheep's StartSchafIdle and StopSchafIdle
+    /// signals are sent to, where the graph hooks its receiver.
+    /// </summary>
+    private static void AddFlock()
+    {
+        new GameObject("Flock_Bleating");
+        new GameObject("Flock_IdleSignals");
     }
 }

@@ -293,7 +293,7 @@ local_55_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
 // variables walk her paths, play her sounds and her walk's animations, turn her round and get her
 // signal; Jasmin's songs play on Jasmin; a pigeon's path is on the object of the path's name. No
 // use tells a name for the rest (the two places where the pigeon changes hands, the pigeons and
-// their wing sounds, the flock's bleating and signal object), so they stay null.
+// their wing sounds), so they stay null.
 if (null == local_0_UnityEngine_GameObject || !m_RegisteredForEvents)
 {
 local_0_UnityEngine_GameObject = GameObject.Find("38_Taubenfrau");
@@ -514,6 +514,49 @@ logic_uScriptAct_MoveAlongPath_path_216 = GameObject.Find("Taubenfrau_laeuft_rec
 if (null == logic_uScriptAct_MoveAlongPath_path_275 || !m_RegisteredForEvents)
 {
 logic_uScriptAct_MoveAlongPath_path_275 = GameObject.Find("Taubenfrau_laeuft_rechts");
+}
+// The flock: the object its bleats play on, and the one object that every sheep's StartSchafIdle
+// and StopSchafIdle is sent to and whose receiver starts and stops the bleats. No use tells their
+// names, so they are the scene builder's placeholders.
+if (null == local_411_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_411_UnityEngine_GameObject = GameObject.Find("Flock_Bleating");
+}
+if (null == local_341_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_341_UnityEngine_GameObject = GameObject.Find("Flock_IdleSignals");
+}
+if (null == local_342_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_342_UnityEngine_GameObject = GameObject.Find("Flock_IdleSignals");
+}
+if (null == local_346_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_346_UnityEngine_GameObject = GameObject.Find("Flock_IdleSignals");
+}
+if (null == local_398_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_398_UnityEngine_GameObject = GameObject.Find("Flock_IdleSignals");
+}
+if (null == local_401_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_401_UnityEngine_GameObject = GameObject.Find("Flock_IdleSignals");
+}
+if (null == local_407_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_407_UnityEngine_GameObject = GameObject.Find("Flock_IdleSignals");
+}
+if (null == local_422_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_422_UnityEngine_GameObject = GameObject.Find("Flock_IdleSignals");
+}
+if (null == local_429_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_429_UnityEngine_GameObject = GameObject.Find("Flock_IdleSignals");
+}
+if (null == local_446_UnityEngine_GameObject || !m_RegisteredForEvents)
+{
+local_446_UnityEngine_GameObject = GameObject.Find("Flock_IdleSignals");
 }
 RegisterForUnityHooks();
 }

@@ -105,4 +105,20 @@ public class CityTests : SceneTest
 
         Assert.Equal(walks + 1, Anims("38_Taubenfrau").Count(a => a == "Walk_Start"));
     }
+
+    [Fact]
+    public void TheFlocksBleatsPauseWhileASheepHopsAndStartAgainAfterIt()
+    {
+        LoadWith("29a_Schafe1", "29a_Schafe2", "29b_Lamm1", "29b_Lamm3");
+        Run("wait 0.5");
+        Assert.NotEmpty(Lines("sound Scenes/City/29_"));
+
+        Run("tap 29a_Schafe1");
+        int bleats = Lines("sound Scenes/City/29_").Length;
+        Run("wait 0.5");
+        Assert.Equal(bleats, Lines("sound Scenes/City/29_").Length);
+
+        Run("wait 1");
+        Assert.True(Lines("sound Scenes/City/29_").Length > bleats);
+    }
 }
