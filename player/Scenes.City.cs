@@ -9,7 +9,8 @@ public static partial class Scenes
     /// The paths the two graphs move their characters along are made as the Cave's are, named as
     /// the graphs find them and as their Move Along Path nodes ask for them: one straight path
     /// across the view each, those of the list a row apart (Jasmin and the Taubenfrau walk in step
-    /// and would else stand on one spot).
+    /// and would else stand on one spot; the pigeon's rows between theirs keep the two women's boxes
+    /// apart, so a tap finds the one it is meant for).
     /// </summary>
     private static void AddCityGraphs()
     {
@@ -18,7 +19,7 @@ public static partial class Scenes
             "Water a", "Water b", "Water c", "Water d", "Water e", "Path Orange 1", "Path Orange_Affe_Auf_Lila",
             "Path Orange_Affe_Auf_Blau", "Path_Haendler_gelb", "Pathboat1", "Pathboat1b", "Pathboat2",
             "Teppichflieger_Girl", "Teppichflieger_Boy", "Jasmin_laeuft_links", "Jasmin_laeuft_rechts",
-            "Taubenfrau_laeuft_links", "Taubenfrau_laeuft_rechts", "Taube_fliegt_Links", "Taube_fliegt_Rechts",
+            "Taube_fliegt_Links", "Taube_fliegt_Rechts", "Taubenfrau_laeuft_links", "Taubenfrau_laeuft_rechts",
         };
         for (int i = 0; i < paths.Length; i++)
         {
@@ -30,6 +31,7 @@ public static partial class Scenes
         AddStraightPaths("00_Sindbad_Pathboat_Out", "Pathboat_Out_A", "Pathboat_Out_B");
         AddStraightPaths("00_Sindbad_Pathboat_ShortIn", "Pathboat_ShortIn");
         AddPigeonExchange();
+        AddFlock();
 
         GameObject master = GameObject.Find("_uScript");
         master.AddComponent<City_Component>();
@@ -48,7 +50,19 @@ public static partial class Scenes
     private static void AddPigeonExchange()
     {
         new GameObject("Jasmin_Pigeon_Place").transform.position = new Vector3(0f, 0f, 0f);
-        new GameObject("Taubenfrau_Pigeon_Place").transform.position = new Vector3(0f, -1f, 0f);
+        new GameObject("Taubenfrau_Pigeon_Place").transform.position = new Vector3(0f, -2f, 0f);
         Figure("Pigeon", new Vector3(0f, 1000f, 1000f));
+    }
+
+    /// <summary>
+    /// City_part2's flock, whose objects no use in the graph names, so the names are the builder's
+    /// placeholders: the object its idle bleats play on, in the starting view (the bleats' node
+    /// gives it its AudioPlayer), and the object the sheep's StartSchafIdle and StopSchafIdle
+    /// signals are sent to, where the graph hooks its receiver.
+    /// </summary>
+    private static void AddFlock()
+    {
+        new GameObject("Flock_Bleating");
+        new GameObject("Flock_IdleSignals");
     }
 }

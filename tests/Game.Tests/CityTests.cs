@@ -112,4 +112,20 @@ public class CityTests : SceneTest
         Assert.Equal(new[] { "TaubeStarted_Ende", "walk_Start", "walk" }, Anims("10_Jasmin").SkipWhile(a => a != "TaubeStarted_Ende").Take(3));
         Assert.Equal(new[] { "TaubeLanded", "Walk_Start", "Walk" }, Anims("38_Taubenfrau").SkipWhile(a => a != "TaubeLanded").Take(3));
     }
+
+    [Fact]
+    public void TheFlocksBleatsPauseWhileASheepHopsAndStartAgainAfterIt()
+    {
+        LoadWith("29a_Schafe1", "29a_Schafe2", "29b_Lamm1", "29b_Lamm3");
+        Run("wait 0.5");
+        Assert.NotEmpty(Lines("sound Scenes/City/29_"));
+
+        Run("tap 29a_Schafe1");
+        int bleats = Lines("sound Scenes/City/29_").Length;
+        Run("wait 0.5");
+        Assert.Equal(bleats, Lines("sound Scenes/City/29_").Length);
+
+        Run("wait 1");
+        Assert.True(Lines("sound Scenes/City/29_").Length > bleats);
+    }
 }
