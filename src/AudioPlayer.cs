@@ -322,7 +322,8 @@ public class AudioPlayer : MonoBehaviour
     public void Play(AudioClip audioClip, bool loop)
     {
         m_playbackMode = loop ? PlaybackMode.loop : PlaybackMode.once;
-        m_audio.loop = loop;
+        if (m_audio != null)
+            m_audio.loop = loop;
         m_audioClip = audioClip;
         Play();
     }
