@@ -23,7 +23,7 @@ public class CameraScrolling : MonoBehaviour
     /** The maximum distance at which to stop following the player in the Y axis. */
     public float m_limitPosY = 4.0f;
     /** The minimum (or negative) distance at which we should stop following the player in the Y axis. */
-    public float m_limitNegY = 4.0f;
+    public float m_limitNegY = -4.0f;
     /** The amount by which the camera can extend beyond its limits before it returns to within them. */
     public float m_maxLimitExtendX = 9.5f;
     /** The vertical amount by which the camera can extend beyond its limits before it returns to within them. */
