@@ -217,7 +217,7 @@ public class Search_Wackamole : Search
         }
         TutorialManager.MiniGameSingleTaskCompleted();
         if (StrictMode || StrictVars) {
-           StrictModeObject = Interactors[RandomObjects[FoundObjects]];
+           StrictModeObject = Interactors[RandomObjects[FoundObjects % ToFind[Round - 1]]];
            s_minigameGuiWidget.transform.GetChild(FoundObjects).GetComponent<UISprite>().spriteName = StrictModeObject.GetComponent<StrictModeVars>().guiSlotOpen;
 
            if (StrictOneByOne) {
