@@ -58,9 +58,9 @@ public class uScriptAct_FollowTransform : uScriptLogic
         // In relative mode the offset is how far the driver has moved from its origin, and the
         // target moves by the same amount in the opposite direction. For example, with the driver
         // origin at x 0, the driver now at x 3 and the target origin at x 10, the target goes to
-        // 10 - (0 - 3) = 13. In absolute mode the target's origin minus the driver's position is
-        // used.
-        m_offset = relative ? m_sourceOrigin - source.transform.position : source.transform.position;
+        // 10 - (0 - 3) = 13. In absolute mode the offset is the target's origin minus the driver's
+        // position, so the target goes to the driver's position.
+        m_offset = relative ? m_sourceOrigin - source.transform.position : m_targetOrigin - source.transform.position;
         Vector3 targetPos = new Vector3(X ? m_targetOrigin.x - m_offset.x : target.transform.position.x,
                                        Y ? m_targetOrigin.y - m_offset.y : target.transform.position.y,
                                        Z ? m_targetOrigin.z - m_offset.z : target.transform.position.z);
