@@ -20,6 +20,7 @@ public class uScriptAct_Minigame_Speechbubble : uScriptLogic
     private static GameObject s_trTarget;
     private static CinemaMode s_cinemaMode;
     private static bool s_ready = false;
+    private static uScriptAct_Minigame_Speechbubble s_owner = null;
 
     [FriendlyName("OnClick")]
     public event uScriptEventHandler Out;
@@ -33,6 +34,7 @@ public class uScriptAct_Minigame_Speechbubble : uScriptLogic
         }
 
         s_trTarget = parent;
+        s_owner = this;
         // The cinema mode is looked up again on every call; Update assumes that this lookup found
         // one.
         s_cinemaMode = GameObject.FindObjectOfType<CinemaMode>();
@@ -42,7 +44,7 @@ public class uScriptAct_Minigame_Speechbubble : uScriptLogic
     public void Update()
     {
         // Input is ignored until a bubble is placed and the cinema view is visible.
-        if(s_speechBubble == null || s_ready == false || s_cinemaMode.isVisible == false)
+        if(s_speechBubble == null || s_ready == false || s_owner != this || s_cinemaMode.isVisible == false)
             return;
 
         // Because && binds first, any touch counts on every platform, while a key press counts
