@@ -44,10 +44,15 @@ public class uScriptAct_MoveToRandomGameObject : uScriptLogic
 			}
 		}
 
+		if ( m_availableLocations.Count == 0 )
+		{
+			return;
+		}
+
 		// No transition time, so move instantaneously
 		if (m_totalTime == 0.0f)
 		{
-			// If every candidate is filtered out, the list is empty and the index lookup throws.
+			// At least one candidate location remains at this point.
 			target.transform.position = m_availableLocations[UnityEngine.Random.Range(0, m_availableLocations.Count)];
 		}
 		// Otherwise move over time
