@@ -22,10 +22,10 @@ public class uScriptAct_RandomOutput : uScriptLogic
 		}
 
 		int randomInt = index;
-		if ( ignoreIndex == true )
+		if ( ignoreIndex == true && maxOutputs > 1 )
 		{
-			// With ignoreIndex set, the loop rerolls until the result differs from index. If
-			// maxOutputs is 1 and index is 1, it never ends.
+			// With ignoreIndex set, the loop rerolls until the result differs from index. It
+			// only runs when more than one output is available, so another value can come up.
 			while ( randomInt == index )
 			{
 				// The upper bound is exclusive, so maxOutputs + 1 allows values from 1 to
