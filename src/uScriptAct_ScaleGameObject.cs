@@ -30,6 +30,7 @@ public class uScriptAct_ScaleGameObject : uScriptLogic
 		// huge rate below.
 		if ( totalTime < 0.001f )
 		{
+			m_isActive = false;
 			for ( int i = 0; i < m_targets.Length; i++ )
 			{
 				m_targets[i].transform.localScale = newScaling;
