@@ -24,9 +24,9 @@ public class uScriptAct_SetSpineSkin : uScriptLogic
 			return;
 		}
 		
-		// The first target's SkeletonAnimation is cached, so later calls with a different target
-		// still change the first object's skin.
-		if (m_skelAnim == null)
+		// The target's SkeletonAnimation is cached and fetched again whenever a different
+		// target is passed in.
+		if (m_skelAnim == null || m_skelAnim.gameObject != target)
 		{
 			m_skelAnim = target.GetComponent<SkeletonAnimation>();
 			if(m_skelAnim == null)
