@@ -14,6 +14,7 @@ using UnityEngine;
 public class uScriptAct_GetSpineSkin : uScriptLogic
 {
     private Spine.SkeletonData m_skelData = null;
+    private GameObject m_skelTarget = null;
     private int m_skinCount = 0;
 
     public uScriptAct_GetSpineSkin()
@@ -45,9 +46,9 @@ public class uScriptAct_GetSpineSkin : uScriptLogic
             return;
         }
 
-        // The skeleton data is cached on the first successful call, so later calls use that data
-        // even if they pass another target.
-        if (m_skelData == null)
+        // The target's skeleton data is cached and fetched again whenever a different target is
+        // passed in.
+        if (m_skelData == null || m_skelTarget != target)
         {
             SkeletonAnimation anim = target.GetComponent<SkeletonAnimation>();
             if(anim == null)
@@ -71,6 +72,7 @@ public class uScriptAct_GetSpineSkin : uScriptLogic
             }
 
             m_skinCount = m_skelData.Skins.Count;
+            m_skelTarget = target;
         }
 
 
