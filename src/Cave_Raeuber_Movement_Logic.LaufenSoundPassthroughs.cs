@@ -18,8 +18,8 @@ public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
             // Branch
             if ( test_0 == true )
             {
-                // A true Out from the passthrough starts Raeuber1's clip through node 1762, which
-                // also makes sure that robber is wired to touch and signal events.
+                // A true Out from the passthrough starts Raeuber1's clip through node 1747 (stopped by
+                // passthrough 1750), which also makes sure that robber is wired to touch and signal events.
                 Relay_Play_1747();
             }
         }
