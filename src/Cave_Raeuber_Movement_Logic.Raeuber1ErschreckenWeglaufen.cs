@@ -1,5 +1,5 @@
 /// <summary>
-/// Cave_Raeuber_Movement_Logic.cs
+/// Cave_Raeuber_Movement_Logic.Raeuber1ErschreckenWeglaufen.cs
 /// This file contains uScript Generated Code.  Do not modify.
 /// </summary>
 public partial class Cave_Raeuber_Movement_Logic : uScriptLogic
