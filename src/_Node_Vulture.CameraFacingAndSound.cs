@@ -28,17 +28,17 @@ public partial class _Node_Vulture : uScriptLogic
             // detach.
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+            if ( null != component)
             {
             // Removing before adding keeps each handler subscribed at most once. If
             // m_RegisteredForEvents is false while the object is unchanged, the old and new
             // objects are the same, and this removal cancels the earlier subscription before it is
             // added again. `-=` with a new delegate still matches because delegates compare equal
             // when target and method match.
-            tempOnEventListenerLocalVariable11646060.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             // The new object must be recorded before subscribing, so the next relay sees no change
@@ -48,18 +48,18 @@ public partial class _Node_Vulture : uScriptLogic
             // non-null target then counts as a change and gets subscribed.
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
             //Add event listener component if it doesnt exist.
-            if ( null == tempOnEventListenerLocalVariable11646060 ) { tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
+            if ( null == component ) { component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
             // AddComponent should always return a component here, but the guard keeps the
             // subscription step from throwing if it does not.
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            if ( null != component)
             {
             // All three touch events go to the handlers of node 29. Every relay on this object
             // repeats this block, so whichever relay fires first sets up touch handling.
-            tempOnEventListenerLocalVariable11646060.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             }
@@ -103,25 +103,25 @@ public partial class _Node_Vulture : uScriptLogic
             {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
             //Add event listener component if it doesnt exist.
-            if ( null == tempOnEventListenerLocalVariable11646060 ) { tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            if ( null == component ) { component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             }
@@ -179,25 +179,25 @@ public partial class _Node_Vulture : uScriptLogic
             {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
             //Add event listener component if it doesnt exist.
-            if ( null == tempOnEventListenerLocalVariable11646060 ) { tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            if ( null == component ) { component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             }
@@ -233,25 +233,25 @@ public partial class _Node_Vulture : uScriptLogic
             {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
             //Add event listener component if it doesnt exist.
-            if ( null == tempOnEventListenerLocalVariable11646060 ) { tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            if ( null == component ) { component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             }
@@ -449,25 +449,25 @@ logic_uScriptCon_CompareBool_Bool_65 = local_Touchable_System_Boolean;
             {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
             //Add event listener component if it doesnt exist.
-            if ( null == tempOnEventListenerLocalVariable11646060 ) { tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            if ( null == component ) { component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             }
@@ -503,25 +503,25 @@ logic_uScriptCon_CompareBool_Bool_65 = local_Touchable_System_Boolean;
             {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
             //Add event listener component if it doesnt exist.
-            if ( null == tempOnEventListenerLocalVariable11646060 ) { tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            if ( null == component ) { component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             }
@@ -554,25 +554,25 @@ logic_uScriptCon_CompareBool_Bool_65 = local_Touchable_System_Boolean;
             {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
             //Add event listener component if it doesnt exist.
-            if ( null == tempOnEventListenerLocalVariable11646060 ) { tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            if ( null == component ) { component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             }
@@ -613,25 +613,25 @@ logic_uScriptCon_CompareBool_Bool_65 = local_Touchable_System_Boolean;
             {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
             //Add event listener component if it doesnt exist.
-            if ( null == tempOnEventListenerLocalVariable11646060 ) { tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            if ( null == component ) { component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             }
@@ -671,25 +671,25 @@ logic_uScriptCon_CompareBool_Bool_65 = local_Touchable_System_Boolean;
             {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
             //Add event listener component if it doesnt exist.
-            if ( null == tempOnEventListenerLocalVariable11646060 ) { tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            if ( null == component ) { component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             }
@@ -717,25 +717,25 @@ logic_uScriptCon_CompareBool_Bool_65 = local_Touchable_System_Boolean;
             {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-            uScriptEvt_Touched tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+            uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
             //Add event listener component if it doesnt exist.
-            if ( null == tempOnEventListenerLocalVariable11646060 ) { tempOnEventListenerLocalVariable11646060 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
-            if ( null != tempOnEventListenerLocalVariable11646060)
+            if ( null == component ) { component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();}
+            if ( null != component)
             {
-            tempOnEventListenerLocalVariable11646060.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
-            tempOnEventListenerLocalVariable11646060.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
-            tempOnEventListenerLocalVariable11646060.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
+            component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_29);
+            component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_29);
+            component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_29);
             }
             }
             }

@@ -29,14 +29,14 @@ public partial class _Node_Vulture : uScriptLogic
             // attached once instead of adding a duplicate on every pass.
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-               uScriptEvt_Touched tempComponent_9ab6bced = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-               if ( null != tempComponent_9ab6bced )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+               if ( null != component )
                {
                   // Removing a handler that was never added does nothing, so this is harmless on a
                   // component whose events were never hooked.
-                  tempComponent_9ab6bced.Pressed -= Instance_Pressed_29;
-                  tempComponent_9ab6bced.Released -= Instance_Released_29;
-                  tempComponent_9ab6bced.Dragged -= Instance_Dragged_29;
+                  component.Pressed -= Instance_Pressed_29;
+                  component.Released -= Instance_Released_29;
+                  component.Dragged -= Instance_Dragged_29;
                }
             }
             // previous is updated before subscribing. The next call then compares against the
@@ -44,18 +44,18 @@ public partial class _Node_Vulture : uScriptLogic
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-               uScriptEvt_Touched tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-               if ( null == tempComponent_ec8c8422 )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+               if ( null == component )
                {
                   // The touch event component is added on demand, so the controlled object does
                   // not need one set up in the scene beforehand.
-                  tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+                  component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
                }
-               if ( null != tempComponent_ec8c8422 )
+               if ( null != component )
                {
-                  tempComponent_ec8c8422.Pressed += Instance_Pressed_29;
-                  tempComponent_ec8c8422.Released += Instance_Released_29;
-                  tempComponent_ec8c8422.Dragged += Instance_Dragged_29;
+                  component.Pressed += Instance_Pressed_29;
+                  component.Released += Instance_Released_29;
+                  component.Dragged += Instance_Dragged_29;
                }
             }
          }
@@ -86,27 +86,27 @@ public partial class _Node_Vulture : uScriptLogic
          {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-               uScriptEvt_Touched tempComponent_9ab6bced = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-               if ( null != tempComponent_9ab6bced )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+               if ( null != component )
                {
-                  tempComponent_9ab6bced.Pressed -= Instance_Pressed_29;
-                  tempComponent_9ab6bced.Released -= Instance_Released_29;
-                  tempComponent_9ab6bced.Dragged -= Instance_Dragged_29;
+                  component.Pressed -= Instance_Pressed_29;
+                  component.Released -= Instance_Released_29;
+                  component.Dragged -= Instance_Dragged_29;
                }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-               uScriptEvt_Touched tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-               if ( null == tempComponent_ec8c8422 )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+               if ( null == component )
                {
-                  tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+                  component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
                }
-               if ( null != tempComponent_ec8c8422 )
+               if ( null != component )
                {
-                  tempComponent_ec8c8422.Pressed += Instance_Pressed_29;
-                  tempComponent_ec8c8422.Released += Instance_Released_29;
-                  tempComponent_ec8c8422.Dragged += Instance_Dragged_29;
+                  component.Pressed += Instance_Pressed_29;
+                  component.Released += Instance_Released_29;
+                  component.Dragged += Instance_Dragged_29;
                }
             }
          }
@@ -266,12 +266,12 @@ public partial class _Node_Vulture : uScriptLogic
          {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-               uScriptEvt_Touched tempComponent_9ab6bced = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-               if ( null != tempComponent_9ab6bced )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+               if ( null != component )
                {
-                  tempComponent_9ab6bced.Pressed -= Instance_Pressed_29;
-                  tempComponent_9ab6bced.Released -= Instance_Released_29;
-                  tempComponent_9ab6bced.Dragged -= Instance_Dragged_29;
+                  component.Pressed -= Instance_Pressed_29;
+                  component.Released -= Instance_Released_29;
+                  component.Dragged -= Instance_Dragged_29;
                }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
@@ -279,16 +279,16 @@ public partial class _Node_Vulture : uScriptLogic
             // the previous object and previous is now null.
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-               uScriptEvt_Touched tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-               if ( null == tempComponent_ec8c8422 )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+               if ( null == component )
                {
-                  tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+                  component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
                }
-               if ( null != tempComponent_ec8c8422 )
+               if ( null != component )
                {
-                  tempComponent_ec8c8422.Pressed += Instance_Pressed_29;
-                  tempComponent_ec8c8422.Released += Instance_Released_29;
-                  tempComponent_ec8c8422.Dragged += Instance_Dragged_29;
+                  component.Pressed += Instance_Pressed_29;
+                  component.Released += Instance_Released_29;
+                  component.Dragged += Instance_Dragged_29;
                }
             }
          }
@@ -535,27 +535,27 @@ public partial class _Node_Vulture : uScriptLogic
          {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-               uScriptEvt_Touched tempComponent_9ab6bced = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-               if ( null != tempComponent_9ab6bced )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+               if ( null != component )
                {
-                  tempComponent_9ab6bced.Pressed -= Instance_Pressed_29;
-                  tempComponent_9ab6bced.Released -= Instance_Released_29;
-                  tempComponent_9ab6bced.Dragged -= Instance_Dragged_29;
+                  component.Pressed -= Instance_Pressed_29;
+                  component.Released -= Instance_Released_29;
+                  component.Dragged -= Instance_Dragged_29;
                }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-               uScriptEvt_Touched tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-               if ( null == tempComponent_ec8c8422 )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+               if ( null == component )
                {
-                  tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+                  component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
                }
-               if ( null != tempComponent_ec8c8422 )
+               if ( null != component )
                {
-                  tempComponent_ec8c8422.Pressed += Instance_Pressed_29;
-                  tempComponent_ec8c8422.Released += Instance_Released_29;
-                  tempComponent_ec8c8422.Dragged += Instance_Dragged_29;
+                  component.Pressed += Instance_Pressed_29;
+                  component.Released += Instance_Released_29;
+                  component.Dragged += Instance_Dragged_29;
                }
             }
          }
@@ -593,27 +593,27 @@ public partial class _Node_Vulture : uScriptLogic
          {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-               uScriptEvt_Touched tempComponent_9ab6bced = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-               if ( null != tempComponent_9ab6bced )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+               if ( null != component )
                {
-                  tempComponent_9ab6bced.Pressed -= Instance_Pressed_29;
-                  tempComponent_9ab6bced.Released -= Instance_Released_29;
-                  tempComponent_9ab6bced.Dragged -= Instance_Dragged_29;
+                  component.Pressed -= Instance_Pressed_29;
+                  component.Released -= Instance_Released_29;
+                  component.Dragged -= Instance_Dragged_29;
                }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-               uScriptEvt_Touched tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-               if ( null == tempComponent_ec8c8422 )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+               if ( null == component )
                {
-                  tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+                  component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
                }
-               if ( null != tempComponent_ec8c8422 )
+               if ( null != component )
                {
-                  tempComponent_ec8c8422.Pressed += Instance_Pressed_29;
-                  tempComponent_ec8c8422.Released += Instance_Released_29;
-                  tempComponent_ec8c8422.Dragged += Instance_Dragged_29;
+                  component.Pressed += Instance_Pressed_29;
+                  component.Released += Instance_Released_29;
+                  component.Dragged += Instance_Dragged_29;
                }
             }
          }
@@ -681,27 +681,27 @@ public partial class _Node_Vulture : uScriptLogic
          {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-               uScriptEvt_Touched tempComponent_9ab6bced = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-               if ( null != tempComponent_9ab6bced )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+               if ( null != component )
                {
-                  tempComponent_9ab6bced.Pressed -= Instance_Pressed_29;
-                  tempComponent_9ab6bced.Released -= Instance_Released_29;
-                  tempComponent_9ab6bced.Dragged -= Instance_Dragged_29;
+                  component.Pressed -= Instance_Pressed_29;
+                  component.Released -= Instance_Released_29;
+                  component.Dragged -= Instance_Dragged_29;
                }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-               uScriptEvt_Touched tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-               if ( null == tempComponent_ec8c8422 )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+               if ( null == component )
                {
-                  tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+                  component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
                }
-               if ( null != tempComponent_ec8c8422 )
+               if ( null != component )
                {
-                  tempComponent_ec8c8422.Pressed += Instance_Pressed_29;
-                  tempComponent_ec8c8422.Released += Instance_Released_29;
-                  tempComponent_ec8c8422.Dragged += Instance_Dragged_29;
+                  component.Pressed += Instance_Pressed_29;
+                  component.Released += Instance_Released_29;
+                  component.Dragged += Instance_Dragged_29;
                }
             }
          }
@@ -728,27 +728,27 @@ public partial class _Node_Vulture : uScriptLogic
          {
             if ( null != local_GameObject_UnityEngine_GameObject_previous )
             {
-               uScriptEvt_Touched tempComponent_9ab6bced = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-               if ( null != tempComponent_9ab6bced )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+               if ( null != component )
                {
-                  tempComponent_9ab6bced.Pressed -= Instance_Pressed_29;
-                  tempComponent_9ab6bced.Released -= Instance_Released_29;
-                  tempComponent_9ab6bced.Dragged -= Instance_Dragged_29;
+                  component.Pressed -= Instance_Pressed_29;
+                  component.Released -= Instance_Released_29;
+                  component.Dragged -= Instance_Dragged_29;
                }
             }
             local_GameObject_UnityEngine_GameObject_previous = local_GameObject_UnityEngine_GameObject;
             if ( null != local_GameObject_UnityEngine_GameObject )
             {
-               uScriptEvt_Touched tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-               if ( null == tempComponent_ec8c8422 )
+               uScriptEvt_Touched component = local_GameObject_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+               if ( null == component )
                {
-                  tempComponent_ec8c8422 = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+                  component = local_GameObject_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
                }
-               if ( null != tempComponent_ec8c8422 )
+               if ( null != component )
                {
-                  tempComponent_ec8c8422.Pressed += Instance_Pressed_29;
-                  tempComponent_ec8c8422.Released += Instance_Released_29;
-                  tempComponent_ec8c8422.Dragged += Instance_Dragged_29;
+                  component.Pressed += Instance_Pressed_29;
+                  component.Released += Instance_Released_29;
+                  component.Dragged += Instance_Dragged_29;
                }
             }
          }
