@@ -59,21 +59,21 @@ public partial class Cave_part2 : uScriptLogic
             if (null != local_Aladin_UnityEngine_GameObject_previous)
             {
               // Deregister events for node 9214eb19-068d-47f8-ba7b-41fe4eb65539.
-              uScriptEvt_Touched c_9214eb19068d47f8ba7b41fe4eb65539 = local_Aladin_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-              if (null != c_9214eb19068d47f8ba7b41fe4eb65539)
+              uScriptEvt_Touched touchedComponent = local_Aladin_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+              if (null != touchedComponent)
               {
                  // Removal with a fresh delegate works because delegates compare by target and
                  // method, not by instance. Removing a handler that was never added does nothing.
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Pressed -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Released -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Dragged -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
+                 touchedComponent.Pressed -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
+                 touchedComponent.Released -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
+                 touchedComponent.Dragged -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
               }
               // Deregister events for node 071eea16-0d32-45a4-8f22-518f1856f867.
-              uScript_Global g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject_previous.GetComponent( typeof( uScript_Global ) );
-              if (null != g_071eea160d3245a48f22518f1856f867)
+              uScript_Global globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject_previous.GetComponent( typeof( uScript_Global ) );
+              if (null != globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
-                 g_071eea160d3245a48f22518f1856f867.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
+                 globalComponent.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
+                 globalComponent.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
               }
             }
             // The previous reference is updated even when the new value is null. Another call with
@@ -82,31 +82,31 @@ public partial class Cave_part2 : uScriptLogic
             if (null != local_Aladin_UnityEngine_GameObject)
             {
               // Register events for 9214eb19-068d-47f8-ba7b-41fe4eb65539.
-              uScriptEvt_Touched c_9214eb19068d47f8ba7b41fe4eb65539 = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScriptEvt_Touched ) );
+              uScriptEvt_Touched touchedComponent = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScriptEvt_Touched ) );
               // The touch component is added on demand, so the object needs no setup in the scene
               // to raise Pressed, Released and Dragged.
-              if (null == c_9214eb19068d47f8ba7b41fe4eb65539)
+              if (null == touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539 = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScriptEvt_Touched ) );
+                 touchedComponent = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScriptEvt_Touched ) );
               }
-              if (null != c_9214eb19068d47f8ba7b41fe4eb65539)
+              if (null != touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Pressed += new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Released += new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Dragged += new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
+                 touchedComponent.Pressed += new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
+                 touchedComponent.Released += new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
+                 touchedComponent.Dragged += new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
               }
               // Register events for 071eea16-0d32-45a4-8f22-518f1856f867.
-              uScript_Global g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScript_Global ) );
+              uScript_Global globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScript_Global ) );
               // The start-events component is added on demand in the same way. Without it the
               // uScriptStart hook below would have no source.
-              if (null == g_071eea160d3245a48f22518f1856f867)
+              if (null == globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScript_Global ) );
+                 globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScript_Global ) );
               }
-              if (null != g_071eea160d3245a48f22518f1856f867)
+              if (null != globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867.uScriptStart += new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
-                 g_071eea160d3245a48f22518f1856f867.uScriptLateStart += new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
+                 globalComponent.uScriptStart += new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
+                 globalComponent.uScriptLateStart += new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
               }
             }
          }
@@ -143,46 +143,46 @@ public partial class Cave_part2 : uScriptLogic
             if (null != local_Aladin_UnityEngine_GameObject_previous)
             {
               // Deregister events for node 9214eb19-068d-47f8-ba7b-41fe4eb65539.
-              uScriptEvt_Touched c_9214eb19068d47f8ba7b41fe4eb65539 = local_Aladin_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-              if (null != c_9214eb19068d47f8ba7b41fe4eb65539)
+              uScriptEvt_Touched touchedComponent = local_Aladin_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+              if (null != touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Pressed -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Released -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Dragged -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
+                 touchedComponent.Pressed -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
+                 touchedComponent.Released -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
+                 touchedComponent.Dragged -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
               }
               // Deregister events for node 071eea16-0d32-45a4-8f22-518f1856f867.
-              uScript_Global g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject_previous.GetComponent( typeof( uScript_Global ) );
-              if (null != g_071eea160d3245a48f22518f1856f867)
+              uScript_Global globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject_previous.GetComponent( typeof( uScript_Global ) );
+              if (null != globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
-                 g_071eea160d3245a48f22518f1856f867.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
+                 globalComponent.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
+                 globalComponent.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
               }
             }
             local_Aladin_UnityEngine_GameObject_previous = local_Aladin_UnityEngine_GameObject;
             if (null != local_Aladin_UnityEngine_GameObject)
             {
               // Register events for 9214eb19-068d-47f8-ba7b-41fe4eb65539.
-              uScriptEvt_Touched c_9214eb19068d47f8ba7b41fe4eb65539 = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScriptEvt_Touched ) );
-              if (null == c_9214eb19068d47f8ba7b41fe4eb65539)
+              uScriptEvt_Touched touchedComponent = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScriptEvt_Touched ) );
+              if (null == touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539 = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScriptEvt_Touched ) );
+                 touchedComponent = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScriptEvt_Touched ) );
               }
-              if (null != c_9214eb19068d47f8ba7b41fe4eb65539)
+              if (null != touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Pressed += new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Released += new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Dragged += new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
+                 touchedComponent.Pressed += new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
+                 touchedComponent.Released += new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
+                 touchedComponent.Dragged += new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
               }
               // Register events for 071eea16-0d32-45a4-8f22-518f1856f867.
-              uScript_Global g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScript_Global ) );
-              if (null == g_071eea160d3245a48f22518f1856f867)
+              uScript_Global globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScript_Global ) );
+              if (null == globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScript_Global ) );
+                 globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScript_Global ) );
               }
-              if (null != g_071eea160d3245a48f22518f1856f867)
+              if (null != globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867.uScriptStart += new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
-                 g_071eea160d3245a48f22518f1856f867.uScriptLateStart += new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
+                 globalComponent.uScriptStart += new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
+                 globalComponent.uScriptLateStart += new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
               }
             }
          }
@@ -363,46 +363,46 @@ public partial class Cave_part2 : uScriptLogic
             if (null != local_Aladin_UnityEngine_GameObject_previous)
             {
               // Deregister events for node 9214eb19-068d-47f8-ba7b-41fe4eb65539.
-              uScriptEvt_Touched c_9214eb19068d47f8ba7b41fe4eb65539 = local_Aladin_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-              if (null != c_9214eb19068d47f8ba7b41fe4eb65539)
+              uScriptEvt_Touched touchedComponent = local_Aladin_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+              if (null != touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Pressed -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Released -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Dragged -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
+                 touchedComponent.Pressed -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
+                 touchedComponent.Released -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
+                 touchedComponent.Dragged -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
               }
               // Deregister events for node 071eea16-0d32-45a4-8f22-518f1856f867.
-              uScript_Global g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject_previous.GetComponent( typeof( uScript_Global ) );
-              if (null != g_071eea160d3245a48f22518f1856f867)
+              uScript_Global globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject_previous.GetComponent( typeof( uScript_Global ) );
+              if (null != globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
-                 g_071eea160d3245a48f22518f1856f867.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
+                 globalComponent.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
+                 globalComponent.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
               }
             }
             local_Aladin_UnityEngine_GameObject_previous = local_Aladin_UnityEngine_GameObject;
             if (null != local_Aladin_UnityEngine_GameObject)
             {
               // Register events for 9214eb19-068d-47f8-ba7b-41fe4eb65539.
-              uScriptEvt_Touched c_9214eb19068d47f8ba7b41fe4eb65539 = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScriptEvt_Touched ) );
-              if (null == c_9214eb19068d47f8ba7b41fe4eb65539)
+              uScriptEvt_Touched touchedComponent = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScriptEvt_Touched ) );
+              if (null == touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539 = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScriptEvt_Touched ) );
+                 touchedComponent = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScriptEvt_Touched ) );
               }
-              if (null != c_9214eb19068d47f8ba7b41fe4eb65539)
+              if (null != touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Pressed += new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Released += new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Dragged += new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
+                 touchedComponent.Pressed += new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
+                 touchedComponent.Released += new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
+                 touchedComponent.Dragged += new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
               }
               // Register events for 071eea16-0d32-45a4-8f22-518f1856f867.
-              uScript_Global g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScript_Global ) );
-              if (null == g_071eea160d3245a48f22518f1856f867)
+              uScript_Global globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScript_Global ) );
+              if (null == globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScript_Global ) );
+                 globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScript_Global ) );
               }
-              if (null != g_071eea160d3245a48f22518f1856f867)
+              if (null != globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867.uScriptStart += new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
-                 g_071eea160d3245a48f22518f1856f867.uScriptLateStart += new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
+                 globalComponent.uScriptStart += new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
+                 globalComponent.uScriptLateStart += new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
               }
             }
          }
@@ -444,46 +444,46 @@ public partial class Cave_part2 : uScriptLogic
             if (null != local_Aladin_UnityEngine_GameObject_previous)
             {
               // Deregister events for node 9214eb19-068d-47f8-ba7b-41fe4eb65539.
-              uScriptEvt_Touched c_9214eb19068d47f8ba7b41fe4eb65539 = local_Aladin_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-              if (null != c_9214eb19068d47f8ba7b41fe4eb65539)
+              uScriptEvt_Touched touchedComponent = local_Aladin_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+              if (null != touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Pressed -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Released -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Dragged -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
+                 touchedComponent.Pressed -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
+                 touchedComponent.Released -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
+                 touchedComponent.Dragged -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
               }
               // Deregister events for node 071eea16-0d32-45a4-8f22-518f1856f867.
-              uScript_Global g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject_previous.GetComponent( typeof( uScript_Global ) );
-              if (null != g_071eea160d3245a48f22518f1856f867)
+              uScript_Global globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject_previous.GetComponent( typeof( uScript_Global ) );
+              if (null != globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
-                 g_071eea160d3245a48f22518f1856f867.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
+                 globalComponent.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
+                 globalComponent.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
               }
             }
             local_Aladin_UnityEngine_GameObject_previous = local_Aladin_UnityEngine_GameObject;
             if (null != local_Aladin_UnityEngine_GameObject)
             {
               // Register events for 9214eb19-068d-47f8-ba7b-41fe4eb65539.
-              uScriptEvt_Touched c_9214eb19068d47f8ba7b41fe4eb65539 = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScriptEvt_Touched ) );
-              if (null == c_9214eb19068d47f8ba7b41fe4eb65539)
+              uScriptEvt_Touched touchedComponent = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScriptEvt_Touched ) );
+              if (null == touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539 = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScriptEvt_Touched ) );
+                 touchedComponent = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScriptEvt_Touched ) );
               }
-              if (null != c_9214eb19068d47f8ba7b41fe4eb65539)
+              if (null != touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Pressed += new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Released += new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Dragged += new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
+                 touchedComponent.Pressed += new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
+                 touchedComponent.Released += new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
+                 touchedComponent.Dragged += new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
               }
               // Register events for 071eea16-0d32-45a4-8f22-518f1856f867.
-              uScript_Global g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScript_Global ) );
-              if (null == g_071eea160d3245a48f22518f1856f867)
+              uScript_Global globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScript_Global ) );
+              if (null == globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScript_Global ) );
+                 globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScript_Global ) );
               }
-              if (null != g_071eea160d3245a48f22518f1856f867)
+              if (null != globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867.uScriptStart += new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
-                 g_071eea160d3245a48f22518f1856f867.uScriptLateStart += new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
+                 globalComponent.uScriptStart += new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
+                 globalComponent.uScriptLateStart += new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
               }
             }
          }
@@ -585,46 +585,46 @@ public partial class Cave_part2 : uScriptLogic
             if (null != local_Aladin_UnityEngine_GameObject_previous)
             {
               // Deregister events for node 9214eb19-068d-47f8-ba7b-41fe4eb65539.
-              uScriptEvt_Touched c_9214eb19068d47f8ba7b41fe4eb65539 = local_Aladin_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-              if (null != c_9214eb19068d47f8ba7b41fe4eb65539)
+              uScriptEvt_Touched touchedComponent = local_Aladin_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+              if (null != touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Pressed -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Released -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Dragged -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
+                 touchedComponent.Pressed -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
+                 touchedComponent.Released -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
+                 touchedComponent.Dragged -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
               }
               // Deregister events for node 071eea16-0d32-45a4-8f22-518f1856f867.
-              uScript_Global g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject_previous.GetComponent( typeof( uScript_Global ) );
-              if (null != g_071eea160d3245a48f22518f1856f867)
+              uScript_Global globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject_previous.GetComponent( typeof( uScript_Global ) );
+              if (null != globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
-                 g_071eea160d3245a48f22518f1856f867.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
+                 globalComponent.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
+                 globalComponent.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
               }
             }
             local_Aladin_UnityEngine_GameObject_previous = local_Aladin_UnityEngine_GameObject;
             if (null != local_Aladin_UnityEngine_GameObject)
             {
               // Register events for 9214eb19-068d-47f8-ba7b-41fe4eb65539.
-              uScriptEvt_Touched c_9214eb19068d47f8ba7b41fe4eb65539 = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScriptEvt_Touched ) );
-              if (null == c_9214eb19068d47f8ba7b41fe4eb65539)
+              uScriptEvt_Touched touchedComponent = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScriptEvt_Touched ) );
+              if (null == touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539 = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScriptEvt_Touched ) );
+                 touchedComponent = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScriptEvt_Touched ) );
               }
-              if (null != c_9214eb19068d47f8ba7b41fe4eb65539)
+              if (null != touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Pressed += new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Released += new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Dragged += new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
+                 touchedComponent.Pressed += new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
+                 touchedComponent.Released += new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
+                 touchedComponent.Dragged += new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
               }
               // Register events for 071eea16-0d32-45a4-8f22-518f1856f867.
-              uScript_Global g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScript_Global ) );
-              if (null == g_071eea160d3245a48f22518f1856f867)
+              uScript_Global globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScript_Global ) );
+              if (null == globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScript_Global ) );
+                 globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScript_Global ) );
               }
-              if (null != g_071eea160d3245a48f22518f1856f867)
+              if (null != globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867.uScriptStart += new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
-                 g_071eea160d3245a48f22518f1856f867.uScriptLateStart += new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
+                 globalComponent.uScriptStart += new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
+                 globalComponent.uScriptLateStart += new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
               }
             }
          }
@@ -662,46 +662,46 @@ public partial class Cave_part2 : uScriptLogic
             if (null != local_Aladin_UnityEngine_GameObject_previous)
             {
               // Deregister events for node 9214eb19-068d-47f8-ba7b-41fe4eb65539.
-              uScriptEvt_Touched c_9214eb19068d47f8ba7b41fe4eb65539 = local_Aladin_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-              if (null != c_9214eb19068d47f8ba7b41fe4eb65539)
+              uScriptEvt_Touched touchedComponent = local_Aladin_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+              if (null != touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Pressed -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Released -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Dragged -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
+                 touchedComponent.Pressed -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
+                 touchedComponent.Released -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
+                 touchedComponent.Dragged -= new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
               }
               // Deregister events for node 071eea16-0d32-45a4-8f22-518f1856f867.
-              uScript_Global g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject_previous.GetComponent( typeof( uScript_Global ) );
-              if (null != g_071eea160d3245a48f22518f1856f867)
+              uScript_Global globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject_previous.GetComponent( typeof( uScript_Global ) );
+              if (null != globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
-                 g_071eea160d3245a48f22518f1856f867.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
+                 globalComponent.uScriptStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
+                 globalComponent.uScriptLateStart -= new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
               }
             }
             local_Aladin_UnityEngine_GameObject_previous = local_Aladin_UnityEngine_GameObject;
             if (null != local_Aladin_UnityEngine_GameObject)
             {
               // Register events for 9214eb19-068d-47f8-ba7b-41fe4eb65539.
-              uScriptEvt_Touched c_9214eb19068d47f8ba7b41fe4eb65539 = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScriptEvt_Touched ) );
-              if (null == c_9214eb19068d47f8ba7b41fe4eb65539)
+              uScriptEvt_Touched touchedComponent = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScriptEvt_Touched ) );
+              if (null == touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539 = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScriptEvt_Touched ) );
+                 touchedComponent = (uScriptEvt_Touched)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScriptEvt_Touched ) );
               }
-              if (null != c_9214eb19068d47f8ba7b41fe4eb65539)
+              if (null != touchedComponent)
               {
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Pressed += new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Released += new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
-                 c_9214eb19068d47f8ba7b41fe4eb65539.Dragged += new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
+                 touchedComponent.Pressed += new uScriptEvt_Touched.uScriptEventHandler( Instance_Pressed_403 );
+                 touchedComponent.Released += new uScriptEvt_Touched.uScriptEventHandler( Instance_Released_403 );
+                 touchedComponent.Dragged += new uScriptEvt_Touched.uScriptEventHandler( Instance_Dragged_403 );
               }
               // Register events for 071eea16-0d32-45a4-8f22-518f1856f867.
-              uScript_Global g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScript_Global ) );
-              if (null == g_071eea160d3245a48f22518f1856f867)
+              uScript_Global globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject.GetComponent( typeof( uScript_Global ) );
+              if (null == globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867 = (uScript_Global)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScript_Global ) );
+                 globalComponent = (uScript_Global)local_Aladin_UnityEngine_GameObject.AddComponent( typeof( uScript_Global ) );
               }
-              if (null != g_071eea160d3245a48f22518f1856f867)
+              if (null != globalComponent)
               {
-                 g_071eea160d3245a48f22518f1856f867.uScriptStart += new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
-                 g_071eea160d3245a48f22518f1856f867.uScriptLateStart += new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
+                 globalComponent.uScriptStart += new uScript_Global.uScriptEventHandler( Instance_uScriptStart_407 );
+                 globalComponent.uScriptLateStart += new uScript_Global.uScriptEventHandler( Instance_uScriptLateStart_407 );
               }
             }
          }

@@ -26,22 +26,22 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_6_UnityEngine_GameObject_previous))
 		   {
 			   //Touched Component
-		      uScriptEvt_Touched comp48287214_1022895310 = local_6_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-			  if (null != comp48287214_1022895310)
+		      uScriptEvt_Touched touchedComponent = local_6_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+			  if (null != touchedComponent)
 			  {
 				  // Removing a freshly built delegate works because delegates compare equal when
 				  // they have the same target and method. This takes off one earlier subscription
 				  // of Instance_Pressed_5. If none exists, the removal does nothing and raises no
 				  // error.
-				  comp48287214_1022895310.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_5);
-				  comp48287214_1022895310.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_5);
-				  comp48287214_1022895310.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_5); 
+				  touchedComponent.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_5);
+				  touchedComponent.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_5);
+				  touchedComponent.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_5); 
 			  }
 			  //uScript_ReceiveSignal Component
-		      uScript_ReceiveSignal comp1691754455_1531112960 = local_6_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
-			  if (null != comp1691754455_1531112960)
+		      uScript_ReceiveSignal receiveSignalComponent = local_6_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+			  if (null != receiveSignalComponent)
 			  {
-				  comp1691754455_1531112960.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_153);
+				  receiveSignalComponent.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_153);
 			  } 
 		   }
 		
@@ -52,30 +52,30 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_6_UnityEngine_GameObject))
 		   {
 				//Touched Component
-			  uScriptEvt_Touched comp48287214_1022895310 = local_6_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+			  uScriptEvt_Touched touchedComponent = local_6_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
 			  // The listener component is added when it is missing, so the graph receives touch
 			  // events from any object placed in this slot, even if the object was not set up for
 			  // it in the scene.
-			  if (null == comp48287214_1022895310)
-					comp48287214_1022895310 = (uScriptEvt_Touched)local_6_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+			  if (null == touchedComponent)
+					touchedComponent = (uScriptEvt_Touched)local_6_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
 			  // After AddComponent this is expected to be non-null. The check only guards the
 			  // subscriptions below.
-			  if (null != comp48287214_1022895310)
+			  if (null != touchedComponent)
 			  {
 				  // A forced pass (m_RegisteredForEvents false) on an unchanged object first
 				  // detaches above and then attaches here. Each handler therefore stays subscribed
 				  // exactly once instead of being doubled on every forced pass.
-				  comp48287214_1022895310.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_5);
-				  comp48287214_1022895310.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_5);
-				  comp48287214_1022895310.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_5); 
+				  touchedComponent.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_5);
+				  touchedComponent.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_5);
+				  touchedComponent.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_5); 
 			  }
 				//uScript_ReceiveSignal Component
-			  uScript_ReceiveSignal comp1691754455_1531112960 = local_6_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
-			  if (null == comp1691754455_1531112960)
-					comp1691754455_1531112960 = (uScript_ReceiveSignal)local_6_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
-			  if (null != comp1691754455_1531112960)
+			  uScript_ReceiveSignal receiveSignalComponent = local_6_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+			  if (null == receiveSignalComponent)
+					receiveSignalComponent = (uScript_ReceiveSignal)local_6_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+			  if (null != receiveSignalComponent)
 			  {
-				  comp1691754455_1531112960.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_153);
+				  receiveSignalComponent.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_153);
 			  } 
 		   }
 		}
@@ -89,12 +89,12 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_14_UnityEngine_GameObject_previous))
 		   {
 			   //Touched Component
-		      uScriptEvt_Touched comp48287214_1022895310 = local_14_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-			  if (null != comp48287214_1022895310)
+		      uScriptEvt_Touched touchedComponent = local_14_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+			  if (null != touchedComponent)
 			  {
-				  comp48287214_1022895310.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_22);
-				  comp48287214_1022895310.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_22);
-				  comp48287214_1022895310.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_22); 
+				  touchedComponent.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_22);
+				  touchedComponent.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_22);
+				  touchedComponent.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_22); 
 			  }
 			  //uScript_ReceiveSignal Component
 		      uScript_ReceiveSignal comp400012046_3633316768 = local_14_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
@@ -108,14 +108,14 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_14_UnityEngine_GameObject))
 		   {
 				//Touched Component
-			  uScriptEvt_Touched comp48287214_1022895310 = local_14_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-			  if (null == comp48287214_1022895310)
-					comp48287214_1022895310 = (uScriptEvt_Touched)local_14_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
-			  if (null != comp48287214_1022895310)
+			  uScriptEvt_Touched touchedComponent = local_14_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+			  if (null == touchedComponent)
+					touchedComponent = (uScriptEvt_Touched)local_14_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+			  if (null != touchedComponent)
 			  {
-				  comp48287214_1022895310.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_22);
-				  comp48287214_1022895310.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_22);
-				  comp48287214_1022895310.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_22); 
+				  touchedComponent.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_22);
+				  touchedComponent.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_22);
+				  touchedComponent.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_22); 
 			  }
 				//uScript_ReceiveSignal Component
 			  uScript_ReceiveSignal comp400012046_3633316768 = local_14_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
@@ -144,10 +144,10 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_57_UnityEngine_GameObject_previous))
 		   {
 			   //uScript_ReceiveSignal Component
-		      uScript_ReceiveSignal comp1691754455_1531112960 = local_57_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
-			  if (null != comp1691754455_1531112960)
+		      uScript_ReceiveSignal receiveSignalComponent = local_57_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+			  if (null != receiveSignalComponent)
 			  {
-				  comp1691754455_1531112960.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_55);
+				  receiveSignalComponent.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_55);
 			  } 
 		   }
 		
@@ -155,12 +155,12 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_57_UnityEngine_GameObject))
 		   {
 				//uScript_ReceiveSignal Component
-			  uScript_ReceiveSignal comp1691754455_1531112960 = local_57_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
-			  if (null == comp1691754455_1531112960)
-					comp1691754455_1531112960 = (uScript_ReceiveSignal)local_57_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
-			  if (null != comp1691754455_1531112960)
+			  uScript_ReceiveSignal receiveSignalComponent = local_57_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+			  if (null == receiveSignalComponent)
+					receiveSignalComponent = (uScript_ReceiveSignal)local_57_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+			  if (null != receiveSignalComponent)
 			  {
-				  comp1691754455_1531112960.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_55);
+				  receiveSignalComponent.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_55);
 			  } 
 		   }
 		}
@@ -178,12 +178,12 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_66_UnityEngine_GameObject_previous))
 		   {
 			   //Touched Component
-		      uScriptEvt_Touched comp48287214_1022895310 = local_66_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-			  if (null != comp48287214_1022895310)
+		      uScriptEvt_Touched touchedComponent = local_66_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+			  if (null != touchedComponent)
 			  {
-				  comp48287214_1022895310.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_65);
-				  comp48287214_1022895310.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_65);
-				  comp48287214_1022895310.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_65); 
+				  touchedComponent.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_65);
+				  touchedComponent.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_65);
+				  touchedComponent.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_65); 
 			  }
 		   }
 		
@@ -191,17 +191,17 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_66_UnityEngine_GameObject))
 		   {
 				//Touched Component
-			  uScriptEvt_Touched comp48287214_1022895310 = local_66_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+			  uScriptEvt_Touched touchedComponent = local_66_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
 			  // AddComponent attaches the component to the GameObject itself, so it stays on that
 			  // object after this slot moves elsewhere. Only the handlers are removed when the
 			  // slot changes.
-			  if (null == comp48287214_1022895310)
-					comp48287214_1022895310 = (uScriptEvt_Touched)local_66_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
-			  if (null != comp48287214_1022895310)
+			  if (null == touchedComponent)
+					touchedComponent = (uScriptEvt_Touched)local_66_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+			  if (null != touchedComponent)
 			  {
-				  comp48287214_1022895310.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_65);
-				  comp48287214_1022895310.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_65);
-				  comp48287214_1022895310.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_65); 
+				  touchedComponent.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_65);
+				  touchedComponent.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_65);
+				  touchedComponent.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_65); 
 			  }
 		   }
 		}
@@ -212,10 +212,10 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_76_UnityEngine_GameObject_previous))
 		   {
 			   //uScript_ReceiveSignal Component
-		      uScript_ReceiveSignal comp1691754455_1531112960 = local_76_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
-			  if (null != comp1691754455_1531112960)
+		      uScript_ReceiveSignal receiveSignalComponent = local_76_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+			  if (null != receiveSignalComponent)
 			  {
-				  comp1691754455_1531112960.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_72);
+				  receiveSignalComponent.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_72);
 			  } 
 		   }
 		
@@ -223,12 +223,12 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_76_UnityEngine_GameObject))
 		   {
 				//uScript_ReceiveSignal Component
-			  uScript_ReceiveSignal comp1691754455_1531112960 = local_76_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
-			  if (null == comp1691754455_1531112960)
-					comp1691754455_1531112960 = (uScript_ReceiveSignal)local_76_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
-			  if (null != comp1691754455_1531112960)
+			  uScript_ReceiveSignal receiveSignalComponent = local_76_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+			  if (null == receiveSignalComponent)
+					receiveSignalComponent = (uScript_ReceiveSignal)local_76_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+			  if (null != receiveSignalComponent)
 			  {
-				  comp1691754455_1531112960.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_72);
+				  receiveSignalComponent.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_72);
 			  } 
 		   }
 		}
@@ -239,10 +239,10 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_93_UnityEngine_GameObject_previous))
 		   {
 			   //uScript_ReceiveSignal Component
-		      uScript_ReceiveSignal comp1691754455_1531112960 = local_93_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
-			  if (null != comp1691754455_1531112960)
+		      uScript_ReceiveSignal receiveSignalComponent = local_93_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+			  if (null != receiveSignalComponent)
 			  {
-				  comp1691754455_1531112960.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_92);
+				  receiveSignalComponent.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_92);
 			  } 
 		   }
 		
@@ -250,12 +250,12 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_93_UnityEngine_GameObject))
 		   {
 				//uScript_ReceiveSignal Component
-			  uScript_ReceiveSignal comp1691754455_1531112960 = local_93_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
-			  if (null == comp1691754455_1531112960)
-					comp1691754455_1531112960 = (uScript_ReceiveSignal)local_93_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
-			  if (null != comp1691754455_1531112960)
+			  uScript_ReceiveSignal receiveSignalComponent = local_93_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+			  if (null == receiveSignalComponent)
+					receiveSignalComponent = (uScript_ReceiveSignal)local_93_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+			  if (null != receiveSignalComponent)
 			  {
-				  comp1691754455_1531112960.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_92);
+				  receiveSignalComponent.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_92);
 			  } 
 		   }
 		}
@@ -266,10 +266,10 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_106_UnityEngine_GameObject_previous))
 		   {
 			   //uScript_ReceiveSignal Component
-		      uScript_ReceiveSignal comp1691754455_1531112960 = local_106_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
-			  if (null != comp1691754455_1531112960)
+		      uScript_ReceiveSignal receiveSignalComponent = local_106_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+			  if (null != receiveSignalComponent)
 			  {
-				  comp1691754455_1531112960.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_108);
+				  receiveSignalComponent.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_108);
 			  } 
 		   }
 		
@@ -277,12 +277,12 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_106_UnityEngine_GameObject))
 		   {
 				//uScript_ReceiveSignal Component
-			  uScript_ReceiveSignal comp1691754455_1531112960 = local_106_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
-			  if (null == comp1691754455_1531112960)
-					comp1691754455_1531112960 = (uScript_ReceiveSignal)local_106_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
-			  if (null != comp1691754455_1531112960)
+			  uScript_ReceiveSignal receiveSignalComponent = local_106_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+			  if (null == receiveSignalComponent)
+					receiveSignalComponent = (uScript_ReceiveSignal)local_106_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+			  if (null != receiveSignalComponent)
 			  {
-				  comp1691754455_1531112960.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_108);
+				  receiveSignalComponent.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_108);
 			  } 
 		   }
 		}
@@ -295,12 +295,12 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_131_UnityEngine_GameObject_previous))
 		   {
 			   //Touched Component
-		      uScriptEvt_Touched comp48287214_1022895310 = local_131_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-			  if (null != comp48287214_1022895310)
+		      uScriptEvt_Touched touchedComponent = local_131_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+			  if (null != touchedComponent)
 			  {
-				  comp48287214_1022895310.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_167);
-				  comp48287214_1022895310.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_167);
-				  comp48287214_1022895310.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_167); 
+				  touchedComponent.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_167);
+				  touchedComponent.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_167);
+				  touchedComponent.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_167); 
 			  }
 		   }
 		
@@ -308,14 +308,14 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_131_UnityEngine_GameObject))
 		   {
 				//Touched Component
-			  uScriptEvt_Touched comp48287214_1022895310 = local_131_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-			  if (null == comp48287214_1022895310)
-					comp48287214_1022895310 = (uScriptEvt_Touched)local_131_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
-			  if (null != comp48287214_1022895310)
+			  uScriptEvt_Touched touchedComponent = local_131_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+			  if (null == touchedComponent)
+					touchedComponent = (uScriptEvt_Touched)local_131_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+			  if (null != touchedComponent)
 			  {
-				  comp48287214_1022895310.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_167);
-				  comp48287214_1022895310.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_167);
-				  comp48287214_1022895310.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_167); 
+				  touchedComponent.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_167);
+				  touchedComponent.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_167);
+				  touchedComponent.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_167); 
 			  }
 		   }
 		}
@@ -328,12 +328,12 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_139_UnityEngine_GameObject_previous))
 		   {
 			   //Touched Component
-		      uScriptEvt_Touched comp48287214_1022895310 = local_139_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-			  if (null != comp48287214_1022895310)
+		      uScriptEvt_Touched touchedComponent = local_139_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+			  if (null != touchedComponent)
 			  {
-				  comp48287214_1022895310.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_141);
-				  comp48287214_1022895310.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_141);
-				  comp48287214_1022895310.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_141); 
+				  touchedComponent.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_141);
+				  touchedComponent.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_141);
+				  touchedComponent.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_141); 
 			  }
 		   }
 		
@@ -341,14 +341,14 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_139_UnityEngine_GameObject))
 		   {
 				//Touched Component
-			  uScriptEvt_Touched comp48287214_1022895310 = local_139_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-			  if (null == comp48287214_1022895310)
-					comp48287214_1022895310 = (uScriptEvt_Touched)local_139_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
-			  if (null != comp48287214_1022895310)
+			  uScriptEvt_Touched touchedComponent = local_139_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+			  if (null == touchedComponent)
+					touchedComponent = (uScriptEvt_Touched)local_139_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+			  if (null != touchedComponent)
 			  {
-				  comp48287214_1022895310.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_141);
-				  comp48287214_1022895310.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_141);
-				  comp48287214_1022895310.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_141); 
+				  touchedComponent.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_141);
+				  touchedComponent.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_141);
+				  touchedComponent.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_141); 
 			  }
 		   }
 		}
@@ -368,22 +368,22 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_151_UnityEngine_GameObject_previous))
 		   {
 			   //uScript_Collision_2D Component
-		      uScript_Collision_2D comp1760773179_2159807836 = local_151_UnityEngine_GameObject_previous.GetComponent<uScript_Collision_2D>();
-			  if (null != comp1760773179_2159807836)
+		      uScript_Collision_2D collisionComponent = local_151_UnityEngine_GameObject_previous.GetComponent<uScript_Collision_2D>();
+			  if (null != collisionComponent)
 			  {
 				  // The enter, exit and while-inside handlers are removed together so that none of
 				  // the three keeps firing for an object the slot no longer tracks.
-				  comp1760773179_2159807836.OnEnterCollision2D -= new uScript_Collision_2D.uScriptEventHandler(Instance_OnEnterCollision2D_144);
-				  comp1760773179_2159807836.OnExitCollision2D -= new uScript_Collision_2D.uScriptEventHandler(Instance_OnExitCollision2D_144);
-				  comp1760773179_2159807836.WhileInsideCollision2D -= new uScript_Collision_2D.uScriptEventHandler(Instance_WhileInsideCollision2D_144); 
+				  collisionComponent.OnEnterCollision2D -= new uScript_Collision_2D.uScriptEventHandler(Instance_OnEnterCollision2D_144);
+				  collisionComponent.OnExitCollision2D -= new uScript_Collision_2D.uScriptEventHandler(Instance_OnExitCollision2D_144);
+				  collisionComponent.WhileInsideCollision2D -= new uScript_Collision_2D.uScriptEventHandler(Instance_WhileInsideCollision2D_144); 
 			  }
 			  //Touched Component
-		      uScriptEvt_Touched comp48287214_1022895310 = local_151_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-			  if (null != comp48287214_1022895310)
+		      uScriptEvt_Touched touchedComponent = local_151_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+			  if (null != touchedComponent)
 			  {
-				  comp48287214_1022895310.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_143);
-				  comp48287214_1022895310.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_143);
-				  comp48287214_1022895310.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_143); 
+				  touchedComponent.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_143);
+				  touchedComponent.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_143);
+				  touchedComponent.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_143); 
 			  }
 		   }
 		
@@ -391,30 +391,30 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_151_UnityEngine_GameObject))
 		   {
 				//uScript_Collision_2D Component
-			  uScript_Collision_2D comp1760773179_2159807836 = local_151_UnityEngine_GameObject.GetComponent<uScript_Collision_2D>();
+			  uScript_Collision_2D collisionComponent = local_151_UnityEngine_GameObject.GetComponent<uScript_Collision_2D>();
 			  // The 2D collision listener is added when absent, in the same way as the touch and
 			  // signal listeners. Whether it actually receives collisions still depends on what is
 			  // already on the object.
-			  if (null == comp1760773179_2159807836)
-					comp1760773179_2159807836 = (uScript_Collision_2D)local_151_UnityEngine_GameObject.AddComponent<uScript_Collision_2D>();
-			  if (null != comp1760773179_2159807836)
+			  if (null == collisionComponent)
+					collisionComponent = (uScript_Collision_2D)local_151_UnityEngine_GameObject.AddComponent<uScript_Collision_2D>();
+			  if (null != collisionComponent)
 			  {
 				  // The collision handlers use the _144 suffix, while the touch handlers on the
 				  // same object use _143. Each handler set is tied to its own suffix, so the pairs
 				  // must match between detach and attach.
-				  comp1760773179_2159807836.OnEnterCollision2D += new uScript_Collision_2D.uScriptEventHandler(Instance_OnEnterCollision2D_144);
-				  comp1760773179_2159807836.OnExitCollision2D += new uScript_Collision_2D.uScriptEventHandler(Instance_OnExitCollision2D_144);
-				  comp1760773179_2159807836.WhileInsideCollision2D += new uScript_Collision_2D.uScriptEventHandler(Instance_WhileInsideCollision2D_144); 
+				  collisionComponent.OnEnterCollision2D += new uScript_Collision_2D.uScriptEventHandler(Instance_OnEnterCollision2D_144);
+				  collisionComponent.OnExitCollision2D += new uScript_Collision_2D.uScriptEventHandler(Instance_OnExitCollision2D_144);
+				  collisionComponent.WhileInsideCollision2D += new uScript_Collision_2D.uScriptEventHandler(Instance_WhileInsideCollision2D_144); 
 			  }
 				//Touched Component
-			  uScriptEvt_Touched comp48287214_1022895310 = local_151_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-			  if (null == comp48287214_1022895310)
-					comp48287214_1022895310 = (uScriptEvt_Touched)local_151_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
-			  if (null != comp48287214_1022895310)
+			  uScriptEvt_Touched touchedComponent = local_151_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+			  if (null == touchedComponent)
+					touchedComponent = (uScriptEvt_Touched)local_151_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+			  if (null != touchedComponent)
 			  {
-				  comp48287214_1022895310.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_143);
-				  comp48287214_1022895310.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_143);
-				  comp48287214_1022895310.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_143); 
+				  touchedComponent.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_143);
+				  touchedComponent.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_143);
+				  touchedComponent.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_143); 
 			  }
 		   }
 		}
@@ -427,21 +427,21 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_160_UnityEngine_GameObject_previous))
 		   {
 			   //uScript_ReceiveSignal Component
-		      uScript_ReceiveSignal comp1691754455_1531112960 = local_160_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
-			  if (null != comp1691754455_1531112960)
+		      uScript_ReceiveSignal receiveSignalComponent = local_160_UnityEngine_GameObject_previous.GetComponent<uScript_ReceiveSignal>();
+			  if (null != receiveSignalComponent)
 			  {
 				  // Signal detach comes before touch detach here, mirroring the attach order
 				  // below. The order itself does not matter, but every subscription must have its
 				  // matching removal.
-				  comp1691754455_1531112960.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_158);
+				  receiveSignalComponent.OnReceiveSignal -= new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_158);
 			  } 
 			   //Touched Component
-		      uScriptEvt_Touched comp48287214_1022895310 = local_160_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-			  if (null != comp48287214_1022895310)
+		      uScriptEvt_Touched touchedComponent = local_160_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+			  if (null != touchedComponent)
 			  {
-				  comp48287214_1022895310.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_176);
-				  comp48287214_1022895310.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_176);
-				  comp48287214_1022895310.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_176); 
+				  touchedComponent.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_176);
+				  touchedComponent.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_176);
+				  touchedComponent.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_176); 
 			  }
 		   }
 		
@@ -449,24 +449,24 @@ public partial class Draderio_test : uScriptLogic
 		   if ((null != local_160_UnityEngine_GameObject))
 		   {
 				//uScript_ReceiveSignal Component
-			  uScript_ReceiveSignal comp1691754455_1531112960 = local_160_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
-			  if (null == comp1691754455_1531112960)
-					comp1691754455_1531112960 = (uScript_ReceiveSignal)local_160_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
-			  if (null != comp1691754455_1531112960)
+			  uScript_ReceiveSignal receiveSignalComponent = local_160_UnityEngine_GameObject.GetComponent<uScript_ReceiveSignal>();
+			  if (null == receiveSignalComponent)
+					receiveSignalComponent = (uScript_ReceiveSignal)local_160_UnityEngine_GameObject.AddComponent<uScript_ReceiveSignal>();
+			  if (null != receiveSignalComponent)
 			  {
 				  // Attaching after the null check above means a null slot leaves no component
 				  // added and no handler subscribed.
-				  comp1691754455_1531112960.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_158);
+				  receiveSignalComponent.OnReceiveSignal += new uScript_ReceiveSignal.uScriptEventHandler(Instance_OnReceiveSignal_158);
 			  } 
 				//Touched Component
-			  uScriptEvt_Touched comp48287214_1022895310 = local_160_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-			  if (null == comp48287214_1022895310)
-					comp48287214_1022895310 = (uScriptEvt_Touched)local_160_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
-			  if (null != comp48287214_1022895310)
+			  uScriptEvt_Touched touchedComponent = local_160_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+			  if (null == touchedComponent)
+					touchedComponent = (uScriptEvt_Touched)local_160_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+			  if (null != touchedComponent)
 			  {
-				  comp48287214_1022895310.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_176);
-				  comp48287214_1022895310.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_176);
-				  comp48287214_1022895310.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_176); 
+				  touchedComponent.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_176);
+				  touchedComponent.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_176);
+				  touchedComponent.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_176); 
 			  }
 		   }
 		}
