@@ -34,12 +34,12 @@ public partial class City : uScriptLogic
                   // compare equal by target and method.
                   if (null != local_19_Kran_UnityEngine_GameObject_previous )
                   {
-                     uScriptEvt_Touched instance5660 = local_19_Kran_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-                     if (null != instance5660)
+                     uScriptEvt_Touched component = local_19_Kran_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+                     if (null != component)
                      {
-                        instance5660.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_668);
-                        instance5660.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_668);
-                        instance5660.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_668);
+                        component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_668);
+                        component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_668);
+                        component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_668);
                      }
                      else
                      {
@@ -51,18 +51,18 @@ public partial class City : uScriptLogic
                   local_19_Kran_UnityEngine_GameObject_previous = local_19_Kran_UnityEngine_GameObject;
                   if (null != local_19_Kran_UnityEngine_GameObject )
                   {
-                     uScriptEvt_Touched instance5660 = local_19_Kran_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+                     uScriptEvt_Touched component = local_19_Kran_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
                      // The touch component is added when missing, so the crane has something to
                      // raise Pressed, Released and Dragged for the 668 handlers.
-                     if (null == instance5660)
+                     if (null == component)
                      {
-                        instance5660 = local_19_Kran_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+                        component = local_19_Kran_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
                      }
-                     if (null != instance5660)
+                     if (null != component)
                      {
-                        instance5660.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_668);
-                        instance5660.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_668);
-                        instance5660.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_668);
+                        component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_668);
+                        component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_668);
+                        component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_668);
                      }
                      else
                      {
@@ -303,12 +303,12 @@ public partial class City : uScriptLogic
                   // 681 handlers once the object changes.
                   if (null != local_17_Seefahrer2_UnityEngine_GameObject_previous )
                   {
-                     uScriptEvt_Touched instance5658 = local_17_Seefahrer2_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-                     if (null != instance5658)
+                     uScriptEvt_Touched component = local_17_Seefahrer2_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+                     if (null != component)
                      {
-                        instance5658.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
-                        instance5658.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
-                        instance5658.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
+                        component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
+                        component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
+                        component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
                      }
                      else
                      {
@@ -320,16 +320,16 @@ public partial class City : uScriptLogic
                   local_17_Seefahrer2_UnityEngine_GameObject_previous = local_17_Seefahrer2_UnityEngine_GameObject;
                   if (null != local_17_Seefahrer2_UnityEngine_GameObject )
                   {
-                     uScriptEvt_Touched instance5658 = local_17_Seefahrer2_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-                     if (null == instance5658)
+                     uScriptEvt_Touched component = local_17_Seefahrer2_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+                     if (null == component)
                      {
-                        instance5658 = local_17_Seefahrer2_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+                        component = local_17_Seefahrer2_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
                      }
-                     if (null != instance5658)
+                     if (null != component)
                      {
-                        instance5658.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
-                        instance5658.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
-                        instance5658.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
+                        component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
+                        component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
+                        component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
                      }
                      else
                      {
@@ -381,12 +381,12 @@ public partial class City : uScriptLogic
                {
                   if (null != local_17_Seefahrer2_UnityEngine_GameObject_previous )
                   {
-                     uScriptEvt_Touched instance5658 = local_17_Seefahrer2_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-                     if (null != instance5658)
+                     uScriptEvt_Touched component = local_17_Seefahrer2_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+                     if (null != component)
                      {
-                        instance5658.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
-                        instance5658.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
-                        instance5658.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
+                        component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
+                        component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
+                        component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
                      }
                      else
                      {
@@ -396,16 +396,16 @@ public partial class City : uScriptLogic
                   local_17_Seefahrer2_UnityEngine_GameObject_previous = local_17_Seefahrer2_UnityEngine_GameObject;
                   if (null != local_17_Seefahrer2_UnityEngine_GameObject )
                   {
-                     uScriptEvt_Touched instance5658 = local_17_Seefahrer2_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-                     if (null == instance5658)
+                     uScriptEvt_Touched component = local_17_Seefahrer2_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+                     if (null == component)
                      {
-                        instance5658 = local_17_Seefahrer2_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+                        component = local_17_Seefahrer2_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
                      }
-                     if (null != instance5658)
+                     if (null != component)
                      {
-                        instance5658.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
-                        instance5658.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
-                        instance5658.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
+                        component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
+                        component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
+                        component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
                      }
                      else
                      {
@@ -635,12 +635,12 @@ public partial class City : uScriptLogic
                {
                   if (null != local_17_Seefahrer2_UnityEngine_GameObject_previous )
                   {
-                     uScriptEvt_Touched instance5656 = local_17_Seefahrer2_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-                     if (null != instance5656)
+                     uScriptEvt_Touched component = local_17_Seefahrer2_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+                     if (null != component)
                      {
-                        instance5656.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
-                        instance5656.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
-                        instance5656.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
+                        component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
+                        component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
+                        component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
                      }
                      else
                      {
@@ -650,16 +650,16 @@ public partial class City : uScriptLogic
                   local_17_Seefahrer2_UnityEngine_GameObject_previous = local_17_Seefahrer2_UnityEngine_GameObject;
                   if (null != local_17_Seefahrer2_UnityEngine_GameObject )
                   {
-                     uScriptEvt_Touched instance5656 = local_17_Seefahrer2_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-                     if (null == instance5656)
+                     uScriptEvt_Touched component = local_17_Seefahrer2_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+                     if (null == component)
                      {
-                        instance5656 = local_17_Seefahrer2_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+                        component = local_17_Seefahrer2_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
                      }
-                     if (null != instance5656)
+                     if (null != component)
                      {
-                        instance5656.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
-                        instance5656.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
-                        instance5656.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
+                        component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
+                        component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
+                        component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
                      }
                      else
                      {
@@ -709,12 +709,12 @@ public partial class City : uScriptLogic
                {
                   if (null != local_17_Seefahrer2_UnityEngine_GameObject_previous )
                   {
-                     uScriptEvt_Touched instance5656 = local_17_Seefahrer2_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-                     if (null != instance5656)
+                     uScriptEvt_Touched component = local_17_Seefahrer2_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+                     if (null != component)
                      {
-                        instance5656.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
-                        instance5656.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
-                        instance5656.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
+                        component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
+                        component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
+                        component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
                      }
                      else
                      {
@@ -724,16 +724,16 @@ public partial class City : uScriptLogic
                   local_17_Seefahrer2_UnityEngine_GameObject_previous = local_17_Seefahrer2_UnityEngine_GameObject;
                   if (null != local_17_Seefahrer2_UnityEngine_GameObject )
                   {
-                     uScriptEvt_Touched instance5656 = local_17_Seefahrer2_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-                     if (null == instance5656)
+                     uScriptEvt_Touched component = local_17_Seefahrer2_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+                     if (null == component)
                      {
-                        instance5656 = local_17_Seefahrer2_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+                        component = local_17_Seefahrer2_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
                      }
-                     if (null != instance5656)
+                     if (null != component)
                      {
-                        instance5656.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
-                        instance5656.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
-                        instance5656.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
+                        component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_681);
+                        component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_681);
+                        component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_681);
                      }
                      else
                      {
@@ -820,12 +820,12 @@ public partial class City : uScriptLogic
                {
                   if (null != local_19_Kran_UnityEngine_GameObject_previous )
                   {
-                     uScriptEvt_Touched instance5660 = local_19_Kran_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
-                     if (null != instance5660)
+                     uScriptEvt_Touched component = local_19_Kran_UnityEngine_GameObject_previous.GetComponent<uScriptEvt_Touched>();
+                     if (null != component)
                      {
-                        instance5660.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_668);
-                        instance5660.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_668);
-                        instance5660.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_668);
+                        component.Pressed -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_668);
+                        component.Released -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_668);
+                        component.Dragged -= new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_668);
                      }
                      else
                      {
@@ -835,16 +835,16 @@ public partial class City : uScriptLogic
                   local_19_Kran_UnityEngine_GameObject_previous = local_19_Kran_UnityEngine_GameObject;
                   if (null != local_19_Kran_UnityEngine_GameObject )
                   {
-                     uScriptEvt_Touched instance5660 = local_19_Kran_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
-                     if (null == instance5660)
+                     uScriptEvt_Touched component = local_19_Kran_UnityEngine_GameObject.GetComponent<uScriptEvt_Touched>();
+                     if (null == component)
                      {
-                        instance5660 = local_19_Kran_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
+                        component = local_19_Kran_UnityEngine_GameObject.AddComponent<uScriptEvt_Touched>();
                      }
-                     if (null != instance5660)
+                     if (null != component)
                      {
-                        instance5660.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_668);
-                        instance5660.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_668);
-                        instance5660.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_668);
+                        component.Pressed += new uScriptEvt_Touched.uScriptEventHandler(Instance_Pressed_668);
+                        component.Released += new uScriptEvt_Touched.uScriptEventHandler(Instance_Released_668);
+                        component.Dragged += new uScriptEvt_Touched.uScriptEventHandler(Instance_Dragged_668);
                      }
                      else
                      {
