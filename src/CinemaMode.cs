@@ -141,7 +141,7 @@ public class CinemaMode : MonoBehaviour
                 m_currentTime = m_blendTime;
             }
 
-            float level = (float) Mathf.SmoothStep(m_startLevel, m_targetLevel, m_currentTime / m_blendTime);
+            float level = Mathf.SmoothStep(m_startLevel, m_targetLevel, m_currentTime / m_blendTime);
 
             // The top bar's bottom edge and the bottom bar's top edge move by equal and opposite
             // amounts.

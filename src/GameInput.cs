@@ -240,13 +240,13 @@ public class GameInput : GameComponent
 		// both are present, both receive the key.
 		if (Input.GetKeyUp(KeyCode.Menu))
 		{
-			InGameMenu menu = FindObjectOfType<InGameMenu>() as InGameMenu;
+			InGameMenu menu = FindObjectOfType<InGameMenu>();
 			if (menu != null)
 			{
 				menu.OnMenuButtonPressed();
 			}
 
-			MainMenu menu2 = FindObjectOfType<MainMenu>() as MainMenu;
+			MainMenu menu2 = FindObjectOfType<MainMenu>();
 			if (menu2 != null)
 			{
 				menu2.OnOptionsButtonPressed();
@@ -254,13 +254,13 @@ public class GameInput : GameComponent
 		}
 		if (Input.GetKeyUp(KeyCode.Escape))
 		{
-			InGameMenu menu = FindObjectOfType<InGameMenu>() as InGameMenu;
+			InGameMenu menu = FindObjectOfType<InGameMenu>();
 			if (menu != null)
 			{
 				menu.ToggleAskReturnToMenu();
 			}
 
-			MainMenu menu2 = FindObjectOfType<MainMenu>() as MainMenu;
+			MainMenu menu2 = FindObjectOfType<MainMenu>();
 			if (menu2 != null)
 			{
 				menu2.ToggleQuitDialog();

@@ -11,7 +11,7 @@ public class MainMenuWidthLayout : MonoBehaviour
         UIGrid screenGrid = this.GetComponentInChildren<UIGrid>();
 
         // calculate optimal screen width given the current window
-        int screenWidth = Mathf.RoundToInt(720.0f * ((float)Screen.width / (float)Screen.height));
+        int screenWidth = Mathf.RoundToInt(720.0f * ((float)Screen.width / Screen.height));
 
         // For example, 1920x1080 gives 720 × 1.777 = 1280, while a 4:3 screen gives 960.
         screenWidth = Mathf.Max(screenWidth, 960);

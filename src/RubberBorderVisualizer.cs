@@ -146,7 +146,7 @@ public class RubberBorderVisualizer : MonoBehaviour
 		}
 
         // Width-to-height ratio, used to scale vertical drag.
-        m_aspectCorrectionVertical = (float)Screen.width / (float)Screen.height;
+        m_aspectCorrectionVertical = (float)Screen.width / Screen.height;
 		m_extendLeft = 0;
 		m_extendRight = 0;
 		m_extendTop = 0;

@@ -9,7 +9,7 @@ public class Search_Apes : Search
 
         if (Interactors.Length > 0) {
             foreach (GameObject go in Interactors) {
-                RenderTechniqueBase renderTechnique = (RenderTechniqueBase)go.GetComponent<RenderTechniqueBase>();
+                RenderTechniqueBase renderTechnique = go.GetComponent<RenderTechniqueBase>();
 
                 if (renderTechnique != null) {
                     // Every interactor loops the tail animation, not only the chosen ones.
@@ -27,7 +27,7 @@ public class Search_Apes : Search
     }
 
     public override void OnInteract(GameObject touchedObject) {
-        RenderTechniqueBase renderTechnique = (RenderTechniqueBase)touchedObject.GetComponent<RenderTechniqueBase>();
+        RenderTechniqueBase renderTechnique = touchedObject.GetComponent<RenderTechniqueBase>();
 
         if (renderTechnique != null) {
             renderTechnique.PlayAnimation("MINIGAME", false, null);

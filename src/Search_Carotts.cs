@@ -20,7 +20,7 @@ public class Search_Carotts : Search
 
         if (Interactors.Length > 0) {
             foreach (GameObject go in Interactors) {
-                RenderTechniqueBase renderTechnique = (RenderTechniqueBase)go.GetComponent<RenderTechniqueBase>();
+                RenderTechniqueBase renderTechnique = go.GetComponent<RenderTechniqueBase>();
 
                 if (renderTechnique != null) {
                     renderTechnique.PlayAnimation("Karotte", true, null);
@@ -45,7 +45,7 @@ public class Search_Carotts : Search
     }
 
     public override void OnInteract(GameObject touchedObject) {
-        RenderTechniqueBase renderTechnique = (RenderTechniqueBase)touchedObject.GetComponent<RenderTechniqueBase>();
+        RenderTechniqueBase renderTechnique = touchedObject.GetComponent<RenderTechniqueBase>();
 
         if (renderTechnique != null) {
             renderTechnique.PlayAnimation("Showup", false, null);

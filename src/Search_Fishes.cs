@@ -182,7 +182,7 @@ public class Search_Fishes : Search
                 foreach (GameObject go in FinishAnimObjects) {
                     if (go != null) {
 
-                       RenderTechniqueBase renderTechnique = (RenderTechniqueBase)go.GetComponent<RenderTechniqueBase>();
+                       RenderTechniqueBase renderTechnique = go.GetComponent<RenderTechniqueBase>();
                        if (renderTechnique != null) {
                            renderTechnique.PlayAnimation("flip", false, null);
                        }
