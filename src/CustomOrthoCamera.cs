@@ -226,7 +226,6 @@ public class CustomOrthoCamera : MonoBehaviour {
         float limitMinY = m_limitMinY + camHalfSizeY;
         float limitMaxY = m_limitMaxY - camHalfSizeY;
 
-        Vector3 targetPos = new Vector3(m_camTargetX, m_camTargetY, m_transform.position.z);
         // After release, a target inside the extend zone springs back to the zone's inner edge.
         // SmoothDamp writes m_speedX/Y, so momentum and the spring share one speed. With limitMaxX
         // 32 and extend 9.5, the spring acts above x = 22.5.

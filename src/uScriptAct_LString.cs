@@ -25,8 +25,7 @@ public class uScriptAct_LString : uScriptLogic
     /// </summary>
     public void In([FriendlyName("Value", "The localization key you wish to use to set the target's value.")] System.String LKey, [FriendlyName("Target", "The Target variable you wish to set.")] out System.String Target)
     {
-        LString lString = new LString (LKey);
-        Target = lString.ToString();
+        Target = new LString(LKey).ToString();
     }
 
 

@@ -29,8 +29,7 @@ public class uScriptAct_SetClickable : uScriptLogic
 		
 		if (target.GetComponent<Interactor>() != null)
 		{
-			Interactor interactor = target.GetComponent<Interactor>();
-			interactor.m_isTouchable = newState;
+			target.GetComponent<Interactor>().m_isTouchable = newState;
 		}
 		
 		if (target.GetComponent<Collider>() != null)
