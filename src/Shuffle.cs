@@ -26,7 +26,7 @@ public class Shuffle : MinigameBase
 											"Scenes/Cave/MG-Vasen_Bewegung_02.wav",
 											"Scenes/Cave/MG-Vasen_Bewegung_03.wav",
 											"Scenes/Cave/MG-Vasen_Bewegung_04.wav"};
-	float volume;	
+	float duration;	
 
 	public string guiSlotOpen = "Quest_Box";
 	public string guiSlotFound = string.Empty;
@@ -106,8 +106,8 @@ public class Shuffle : MinigameBase
 			bool p1 = false, p2 = false;
 			
 			//sound for shuffling
-			AudioClip clip = AudioClipDB.GetClip(shuffleSounds[Random.Range(0,4)], out volume);
-        	GameAudio.PlayClip(clip, volume);
+			AudioClip clip = AudioClipDB.GetClip(shuffleSounds[Random.Range(0,4)], out duration);
+        	GameAudio.PlayClip(clip, duration);
 
 			// Both vases share CurrentTime and TargetTime, so they finish on the same frame; the
 			// loop ends once either reports done.

@@ -32,8 +32,8 @@ public class Shuffle_Vases : Shuffle
 			}
 		}
 		
-		float volume;
-		AudioClip clip = AudioClipDB.GetClip(clipToPlay, out volume);
-        GameAudio.PlayClip(clip, volume);
+		float duration;
+		AudioClip clip = AudioClipDB.GetClip(clipToPlay, out duration);
+        GameAudio.PlayClip(clip, duration);
 	}
 }
