@@ -240,30 +240,30 @@ public class GameInput : GameComponent
 		// both are present, both receive the key.
 		if (Input.GetKeyUp(KeyCode.Menu))
 		{
-			InGameMenu menu = FindObjectOfType<InGameMenu>();
-			if (menu != null)
+			InGameMenu inGameMenu = FindObjectOfType<InGameMenu>();
+			if (inGameMenu != null)
 			{
-				menu.OnMenuButtonPressed();
+				inGameMenu.OnMenuButtonPressed();
 			}
 
-			MainMenu menu2 = FindObjectOfType<MainMenu>();
-			if (menu2 != null)
+			MainMenu mainMenu = FindObjectOfType<MainMenu>();
+			if (mainMenu != null)
 			{
-				menu2.OnOptionsButtonPressed();
+				mainMenu.OnOptionsButtonPressed();
 			}
 		}
 		if (Input.GetKeyUp(KeyCode.Escape))
 		{
-			InGameMenu menu = FindObjectOfType<InGameMenu>();
-			if (menu != null)
+			InGameMenu inGameMenu = FindObjectOfType<InGameMenu>();
+			if (inGameMenu != null)
 			{
-				menu.ToggleAskReturnToMenu();
+				inGameMenu.ToggleAskReturnToMenu();
 			}
 
-			MainMenu menu2 = FindObjectOfType<MainMenu>();
-			if (menu2 != null)
+			MainMenu mainMenu = FindObjectOfType<MainMenu>();
+			if (mainMenu != null)
 			{
-				menu2.ToggleQuitDialog();
+				mainMenu.ToggleQuitDialog();
 			}
 		}
 	}
@@ -752,7 +752,7 @@ public class GameInput : GameComponent
 	    	// Finally only check pinched touches
 	    	if (activeFingers == 2)
 	    	{
-	    		float borderDelta = 0.0f;
+	    		float verticalDelta = 0.0f;
 	       		float actualDelta = 0.0f;
 	    		
 	    		// Deltas count toward the pinch only on an axis where the two fingers move in
@@ -777,15 +777,15 @@ public class GameInput : GameComponent
 	       			// Check which is on the bottom side to know which sign should be reversed
 	       			if (activeDragFingers[0].m_posY < activeDragFingers[1].m_posY)
 	       			{
-	       				borderDelta = -activeDragFingers[0].m_deltaY + activeDragFingers[1].m_deltaY;
+	       				verticalDelta = -activeDragFingers[0].m_deltaY + activeDragFingers[1].m_deltaY;
 	       			}
 	       			else
 	       			{
-	       				borderDelta = activeDragFingers[0].m_deltaY - activeDragFingers[1].m_deltaY;
+	       				verticalDelta = activeDragFingers[0].m_deltaY - activeDragFingers[1].m_deltaY;
 	       			}
 	       		}
 	    		
-	    		actualDelta = actualDelta + borderDelta;
+	    		actualDelta = actualDelta + verticalDelta;
 	       		m_cameraScroll.InputPinch(actualDelta);
 	    	}
 	    }
@@ -827,12 +827,12 @@ public class GameInput : GameComponent
 		RaycastHit2D rayCast = Physics2D.GetRayIntersection(ray, 10000f);
         if (rayCast.collider != null)
 		{	
-			InteractionLayer interactor = rayCast.collider.GetComponent(typeof(InteractionLayer)) as InteractionLayer;
+			InteractionLayer layer = rayCast.collider.GetComponent(typeof(InteractionLayer)) as InteractionLayer;
 		
-			if (interactor != null)
+			if (layer != null)
 			{
 				s_lastEvent = rayCast.point;
-				return interactor;
+				return layer;
 			}
 			else
 			{
