@@ -48,7 +48,7 @@ public class CustomOrthoCamera : MonoBehaviour {
     private float m_pinchOffset = 0;
     private float m_hPinchOffsetFactor;
     private float m_vPinchOffsetFactor;
-    private float m_currPitchLevel = 0;
+    private float m_currPinchLevel = 0;
     public float PinchLevel
     {
         get { return m_pinchLevel; }
@@ -94,8 +94,8 @@ public class CustomOrthoCamera : MonoBehaviour {
 	{
 		CacheComponents ();
         // Zoom starts midway between the bounds: with min 2 and max 10 this gives 6.
-        m_currPitchLevel = m_minOrthoSize + ((m_maxOrthoSize - m_minOrthoSize) * 0.5f);
-		m_pinchLevel = m_currPitchLevel;
+        m_currPinchLevel = m_minOrthoSize + ((m_maxOrthoSize - m_minOrthoSize) * 0.5f);
+		m_pinchLevel = m_currPinchLevel;
 		// A second instance only logs an error and then takes over Instance, so the last one to
 		// wake wins.
 		if ( Instance != null && Instance != this ) {
@@ -128,13 +128,13 @@ public class CustomOrthoCamera : MonoBehaviour {
 
     public void InputDrag(float x, float y)
     {
-        float camHalfSizeY = m_cam.orthographicSize * 2;
-        float camHalfSizeX = camHalfSizeY * m_cam.aspect;
+        float camHeight = m_cam.orthographicSize * 2;
+        float camWidth = camHeight * m_cam.aspect;
 
         // Input is scaled by the view size so a gesture moves the view by a zoom-proportional
         // amount, and the negation makes content move opposite to the input's x and y.
-        m_inputDeltaX += -x * camHalfSizeX;
-        m_inputDeltaY += -y * camHalfSizeY;
+        m_inputDeltaX += -x * camWidth;
+        m_inputDeltaY += -y * camHeight;
 
         // While a drag is active the deltas are consumed here, so UpdateDrag receives zero.
         // Otherwise they accumulate and the running total is passed on.
@@ -295,8 +295,8 @@ public class CustomOrthoCamera : MonoBehaviour {
 		}
 		// Both pinch and auto-lerp reach the camera only through this easing (weight deltaTime *
 		// 10), so the displayed size lags m_pinchLevel.
-		m_currPitchLevel = Mathf.Lerp( m_currPitchLevel,m_pinchLevel, Time.deltaTime * 10f );
-		m_cam.orthographicSize = m_currPitchLevel;
+		m_currPinchLevel = Mathf.Lerp( m_currPinchLevel,m_pinchLevel, Time.deltaTime * 10f );
+		m_cam.orthographicSize = m_currPinchLevel;
 	}
 
 	/// <summary>
