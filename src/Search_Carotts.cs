@@ -35,13 +35,13 @@ public class Search_Carotts : Search
     public override bool Interact(GameObject touchedObject) {
         // Runs after the base has advanced FoundObjects, so the slot marked here is the next open
         // one.
-        bool v = base.Interact(touchedObject);
+        bool finished = base.Interact(touchedObject);
 
         // After the winning find there is no next slot to mark.
         if (FoundObjects < ObjectsToFind) {
             s_minigameGuiWidget.transform.GetChild(FoundObjects).GetComponent<UISprite>().spriteName = guiSlotCarrot[FoundObjects];
         }
-        return v;
+        return finished;
     }
 
     public override void OnInteract(GameObject touchedObject) {

@@ -28,9 +28,9 @@ public class uScriptAct_Minigame_CinemaVars : uScriptLogic
         out float zoomOutLevel,
         out GameObject[] hideObjects)
     {
-        CinemaSetup cm = interactor.GetComponent<Interactor>().ReleasedFocusAnchor.GetComponent<CinemaSetup>();
-        zoomInLevel = cm.ZoomInLevel;
-        zoomOutLevel = cm.ZoomOutLevel;
-        hideObjects = cm.HideObjects;
+        CinemaSetup cinemaSetup = interactor.GetComponent<Interactor>().ReleasedFocusAnchor.GetComponent<CinemaSetup>();
+        zoomInLevel = cinemaSetup.ZoomInLevel;
+        zoomOutLevel = cinemaSetup.ZoomOutLevel;
+        hideObjects = cinemaSetup.HideObjects;
     }
 }
