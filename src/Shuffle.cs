@@ -103,7 +103,7 @@ public class Shuffle : MinigameBase
 			Interactors[toShuffle[1]].renderer.sortingOrder--;
 			
 			//Shuffle
-			bool p1 = false, p2 = false;
+			bool firstDone = false, secondDone = false;
 			
 			//sound for shuffling
 			AudioClip clip = AudioClipDB.GetClip(shuffleSounds[Random.Range(0,4)], out duration);
@@ -111,11 +111,11 @@ public class Shuffle : MinigameBase
 
 			// Both vases share CurrentTime and TargetTime, so they finish on the same frame; the
 			// loop ends once either reports done.
-			while(p1 == false && p2 == false){
+			while(firstDone == false && secondDone == false){
 				// Each swap lasts ShuffleTime divided by the swap count, e.g. 3 / 5 = 0.6 s in the
 				// last round.
-				p1 = _Shuffle(Interactors[toShuffle[0]].transform.parent.gameObject,StartPos,EndPos,CurrentTime,ShuffleTime/Shuffles[Round],+1);
-				p2 = _Shuffle(Interactors[toShuffle[1]].transform.parent.gameObject,EndPos,StartPos,CurrentTime,ShuffleTime/Shuffles[Round],-1);
+				firstDone = _Shuffle(Interactors[toShuffle[0]].transform.parent.gameObject,StartPos,EndPos,CurrentTime,ShuffleTime/Shuffles[Round],+1);
+				secondDone = _Shuffle(Interactors[toShuffle[1]].transform.parent.gameObject,EndPos,StartPos,CurrentTime,ShuffleTime/Shuffles[Round],-1);
 				CurrentTime+=Time.deltaTime;
 				yield return null;
 			}
