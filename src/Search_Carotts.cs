@@ -20,7 +20,7 @@ public class Search_Carotts : Search
 
         if (Interactors.Length > 0) {
             foreach (GameObject go in Interactors) {
-                RenderTechniqueBase renderTechnique = (RenderTechniqueBase)go.GetComponent<RenderTechniqueBase>();
+                RenderTechniqueBase renderTechnique = go.GetComponent<RenderTechniqueBase>();
 
                 if (renderTechnique != null) {
                     renderTechnique.PlayAnimation("Karotte", true, null);
@@ -35,17 +35,17 @@ public class Search_Carotts : Search
     public override bool Interact(GameObject touchedObject) {
         // Runs after the base has advanced FoundObjects, so the slot marked here is the next open
         // one.
-        bool v = base.Interact(touchedObject);
+        bool finished = base.Interact(touchedObject);
 
         // After the winning find there is no next slot to mark.
         if (FoundObjects < ObjectsToFind) {
             s_minigameGuiWidget.transform.GetChild(FoundObjects).GetComponent<UISprite>().spriteName = guiSlotCarrot[FoundObjects];
         }
-        return v;
+        return finished;
     }
 
     public override void OnInteract(GameObject touchedObject) {
-        RenderTechniqueBase renderTechnique = (RenderTechniqueBase)touchedObject.GetComponent<RenderTechniqueBase>();
+        RenderTechniqueBase renderTechnique = touchedObject.GetComponent<RenderTechniqueBase>();
 
         if (renderTechnique != null) {
             renderTechnique.PlayAnimation("Showup", false, null);
