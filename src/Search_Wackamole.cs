@@ -59,7 +59,7 @@ public class Search_Wackamole : Search
             Interactors[index].GetComponent<BoxCollider2D>().enabled = true;
             Interactors[index].GetComponent<StrictModeVars>().found = false;
 
-            RenderTechniqueBase render = (RenderTechniqueBase)Interactors[index].transform.GetChild(0).GetComponent<RenderTechniqueBase>();
+            RenderTechniqueBase render = Interactors[index].transform.GetChild(0).GetComponent<RenderTechniqueBase>();
             if (render != null) {
                 render.PlayAnimation("KommtRaus", false, null);
                 AudioPlayer ap = (AudioPlayer)Interactors[index].transform.GetChild(0).GetComponent(typeof(AudioPlayer));
@@ -88,7 +88,7 @@ public class Search_Wackamole : Search
                    StartCoroutine(DeactivateColliderWithDelay(Interactors[index], 0.33f));
                 }
 
-                RenderTechniqueBase render = (RenderTechniqueBase)Interactors[index].transform.GetChild(0).GetComponent<RenderTechniqueBase>();
+                RenderTechniqueBase render = Interactors[index].transform.GetChild(0).GetComponent<RenderTechniqueBase>();
                 if (render != null) {
                     render.PlayAnimation("Versteckt", false, null);
 
@@ -120,7 +120,7 @@ public class Search_Wackamole : Search
         foreach (int index in RandomObjects) {
 
             if (Interactors[index].GetComponent<BoxCollider2D>().enabled) {
-                RenderTechniqueBase render = (RenderTechniqueBase)Interactors[index].transform.GetChild(0).GetComponent<RenderTechniqueBase>();
+                RenderTechniqueBase render = Interactors[index].transform.GetChild(0).GetComponent<RenderTechniqueBase>();
                 if (render != null) {
                     render.PlayAnimation("Versteckt", false, null);
                     AudioPlayer ap = (AudioPlayer)Interactors[index].transform.GetChild(0).GetComponent(typeof(AudioPlayer));
@@ -140,7 +140,7 @@ public class Search_Wackamole : Search
 
            if (Interactors[index].GetComponent<StrictModeVars>().found) {
                Interactors[index].GetComponent<BoxCollider2D>().enabled = false;
-               RenderTechniqueBase render = (RenderTechniqueBase)Interactors[index].transform.GetChild(0).GetComponent<RenderTechniqueBase>();
+               RenderTechniqueBase render = Interactors[index].transform.GetChild(0).GetComponent<RenderTechniqueBase>();
                if (render != null) {
                     render.PlayAnimation("Versteckt", false, null);
                }
@@ -236,7 +236,7 @@ public class Search_Wackamole : Search
         touchedObject.GetComponent<BoxCollider2D>().enabled = false;
         touchedObject.GetComponent<StrictModeVars>().found = true;
 
-        RenderTechniqueBase render = (RenderTechniqueBase)touchedObject.transform.GetChild(0).GetComponent<RenderTechniqueBase>();
+        RenderTechniqueBase render = touchedObject.transform.GetChild(0).GetComponent<RenderTechniqueBase>();
         if (render != null) {
             render.PlayAnimation("Lachen", true, null);
 
