@@ -63,26 +63,38 @@ public class uScriptAct_RaeuberNextSpotDecision : uScriptLogic
                  break;
          }
 		// The Skeleton branch is taken whenever the other three are not free, even if skeletonFree
-		// is false. Events are raised with no null check, so each Chose output must be connected.
+		// is false.
 		if ( trapdoorFree )
 		{
 			newPosition = "Trapdoor";
-			ChoseTrapdoor( this, new EventArgs() );
+			if ( ChoseTrapdoor != null )
+			{
+				ChoseTrapdoor( this, new EventArgs() );
+			}
 		}
 		else if ( spiderFree )
 		{
 			newPosition = "Spider";
-			ChoseSpider( this, new EventArgs() );
+			if ( ChoseSpider != null )
+			{
+				ChoseSpider( this, new EventArgs() );
+			}
 		}
 		else if ( mouseFree )
 		{
 			newPosition = "Mouse";
-			ChoseMouse( this, new EventArgs() );
+			if ( ChoseMouse != null )
+			{
+				ChoseMouse( this, new EventArgs() );
+			}
 		}
 		else
 		{
 			newPosition = "Skeleton";
-			ChoseSkeleton( this, new EventArgs() );
+			if ( ChoseSkeleton != null )
+			{
+				ChoseSkeleton( this, new EventArgs() );
+			}
 		}
 	}
 }

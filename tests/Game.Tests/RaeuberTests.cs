@@ -58,6 +58,11 @@ public class RaeuberTests : SceneTest
         decision.In("Spider", out next, false, out trapdoor, false, out spider, false, out mouse, false, out skeleton);
         Assert.Equal("Skeleton", next);
         Assert.Equal(new[] { "Spider", "Skeleton" }, chosen);
+
+        uScriptAct_RaeuberNextSpotDecision onlyTrapdoorConnected = new uScriptAct_RaeuberNextSpotDecision();
+        onlyTrapdoorConnected.ChoseTrapdoor += (sender, args) => chosen.Add("Trapdoor");
+        onlyTrapdoorConnected.In("Spider", out next, false, out trapdoor, false, out spider, false, out mouse, false, out skeleton);
+        Assert.Equal("Skeleton", next);
     }
 
     [Fact]
